@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public class InGameStates : MonoBehaviour
+{
+	public enum GameState
+	{
+		PLAYING,PAUSED,INGAMEMENU
+	}
+	
+	public GameState CurrentGameState;
+	
+	void Awake()
+	{
+		CurrentGameState = GameState.PLAYING;
+	}
+	
+	void Update()
+	{
+		switch(CurrentGameState)
+		{
+		case GameState.PLAYING:
+			Time.timeScale = 1.0f;
+			break;
+		case GameState.PAUSED:
+			Time.timeScale = 0.0f;
+			break;
+		case GameState.INGAMEMENU:
+			Time.timeScale = 0.0f;
+			break;
+		}
+	}
+}

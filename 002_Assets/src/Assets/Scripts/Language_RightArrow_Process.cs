@@ -1,0 +1,79 @@
+using UnityEngine;
+
+
+public class Language_RightArrow_Process : MonoBehaviour 
+{
+	private GUITexture _button;
+	public Texture UnSelectedStandardTexture;
+	public Texture SelectedHighlightedTexture;
+	public TextMesh AnswerText;
+	public Language Value;
+	
+	void Start () 
+	{
+		Value= GlobalData.Instance.Language;
+		
+		_button = gameObject.guiTexture;
+		_button.texture = UnSelectedStandardTexture;
+		Rect rect = new Rect(-(Screen.width/76.8f)/2,-(Screen.height/43.2f)/2,(Screen.width/76.8f), (Screen.height/43.2f)); 
+		 _button.pixelInset = rect;
+
+	}
+	
+
+	void Update () 
+	{
+		if (_button.HitTest(Input.mousePosition))
+		   	{
+	    		_button.texture = SelectedHighlightedTexture;
+				if(Input.GetMouseButtonUp(0))
+		     	{
+					GlobalData.Instance.LanguageIndex++;
+					
+					if(GlobalData.Instance.LanguageIndex>System.Enum.GetNames(typeof(Language)).Length-1)
+					{
+						GlobalData.Instance.LanguageIndex=0;
+					}
+					
+					AnswerText.fontSize=0;
+					
+					string file = "";
+					if(GlobalData.Instance.LanguageIndex==0)
+					{
+						file="English";
+					}
+					else if(GlobalData.Instance.LanguageIndex==1)
+					{
+						file="Français";
+					}
+					else if(GlobalData.Instance.LanguageIndex==2)
+					{
+						file="Deutsch";
+					}
+					else if(GlobalData.Instance.LanguageIndex==3)
+					{
+						file="Español"; 
+					} 
+					else if(GlobalData.Instance.LanguageIndex==5)
+					{
+						file="Polski";
+					}
+					else if(GlobalData.Instance.LanguageIndex==6)
+					{
+						file="Русский";
+					}
+					else if(GlobalData.Instance.LanguageIndex==4)
+					{
+						file="Português\nbrasileiro";
+					}
+					
+					AnswerText.text=file;
+					
+	     		}
+			}
+		else
+			{
+				 _button.texture = UnSelectedStandardTexture;
+			}
+	}
+}

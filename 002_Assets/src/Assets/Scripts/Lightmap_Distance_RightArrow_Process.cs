@@ -1,0 +1,95 @@
+using UnityEngine;
+
+
+public class Lightmap_Distance_RightArrow_Process : MonoBehaviour 
+{
+	private GUITexture _button;
+	public Texture UnSelectedStandardTexture;
+	public Texture SelectedHighlightedTexture;
+	public TextMesh AnswerText;
+	public int Value;
+	void Start () 
+	{
+		Value = GlobalData.Instance.LightMapShadowDistance;
+		
+		if(Value==10)
+		{
+			GlobalData.Instance.Lightmap_Distance_Index=0 ;
+			AnswerText.text = Localization.getClose();
+		}
+		else if(Value==20)
+		{
+			GlobalData.Instance.Lightmap_Distance_Index=1 ;
+			AnswerText.text = Localization.getMedium();
+		}
+		else if(Value==30)
+		{
+			GlobalData.Instance.Lightmap_Distance_Index=2 ;
+			AnswerText.text = Localization.getNormal();
+		}
+		else if(Value==50)
+		{
+			GlobalData.Instance.Lightmap_Distance_Index=3 ;
+			AnswerText.text = Localization.getFar();
+		}
+		else
+		{
+			GlobalData.Instance.Lightmap_Distance_Index=2 ;
+			AnswerText.text = Localization.getNormal();
+		}
+		
+		_button = gameObject.guiTexture;
+		_button.texture = UnSelectedStandardTexture;
+		Rect rect = new Rect(-(Screen.width/76.8f)/2,-(Screen.height/43.2f)/2,(Screen.width/76.8f), (Screen.height/43.2f)); 
+		 _button.pixelInset = rect;
+
+	}
+	
+
+	void Update () 
+	{
+		Value = GlobalData.Instance.LightMapShadowDistance;
+		if (_button.HitTest(Input.mousePosition))
+		   	{
+	    		_button.texture = SelectedHighlightedTexture;
+				if(Input.GetMouseButtonUp(0))
+		     	{
+					GlobalData.Instance.Lightmap_Distance_Index++;
+					if(GlobalData.Instance.Lightmap_Distance_Index>3)
+					{
+						GlobalData.Instance.Lightmap_Distance_Index=0;
+					}
+					
+					if(GlobalData.Instance.Lightmap_Distance_Index==0)
+					{
+						GlobalData.Instance.LightMapShadowDistance=10;
+						FileIO.WriteLightmapShadowDistance();
+						AnswerText.text = Localization.getClose();
+					}
+					else if(GlobalData.Instance.Lightmap_Distance_Index==1)
+					{
+						GlobalData.Instance.LightMapShadowDistance=20;
+						FileIO.WriteLightmapShadowDistance();
+						AnswerText.text = Localization.getMedium();
+					}
+					else if(GlobalData.Instance.Lightmap_Distance_Index==2)
+					{
+						GlobalData.Instance.LightMapShadowDistance=30;
+						FileIO.WriteLightmapShadowDistance();
+						AnswerText.text = Localization.getNormal();
+					}
+					else if(GlobalData.Instance.Lightmap_Distance_Index==3)
+					{
+						GlobalData.Instance.LightMapShadowDistance=50;
+						FileIO.WriteLightmapShadowDistance();
+						AnswerText.text = Localization.getFar();
+					}
+					
+	     		}
+			}
+		else
+			{
+				 _button.texture = UnSelectedStandardTexture;
+			}
+	}
+}

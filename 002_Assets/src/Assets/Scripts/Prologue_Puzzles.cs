@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Prologue_Puzzles : MonoBehaviour
+{
+	private void Start ()
+	{
+	}
+	
+	private void Update ()
+	{
+	}
+}

@@ -1,0 +1,83 @@
+using UnityEngine;
+
+public class Sextant_A_Puzzle : MonoBehaviour 
+{
+	
+	public GameObject SextantGO;
+	public GameObject[] PlinthTriggers;
+	public Collider PlinthCollider;
+	public GameObject SextantPrefab;
+	public GameObject RightHand;
+	public PlayerAnimations _playerAnimationsScript;
+	public GameObject PuzzleFeedbackTextPrefab;
+	
+	public bool PuzzleComplete { get; set; }
+	public bool SextantFound { get; set; }
+	public bool UsingSextant { get; set; }
+	public bool OnPlinth { get; set; }
+
+	private bool SextantPuzzleCreated;
+	private bool ShowMissingItemText = true;
+
+	void Start ()
+	{
+		SextantFound = false;
+		PuzzleComplete = false;
+		UsingSextant = false;
+		OnPlinth = false;
+		PlinthCollider = null;
+		SextantPuzzleCreated = false;
+	}
+
+	void Update () 
+	{
+		if (OnPlinth) 
+		{
+			if (SextantFound) 
+			{
+				Debug.Log ("SextantFound");
+				if (!SextantPuzzleCreated)
+				{
+					GameObject g1;
+					g1 = Instantiate (SextantPrefab) as GameObject;
+					
+					g1.name = "SextantPuzzle";
+					
+					Transform t1;
+					t1 = g1.transform;
+					t1.parent = RightHand.transform;
+					t1.localPosition = new Vector3 (0, 0, 0);
+					t1.localRotation = Quaternion.identity;
+					
+					SextantPuzzleCreated = true;
+					
+					_playerAnimationsScript.PlaySextantUpAnimation = true;
+				}
+			}
+			else 
+			{
+				if (ShowMissingItemText)
+				{
+					if (GameObject.Find ("FeedbackText"))
+					{
+						Destroy (GameObject.Find ("FeedbackText"));
+					}
+					
+					GameObject g2;
+					g2 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+						
+					g2.name = "FeedbackText";
+						
+					PuzzleFeedbackText _puzzleFeedbacktextScript;
+					_puzzleFeedbacktextScript = g2.GetComponent<PuzzleFeedbackText> ();
+						
+					_puzzleFeedbacktextScript.Txt = "Missing an item";
+					_puzzleFeedbacktextScript.ShowTextCentre = true;
+				}
+				
+				ShowMissingItemText = false;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class Tip2_InteractWithItems : MonoBehaviour {
+
+    void Start()
+    {
+        if (GlobalData.Instance.Language == Language.FRENCH)
+        {
+            Texture tripuzzlebook = Resources.Load("French/Tip2") as Texture;
+            renderer.materials[0].mainTexture = tripuzzlebook;
+        }
+        else if (GlobalData.Instance.Language == Language.GERMAN)
+        {
+            Texture tripuzzlebook = Resources.Load("German/Tip2") as Texture;
+            renderer.materials[0].mainTexture = tripuzzlebook;
+        }
+        else if (GlobalData.Instance.Language == Language.BRAZILIAN_PORTUGUESE)
+        {
+            Texture tripuzzlebook = Resources.Load("Brazilian_Portuguese/Tip2") as Texture;
+            renderer.materials[0].mainTexture = tripuzzlebook;
+        }
+        else if (GlobalData.Instance.Language == Language.POLISH)
+        {
+            Texture tripuzzlebook = Resources.Load("Polish/Tip2") as Texture;
+            renderer.materials[0].mainTexture = tripuzzlebook;
+        }
+        else if (GlobalData.Instance.Language == Language.RUSSIAN)
+        {
+            Texture tripuzzlebook = Resources.Load("Russian/Tip2") as Texture;
+            renderer.materials[0].mainTexture = tripuzzlebook;
+        } 
+        else if (GlobalData.Instance.Language == Language.SPANISH)
+        {
+            Texture tripuzzlebook = Resources.Load("Spanish/Tip2") as Texture;
+            renderer.materials[0].mainTexture = tripuzzlebook;
+        }
+	}
+}

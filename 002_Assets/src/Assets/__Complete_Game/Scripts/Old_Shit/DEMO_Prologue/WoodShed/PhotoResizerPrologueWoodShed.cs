@@ -1,0 +1,78 @@
+using UnityEngine;
+
+public class PhotoResizerPrologueWoodShed : MonoBehaviour {
+
+	GUITexture backgroundTex;
+	CheckpointsGUI _checkpointsGui;
+	
+	// Use this for initialization
+	void Start () 
+	{
+		_checkpointsGui = GameObject.Find("__Scene Logic").GetComponent<CheckpointsGUI>();
+		
+		if ( GlobalData.Instance.CheckPoint2_Available )
+		{
+			backgroundTex = (GUITexture)this.guiTexture;
+			int width = Screen.width;
+			int height = Screen.height;
+			float heightOfTexture = width / 5.82f;
+			float widthOfTexture = heightOfTexture * 1.011f;
+			Rect thisRect = new Rect(width / 1.85f, height / 4.4f, heightOfTexture, widthOfTexture);
+			backgroundTex.pixelInset = thisRect;
+			
+			backgroundTex.enabled = true;
+		}
+		
+	}
+	
+	// Update is called once per frame
+	void Update () 
+	{
+		if (GlobalData.Instance.CheckPoint2_Available)
+		{
+			//-------------------------------------------
+			// CLICK ON CHECKPOINT ICON
+			//-------------------------------------------
+
+			if(     ( _checkpointsGui.LevelLoading ) == false
+				 && ( GameObject.Find("GUIConfirmation") ) == null 
+			     && (backgroundTex.HitTest(Input.mousePosition)) 
+				 && (Input.GetMouseButtonUp(0)) )
+			{
+				GlobalData.Instance.StartedACheckpoint = true;
+				
+				GlobalData.Instance.CheckPoint0_Started = false;
+				GlobalData.Instance.CheckPoint1_Started = false;
+				GlobalData.Instance.CheckPoint2_Started = true;
+				GlobalData.Instance.CheckPoint3_Started = false;
+				GlobalData.Instance.CheckPoint4_Started = false;
+				GlobalData.Instance.CheckPoint5_Started = false;
+				GlobalData.Instance.CheckPoint6_Started = false;
+				GlobalData.Instance.CheckPoint7_Started = false;
+				GlobalData.Instance.CheckPoint8_Started = false;
+				GlobalData.Instance.CheckPoint9_Started = false;
+				GlobalData.Instance.CheckPoint10_Started = false;
+				GlobalData.Instance.CheckPoint11_Started = false;
+				GlobalData.Instance.CheckPoint12_Started = false;
+				GlobalData.Instance.CheckPoint13_Started = false;
+				GlobalData.Instance.CheckPoint14_Started = false;
+				GlobalData.Instance.CheckPoint15_Started = false;
+				GlobalData.Instance.CheckPoint16_Started = false;
+				
+				_checkpointsGui.LoadLevel = true;
+			}
+			
+			if ( _checkpointsGui.LoadLevel == false && ( GameObject.Find("GUIConfirmation") ) == null )
+			{
+				if (backgroundTex.HitTest(Input.mousePosition))
+				{
+					backgroundTex.color = new Color(1f, 0.5f, 0.5f, 0.5f);
+				}
+				else
+				{
+					backgroundTex.color = new Color(0.5f, 0.5f, 0.5f, 0.5f);
+				}
+			}
+		}
+	}
+}

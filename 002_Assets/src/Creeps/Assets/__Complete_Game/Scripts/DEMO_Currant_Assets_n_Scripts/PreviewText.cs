@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class PreviewText : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		guiText.text = Localization.getPreview();
+	}
+}

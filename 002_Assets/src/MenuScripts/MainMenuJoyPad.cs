@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class MainMenuJoyPad : MonoBehaviour {
+	void Start () {
+	}
+	
+	void Update () {
+	}
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public class PositionTextBasedOnRes_Right : MonoBehaviour {
+	public GameObject ThreeDText;
+	
+	// Use this for initialization
+	void Start () {
+		int screenWidth = Screen.width;
+		int screenHeight = Screen.height;
+		float division = (float)screenWidth / (float)screenHeight;
+		
+		if(division > 1.75f && division < 1.8f) { // 16:9 (1.777)
+			ThreeDText.transform.position = new Vector3(0, 0, 0);
+		}
+		
+		if(division > 1.58f && division < 1.65f) { // 16:10 (1.6)
+			ThreeDText.transform.position = new Vector3(-12.08f, 0, 0);		
+		}
+		
+		if(division > 1.45f && division < 1.53f) { // 3:2 (1.5)
+			ThreeDText.transform.position = new Vector3(-25.24f, 0, 0);		
+		}
+		
+		if(division > 1.3f && division < 1.4f) { // 4:3 (1.333)
+			ThreeDText.transform.position = new Vector3(-44.03f, 0, 0);		
+		}
+		
+		if(division > 1.2f && division < 1.28f) { // 5:4 (1.25)
+			ThreeDText.transform.position = new Vector3(-51.36f, 0, 0);		
+		}
+	}
+}

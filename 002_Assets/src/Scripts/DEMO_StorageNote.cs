@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class DEMO_StorageNote : MonoBehaviour
+{
+	private void Start()
+	{
+		if (GlobalData.Instance.Language == Language.FRENCH)
+		{
+			Texture texture = Resources.Load("French/Demo_Paper") as Texture;
+			this.renderer.material.mainTexture = texture;
+		}
+		else if (GlobalData.Instance.Language == Language.GERMAN)
+		{
+			Texture texture2 = Resources.Load("German/Demo_Paper") as Texture;
+			this.renderer.material.mainTexture = texture2;
+		}
+		else if (GlobalData.Instance.Language == Language.BRAZILIAN_PORTUGUESE)
+		{
+			Texture texture3 = Resources.Load("Brazilian_Portuguese/Demo_Paper") as Texture;
+			this.renderer.material.mainTexture = texture3;
+		}
+		else if (GlobalData.Instance.Language == Language.POLISH)
+		{
+			Texture texture4 = Resources.Load("Polish/Demo_Paper") as Texture;
+			this.renderer.material.mainTexture = texture4;
+		}
+		else if (GlobalData.Instance.Language == Language.RUSSIAN)
+		{
+			Texture texture5 = Resources.Load("Russian/Demo_Paper") as Texture;
+			this.renderer.material.mainTexture = texture5;
+		}
+		else if (GlobalData.Instance.Language == Language.SPANISH)
+		{
+			Texture texture6 = Resources.Load("Spanish/Demo_Paper") as Texture;
+			this.renderer.material.mainTexture = texture6;
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class MySonIsDead1Populator : MonoBehaviour
+{
+	private void Start()
+	{
+		if (GlobalData.Instance.Language == Language.FRENCH)
+		{
+			Texture texture = Resources.Load("French/MySonIsDead1") as Texture;
+			this.guiTexture.texture = texture;
+		}
+		else if (GlobalData.Instance.Language == Language.GERMAN)
+		{
+			Texture texture2 = Resources.Load("German/MySonIsDead1") as Texture;
+			this.guiTexture.texture = texture2;
+		}
+		else if (GlobalData.Instance.Language == Language.BRAZILIAN_PORTUGUESE)
+		{
+			Texture texture3 = Resources.Load("Brazilian_Portuguese/MySonIsDead1") as Texture;
+			this.guiTexture.texture = texture3;
+		}
+		else if (GlobalData.Instance.Language == Language.POLISH)
+		{
+			Texture texture4 = Resources.Load("Polish/MySonIsDead1") as Texture;
+			this.guiTexture.texture = texture4;
+		}
+		else if (GlobalData.Instance.Language == Language.RUSSIAN)
+		{
+			Texture texture5 = Resources.Load("Russian/MySonIsDead1") as Texture;
+			this.guiTexture.texture = texture5;
+		}
+		else if (GlobalData.Instance.Language == Language.SPANISH)
+		{
+			Texture texture6 = Resources.Load("Spanish/MySonIsDead1") as Texture;
+			this.guiTexture.texture = texture6;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class WoodenLifter : MonoBehaviour {
+	
+	void Start ()
+	{
+		
+	}
+	
+	
+	void Update ()
+	{
+		
+	}
+}

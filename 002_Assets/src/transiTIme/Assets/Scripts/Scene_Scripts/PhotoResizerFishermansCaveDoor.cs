@@ -1,0 +1,71 @@
+using UnityEngine;
+
+public class PhotoResizerFishermansCaveDoor : MonoBehaviour
+{
+    private GUITexture backgroundTex;
+    private CheckpointsGUI _checkpointsGui;
+
+    // Use this for initialization
+    void Start()
+    {
+        _checkpointsGui = GameObject.Find("__Scene Logic").GetComponent<CheckpointsGUI>();
+        if (GlobalData.Instance.CheckPoint8_Available)
+        {
+            backgroundTex = guiTexture;
+            int ScreenWidth = Screen.width;
+            int ScreenHeight = Screen.height;
+
+            float newWidth = ScreenWidth / 5.82f;
+            float newHeight = newWidth * 1.011f;
+
+            Rect NewPhotoDimensions = new Rect((ScreenWidth / 1.85f), -(ScreenHeight / 1.39f), newWidth, newHeight);
+
+            backgroundTex.pixelInset = NewPhotoDimensions;
+            backgroundTex.enabled = true;
+        }
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (GlobalData.Instance.CheckPoint8_Available)
+        {
+            if (!_checkpointsGui.LevelLoading)
+            {
+                if (GameObject.Find("GUIConfirmation") == null && backgroundTex.HitTest(Input.mousePosition) && Input.GetMouseButtonUp(0))
+                {
+                    GlobalData.Instance.StartedACheckpoint = true;
+                    GlobalData.Instance.CheckPoint0_Started = false;
+                    GlobalData.Instance.CheckPoint1_Started = false;
+                    GlobalData.Instance.CheckPoint2_Started = false;
+                    GlobalData.Instance.CheckPoint3_Started = false;
+                    GlobalData.Instance.CheckPoint4_Started = false;
+                    GlobalData.Instance.CheckPoint5_Started = false;
+                    GlobalData.Instance.CheckPoint6_Started = false;
+                    GlobalData.Instance.CheckPoint7_Started = false;
+                    GlobalData.Instance.CheckPoint8_Started = true;
+                    GlobalData.Instance.CheckPoint9_Started = false;
+                    GlobalData.Instance.CheckPoint10_Started = false;
+                    GlobalData.Instance.CheckPoint11_Started = false;
+                    GlobalData.Instance.CheckPoint12_Started = false;
+                    GlobalData.Instance.CheckPoint13_Started = false;
+                    GlobalData.Instance.CheckPoint14_Started = false;
+                    GlobalData.Instance.CheckPoint15_Started = false;
+                    GlobalData.Instance.CheckPoint16_Started = false;
+                    _checkpointsGui.LoadLevel = true;
+                }
+            }
+            if (!_checkpointsGui.LoadLevel && GameObject.Find("GUIConfirmation") == null)
+            {
+                if (backgroundTex.HitTest(Input.mousePosition))
+                {
+                    backgroundTex.color = new Color(1f, 0.5f, 0.5f, 0.5f);
+                }
+                else
+                {
+                    backgroundTex.color = new Color(0.5f, 0.5f, 0.5f, 0.5f);
+                }
+            }
+        }
+    }
+}
