@@ -31,19 +31,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic;
+			return EnglishStrings.Title_Elririo;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic;
+			return FrenchStrings.Title_Elririo;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic;
+			return GermanStrings.Title_Elririo;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic;
+			return RussianStrings.Title_Elririo;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic;
+			return PolishStrings.Title_Elririo;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic;
+			return SpanishStrings.Title_Elririo;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic;
+			return PortoStrings.Title_Elririo;
 		}
 		
 		return null;
@@ -53,19 +53,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_HeadofQA;
+			return EnglishStrings.Title_Elririo_HeadofQA;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_HeadofQA;
+			return FrenchStrings.Title_Elririo_HeadofQA;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_HeadofQA;
+			return GermanStrings.Title_Elririo_HeadofQA;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_HeadofQA;
+			return RussianStrings.Title_Elririo_HeadofQA;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_HeadofQA;
+			return PolishStrings.Title_Elririo_HeadofQA;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_HeadofQA;
+			return SpanishStrings.Title_Elririo_HeadofQA;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_HeadofQA;
+			return PortoStrings.Title_Elririo_HeadofQA;
 		}
 		
 		return null;
@@ -75,19 +75,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_AccountManager;
+			return EnglishStrings.Title_Elririo_AccountManager;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_AccountManager;
+			return FrenchStrings.Title_Elririo_AccountManager;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_AccountManager;
+			return GermanStrings.Title_Elririo_AccountManager;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_AccountManager;
+			return RussianStrings.Title_Elririo_AccountManager;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_AccountManager;
+			return PolishStrings.Title_Elririo_AccountManager;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_AccountManager;
+			return SpanishStrings.Title_Elririo_AccountManager;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_AccountManager;
+			return PortoStrings.Title_Elririo_AccountManager;
 		}
 		
 		return null;
@@ -97,19 +97,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_FunctionalityQA;
+			return EnglishStrings.Title_Elririo_FunctionalityQA;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_FunctionalityQA;
+			return FrenchStrings.Title_Elririo_FunctionalityQA;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_FunctionalityQA;
+			return GermanStrings.Title_Elririo_FunctionalityQA;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_FunctionalityQA;
+			return RussianStrings.Title_Elririo_FunctionalityQA;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_FunctionalityQA;
+			return PolishStrings.Title_Elririo_FunctionalityQA;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_FunctionalityQA;
+			return SpanishStrings.Title_Elririo_FunctionalityQA;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_FunctionalityQA;
+			return PortoStrings.Title_Elririo_FunctionalityQA;
 		}
 		
 		return null;
@@ -119,19 +119,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_QAProjectLead;
+			return EnglishStrings.Title_Elririo_QAProjectLead;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_QAProjectLead;
+			return FrenchStrings.Title_Elririo_QAProjectLead;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_QAProjectLead;
+			return GermanStrings.Title_Elririo_QAProjectLead;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_QAProjectLead;
+			return RussianStrings.Title_Elririo_QAProjectLead;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_QAProjectLead;
+			return PolishStrings.Title_Elririo_QAProjectLead;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_QAProjectLead;
+			return SpanishStrings.Title_Elririo_QAProjectLead;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_QAProjectLead;
+			return PortoStrings.Title_Elririo_QAProjectLead;
 		}
 		
 		return null;
@@ -141,19 +141,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_QATechnicians;
+			return EnglishStrings.Title_Elririo_QATechnicians;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_QATechnicians;
+			return FrenchStrings.Title_Elririo_QATechnicians;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_QATechnicians;
+			return GermanStrings.Title_Elririo_QATechnicians;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_QATechnicians;
+			return RussianStrings.Title_Elririo_QATechnicians;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_QATechnicians;
+			return PolishStrings.Title_Elririo_QATechnicians;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_QATechnicians;
+			return SpanishStrings.Title_Elririo_QATechnicians;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_QATechnicians;
+			return PortoStrings.Title_Elririo_QATechnicians;
 		}
 		
 		return null;
@@ -163,19 +163,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_LocalisationQA;
+			return EnglishStrings.Title_Elririo_LocalisationQA;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_LocalisationQA;
+			return FrenchStrings.Title_Elririo_LocalisationQA;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_LocalisationQA;
+			return GermanStrings.Title_Elririo_LocalisationQA;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_LocalisationQA;
+			return RussianStrings.Title_Elririo_LocalisationQA;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_LocalisationQA;
+			return PolishStrings.Title_Elririo_LocalisationQA;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_LocalisationQA;
+			return SpanishStrings.Title_Elririo_LocalisationQA;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_LocalisationQA;
+			return PortoStrings.Title_Elririo_LocalisationQA;
 		}
 		
 		return null;
@@ -185,19 +185,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_HeadofLocalisationGames;
+			return EnglishStrings.Title_Elririo_HeadofLocalisationGames;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_HeadofLocalisationGames;
+			return FrenchStrings.Title_Elririo_HeadofLocalisationGames;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_HeadofLocalisationGames;
+			return GermanStrings.Title_Elririo_HeadofLocalisationGames;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_HeadofLocalisationGames;
+			return RussianStrings.Title_Elririo_HeadofLocalisationGames;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_HeadofLocalisationGames;
+			return PolishStrings.Title_Elririo_HeadofLocalisationGames;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_HeadofLocalisationGames;
+			return SpanishStrings.Title_Elririo_HeadofLocalisationGames;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_HeadofLocalisationGames;
+			return PortoStrings.Title_Elririo_HeadofLocalisationGames;
 		}
 		
 		return null;
@@ -207,19 +207,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_LocalisationQAProjectCoordinator;
+			return EnglishStrings.Title_Elririo_LocalisationQAProjectCoordinator;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_LocalisationQAProjectCoordinator;
+			return FrenchStrings.Title_Elririo_LocalisationQAProjectCoordinator;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_LocalisationQAProjectCoordinator;
+			return GermanStrings.Title_Elririo_LocalisationQAProjectCoordinator;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_LocalisationQAProjectCoordinator;
+			return RussianStrings.Title_Elririo_LocalisationQAProjectCoordinator;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_LocalisationQAProjectCoordinator;
+			return PolishStrings.Title_Elririo_LocalisationQAProjectCoordinator;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_LocalisationQAProjectCoordinator;
+			return SpanishStrings.Title_Elririo_LocalisationQAProjectCoordinator;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_LocalisationQAProjectCoordinator;
+			return PortoStrings.Title_Elririo_LocalisationQAProjectCoordinator;
 		}
 		
 		return null;
@@ -229,19 +229,19 @@ public static partial class Localization
 	{
 		switch (GlobalData.Instance.Language) {
 		case Language.ENGLISH:
-			return EnglishStrings.Title_Testronic_LocalisationQATechnicians;
+			return EnglishStrings.Title_Elririo_LocalisationQATechnicians;
 		case Language.FRENCH:
-			return FrenchStrings.Title_Testronic_LocalisationQATechnicians;
+			return FrenchStrings.Title_Elririo_LocalisationQATechnicians;
 		case Language.GERMAN:
-			return GermanStrings.Title_Testronic_LocalisationQATechnicians;
+			return GermanStrings.Title_Elririo_LocalisationQATechnicians;
 		case Language.RUSSIAN:
-			return RussianStrings.Title_Testronic_LocalisationQATechnicians;
+			return RussianStrings.Title_Elririo_LocalisationQATechnicians;
 		case Language.POLISH:
-			return PolishStrings.Title_Testronic_LocalisationQATechnicians;
+			return PolishStrings.Title_Elririo_LocalisationQATechnicians;
 		case Language.SPANISH:
-			return SpanishStrings.Title_Testronic_LocalisationQATechnicians;
+			return SpanishStrings.Title_Elririo_LocalisationQATechnicians;
 		case Language.BRAZILIAN_PORTUGUESE:
-			return PortoStrings.Title_Testronic_LocalisationQATechnicians;
+			return PortoStrings.Title_Elririo_LocalisationQATechnicians;
 		}		
 		
 		return null;

@@ -648,8 +648,8 @@ public static partial class Localization {
 		{
 			case Language.ENGLISH: return EnglishStrings.Title_Riddell;
 			case Language.FRENCH: return FrenchStrings.Title_Riddell;
-			case Language.GERMAN: return GermanStrings.Title_Riddell;
-			case Language.RUSSIAN: return RussianStrings.Title_Riddell;
+			case Language.GERMAN: return GermanStrings.Title_Selvitro;
+			case Language.RUSSIAN: return RussianStrings.Title_Selvitro;
 			case Language.POLISH: return PolishStrings.Title_Riddell;
 			case Language.SPANISH: return SpanishStrings.Title_Riddell;
 			case Language.BRAZILIAN_PORTUGUESE: return PortoStrings.Title_Riddell;
