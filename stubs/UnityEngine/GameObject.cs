@@ -77,6 +77,11 @@ namespace UnityEngine
 			return null;
 		}
 
+		public T[] GetComponents<T> () where T : Component
+		{
+			return _components.Where(c => c is T && !c._destroyed).Cast<T>().ToArray();
+		}
+
 		public T AddComponent<T> () where T : Component { return (T)AddComponent(typeof(T)); }
 
 		public Component AddComponent (string className)

@@ -1,5 +1,6 @@
 // Stands in for Unity's engine (UnityEngine): Transform, a hierarchy with local and world placement.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -10,7 +11,7 @@ namespace UnityEngine
 		Self = 1
 	}
 
-	public class Transform : Component
+	public class Transform : Component, IEnumerable
 	{
 		[NonSerialized] internal Transform _parent;
 		[NonSerialized] internal List<Transform> _children = new List<Transform>();
@@ -120,5 +121,8 @@ namespace UnityEngine
 		}
 
 		public Transform FindChild (string name) { return Find(name); }
+
+		// foreach (Transform child in transform): the children, as they were when the loop began.
+		public IEnumerator GetEnumerator () { return _children.ToArray().GetEnumerator(); }
 	}
 }
