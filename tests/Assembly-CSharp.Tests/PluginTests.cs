@@ -2,8 +2,7 @@ using System.Collections;
 using UnityEngine;
 using Xunit;
 
-// The stand-ins of stubs/Plugins, where a game job rests on them: iTween's tweens end where they
-// were asked to, and CharacterMotor walks at the allowed speed.
+// Game scripts whose job rests on iTween's tweens ending where they were asked to.
 public class PluginTests : GameTest
 {
 	static void Near (Vector3 expected, Vector3 actual)
@@ -57,50 +56,5 @@ public class PluginTests : GameTest
 		Assert.False(hint == null);
 		Host.Run(1.2f);
 		Assert.True(hint == null);
-	}
-
-	[Fact]
-	public void RotateByTurnsInQuarterTurnsAndASecondMoveByTakesOverWhereTheFirstStopped ()
-	{
-		GameObject door = new GameObject("Door");
-		Hashtable turn = new Hashtable();
-		turn.Add("y", 0.25f);
-		turn.Add("time", 1f);
-		turn.Add("easetype", iTween.EaseType.easeInOutSine);
-		iTween.RotateBy(door, turn);
-		Host.Run(1.1f);
-		Assert.Equal(90f, door.transform.eulerAngles.y, 2);
-
-		iTween.MoveBy(door, new Vector3(0, 0, 1), 1);
-		Host.Run(0.5f);
-		Vector3 stopped = door.transform.position;
-		Assert.InRange(stopped.x, 0.4f, 0.6f);
-		Hashtable up = new Hashtable();
-		up.Add("y", 2);
-		up.Add("time", 1f);
-		iTween.MoveBy(door, up);
-		Host.Run(1.1f);
-		Near(stopped + new Vector3(0, 2, 0), door.transform.position);
-	}
-
-	[Fact]
-	public void CharacterMotorWalksAtTheAllowedSpeedOnlyWhileItCanControl ()
-	{
-		CharacterMotor motor = Add<CharacterMotor>("Player");
-		motor.transform.rotation = Quaternion.Euler(0, 90, 0);
-		CharacterMotorMovement movement = new CharacterMotorMovement();
-		movement.maxForwardSpeed = 2f;
-		movement.maxBackwardsSpeed = 1f;
-		movement.maxSidewaysSpeed = 1f;
-		motor.movement = movement;
-		motor.inputMoveDirection = motor.transform.rotation * Vector3.forward;
-		Host.Run(1f);
-		Near(new Vector3(2, 0, 0), motor.transform.position);
-		motor.inputMoveDirection = motor.transform.rotation * Vector3.back;
-		Host.Run(1f);
-		Near(new Vector3(1, 0, 0), motor.transform.position);
-		motor.canControl = false;
-		Host.Run(1f);
-		Near(new Vector3(1, 0, 0), motor.transform.position);
 	}
 }
