@@ -123,7 +123,7 @@ public class LeaveTheIslandText : MonoBehaviour
 										GameObject Quit = Instantiate(GUIConfirmationPrefab) as GameObject;
 										Quit.name = "GUIConfirmation";
 										ChoiceConfirmation ChoiceConfirmationScript = Quit.GetComponent<ChoiceConfirmation>();
-										ChoiceConfirmationScript.SetConfirmationType(ConfirmationType.QUIT_INGAME);
+										ChoiceConfirmationScript.SetConfirmationType(ConfirmationType.QUIT_DESKTOP);
 									}							
 									else if (gameObject.name.Equals("Exit to Main Menu"))
 									{

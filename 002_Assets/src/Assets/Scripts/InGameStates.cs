@@ -4,7 +4,7 @@ public class InGameStates : MonoBehaviour
 {
 	public enum GameState
 	{
-		PLAYING,PAUSED,INGAMEMENU
+		PLAYING,PAUSED,INGAMEMENU,LEAVEISLAND
 	}
 	
 	public GameState CurrentGameState;

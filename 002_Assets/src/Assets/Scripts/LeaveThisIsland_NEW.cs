@@ -355,7 +355,7 @@ public class LeaveThisIsland_NEW : MonoBehaviour
 							GameObject tempGO = Instantiate(GUIConfirmationPrefab) as GameObject;
 							tempGO.name = "GUIConfirmation";
 							ChoiceConfirmation tempScript = tempGO.GetComponent<ChoiceConfirmation>();
-							tempScript.SetConfirmationType(ConfirmationType.QUIT_INGAME);
+							tempScript.SetConfirmationType(ConfirmationType.QUIT_DESKTOP);
 						}
 					}
 				}
@@ -399,7 +399,7 @@ public class LeaveThisIsland_NEW : MonoBehaviour
 							GameObject tempGO = Instantiate(GUIConfirmationPrefab) as GameObject;
 							tempGO.name = "GUIConfirmation";
 							ChoiceConfirmation tempScript = tempGO.GetComponent<ChoiceConfirmation>();
-							tempScript.SetConfirmationType(ConfirmationType.QUIT_INGAME);
+							tempScript.SetConfirmationType(ConfirmationType.QUIT_DESKTOP);
 						}
 					}
 				}

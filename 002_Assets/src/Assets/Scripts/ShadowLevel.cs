@@ -1,0 +1,6 @@
+// How many shadows GraphicalDetail leaves on.
+public enum ShadowLevel
+{
+	Max,
+	Min
+}

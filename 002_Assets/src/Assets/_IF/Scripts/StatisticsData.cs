@@ -1,0 +1,26 @@
+// The player's statistics shown in the Statistics screen; FileIO keeps them in PlayerPrefs.
+public class StatisticsData
+{
+	private static StatisticsData _instance;
+
+	public static StatisticsData Instance
+	{
+		get
+		{
+			if (_instance == null)
+			{
+				_instance = new StatisticsData();
+			}
+			return _instance;
+		}
+	}
+
+	public int FootStepsTaken;
+	public float KMsWalked;
+	public int ObjectsExamined;
+	public int SecretsFound;
+
+	// Seconds played before this session, and in this session (added to the total on quit)
+	public int TimePlayingSeconds;
+	public int TimePlayingSeconds_Local;
+}

@@ -1,0 +1,17 @@
+// The place name a TriggerItem shows when the player walks in.
+public enum TriggerText
+{
+	HERMITS_SHACK,
+	STORE_SHED,
+	OVERLOOK,
+	OLD_WOODSHED,
+	OLD_GENERATOR,
+	FISHERMANS_BEACH,
+	MULLIGANS_SLOPE,
+	OSULLIVANS_STRAND,
+	BRENNANS_FOLLY,
+	MCKENNAS_DOCK,
+	LIGHTHOUSE,
+	BLINDFOXSTONGUE,
+	SECRET
+}
