@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -13,6 +14,7 @@ public abstract class GameTest : IDisposable
 	protected GameTest ()
 	{
 		Host.Reset();
+		ResetGame();
 		DataPath = Path.Combine(Path.GetTempPath(), "island-tests", Guid.NewGuid().ToString("N"));
 		Host.PersistentDataPath = DataPath;
 	}
@@ -20,7 +22,16 @@ public abstract class GameTest : IDisposable
 	public virtual void Dispose ()
 	{
 		Host.Reset();
+		ResetGame();
 		if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);
+	}
+
+	// The game's own statics: its singletons are created afresh, items are numbered from 1 again.
+	static void ResetGame ()
+	{
+		foreach (Type type in new[] { typeof(GlobalData), typeof(AchievementData), typeof(StatisticsData) })
+			type.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+		Item.staticNumber = 0;
 	}
 
 	protected static T Add<T> (string name) where T : Component
