@@ -22,4 +22,19 @@ public class LocalizationTests : GameTest
 		GlobalData.Instance.Language = Language.SPANISH;
 		Assert.Equal("atrapando a mí. Puedo sentirme titubear al", Localization.getNarration03_Line09());
 	}
+
+	[Fact]
+	public void TheLocalizedArtAndVoiceLoadFromResources ()
+	{
+		GlobalData.Instance.Language = Language.POLISH;
+		GameObject compass = new GameObject("Compass");
+		compass.AddComponent<MeshRenderer>();
+		compass.AddComponent<CompassLocalisation>();
+		AudioSource voice = Add<AudioSource>("DearRachelVO");
+		voice.gameObject.AddComponent<DearRachelVOPopulator>();
+		Host.Step();
+		Assert.Equal("Compass_Clockface", compass.renderer.material.mainTexture.name);
+		Assert.Equal("POLISH_VO11", voice.clip.name);
+		Assert.Equal(1f, voice.clip.length, 3);
+	}
 }
