@@ -176,7 +176,6 @@ namespace UnityEngine
 
 		internal static void Run (Coroutine co)
 		{
-			Coroutine outer = co;
 			try {
 				if (!co.routine.MoveNext()) { co.done = true; return; }
 			} catch (Exception e) {

@@ -132,17 +132,18 @@ namespace UnityEngine
 		public static IReadOnlyList<Exception> Exceptions { get { return Engine.Exceptions; } }
 		public static bool EchoLog { get { return Debug.Echo; } set { Debug.Echo = value; } }
 
-		// The texts on screen: enabled GUITexts, visible TextMeshes and what OnGUI labelled in the last frame.
+		// The texts on screen: enabled GUITexts, visible TextMeshes (neither faded out) and what OnGUI
+		// labelled in the last frame.
 		public static List<string> ScreenTexts ()
 		{
 			List<string> texts = new List<string>();
 			foreach (GameObject go in Engine.SceneObjects()) {
 				if (!go.activeInHierarchy) continue;
 				GUIText gt = go.GetComponent<GUIText>();
-				if (gt != null && gt.enabled && !string.IsNullOrEmpty(gt.text)) texts.Add(gt.text);
+				if (gt != null && gt.enabled && gt.material.color.a > 0 && !string.IsNullOrEmpty(gt.text)) texts.Add(gt.text);
 				TextMesh tm = go.GetComponent<TextMesh>();
 				Renderer r = go.GetComponent<Renderer>();
-				if (tm != null && (r == null || r.enabled) && !string.IsNullOrEmpty(tm.text)) texts.Add(tm.text);
+				if (tm != null && (r == null || (r.enabled && r.material.color.a > 0)) && !string.IsNullOrEmpty(tm.text)) texts.Add(tm.text);
 			}
 			texts.AddRange(GUI.Labels);
 			return texts;

@@ -154,7 +154,9 @@ namespace UnityEngine
 			for (Type t = src.GetType(); t != typeof(Component) && t != null; t = t.BaseType) {
 				bool ownedByEngine = t.Assembly == typeof(Object).Assembly;
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
+#pragma warning disable SYSLIB0050
 					if (f.IsNotSerialized || f.IsInitOnly) continue;
+#pragma warning restore SYSLIB0050
 					if (!ownedByEngine && !f.IsPublic) continue;
 					f.SetValue(dst, CopyValue(f.GetValue(src), map, engineType));
 				}

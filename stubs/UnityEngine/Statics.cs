@@ -38,11 +38,11 @@ namespace UnityEngine
 	{
 		internal static int _width = 1920, _height = 1080;
 		internal static bool _fullScreen = true;
-		internal static Resolution[] _resolutions = new Resolution[0];
+		internal static Resolution[] _resolutions = { Res(1280, 720), Res(1920, 1080) };
 
 		public static int width { get { return _width; } }
 		public static int height { get { return _height; } }
-		public static bool showCursor { get; set; }
+		public static bool showCursor { get; set; } = true;
 		public static bool lockCursor { get; set; }
 		public static Resolution[] resolutions { get { return (Resolution[])_resolutions.Clone(); } }
 

@@ -32,6 +32,24 @@ public abstract class GameTest : IDisposable
 		foreach (Type type in new[] { typeof(GlobalData), typeof(AchievementData), typeof(StatisticsData) })
 			type.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 		Item.staticNumber = 0;
+		LeaveThisIsland_NEW.ShowText = false;
+		LeaveTheIslandText.ShowText = false;
+	}
+
+	// Loads a level through the Player's scene loader, as the game does; its scripts have had Awake,
+	// and Start comes with the next frame.
+	protected static void LoadLevel (string level)
+	{
+		Scenes.Register();
+		Application.LoadLevel(level);
+		Host.Step();
+	}
+
+	// The Player's Island level, plus the objects a job needs, created before the level's first frame.
+	protected static void LoadIsland (Action build = null)
+	{
+		LoadLevel("Island");
+		if (build != null) Host.Build(build);
 	}
 
 	protected static T Add<T> (string name) where T : Component

@@ -1,0 +1,134 @@
+// The Island level, built as far as the player's own objects: the player and its camera, the
+// logic objects, the HUD and the pause menu. The puzzles and props of the island are not built
+// here: their holder objects stand empty under the names the player's scripts look for, and the
+// tests give them the scripts and parts that a job needs.
+using UnityEngine;
+
+public static partial class Scenes
+{
+	// The holders that RayCastingAndPicking and GameSettings look up when the level starts.
+	static readonly string[] IslandHolders = {
+		"BridgeAPuzzle", "WoodShedPuzzle", "GeneratorPuzzle", "GeneratorPuzzle2", "GeneratorPuzzle3", "GeneratorPuzzle4",
+		"SpinnerPuzzle", "GramaphonePuzzle", "OverlookPuzzle", "WalkingStickPuzzle", "Wooden_Lift_Carriage", "Bridge2Puzzle",
+		"ElectricBox1Puzzle", "PuzzleGates", "WoodenGate1", "CaveDoorPuzzle", "HeatFanPuzzle", "WellPuzzle", "CogPuzzle",
+		"BrennansFollyPuzzle", "TunnelBuildingPuzzle", "FinalFlythrough_CutScene", "Starting Titles", "__Cut Scenes"
+	};
+
+	static void IslandScene ()
+	{
+		foreach (string holder in IslandHolders) Obj(holder);
+
+		// The player, its body and its camera
+		GameObject player = Obj("Player", 157.89f, 6.17f, -53.67f);
+		player.layer = 9;
+		player.AddComponent<CharacterController>();
+		CharacterMotor motor = player.AddComponent<CharacterMotor>();
+		MouseLook bodyLook = player.AddComponent<MouseLook>();
+		player.AddComponent<AudioSource>();
+		Script<PlayerInputController>(player);
+		GameObject cameraGo = Obj("Camera", 0f, 0.8f, 0f, player);
+		cameraGo.tag = "MainCamera";
+		cameraGo.layer = 9;
+		Camera camera = cameraGo.AddComponent<Camera>();
+		cameraGo.AddComponent<AudioListener>();
+		cameraGo.AddComponent<AudioSource>();
+		MouseLook headLook = cameraGo.AddComponent<MouseLook>();
+		BlurEffect blur = cameraGo.AddComponent<BlurEffect>();
+		blur.enabled = false;
+		GameObject body = Obj("Fisherman_Modified_02_ExportTest2@injured_walk_1", 0f, -0.9f, 0f, player);
+		body.layer = 9;
+		body.AddComponent<Animation>();
+		PlayerAnimations animations = Script<PlayerAnimations>(body);
+		Obj("WalkingStickHand", 0.3f, 0.2f, 0.3f, body).AddComponent<MeshRenderer>().enabled = false;
+		Obj("RightHand", 0.3f, 0.4f, 0.3f, body);
+		GameObject cutsceneCamera = Obj("Cutscene Camera");
+		cutsceneCamera.AddComponent<Camera>().enabled = false;
+
+		// The HUD
+		GameObject hud = Obj("HUD");
+		GUITexture crosshair = Picture("Information Pointer", 0.5f, 0.5f, 26, 26, hud);
+		FadeTexture_Bool crosshairFader = Script<FadeTexture_Bool>(crosshair.gameObject);
+		GUIText feedback = Label("FeedbackText", 0.5f, 0.4f, "", hud);
+		Script<PuzzleFeedbackText>(feedback.gameObject);
+		GameObject feedbackPrefab = Host.Prefab("FeedbackText");
+		feedbackPrefab.AddComponent<GUIText>();
+		feedbackPrefab.AddComponent<PuzzleFeedbackText>();
+		FadeKeyboardOverlay overlay = Script<FadeKeyboardOverlay>(Picture("KeyboardOverlay", 0.5f, 0.15f, 300, 100, hud).gameObject);
+		GameObject inventoryCamera = Obj("Inventory Camera", 0f, -1000f, 0f);
+		inventoryCamera.AddComponent<Camera>();
+		GUIText inventoryLabel = Label("InventoryLabel", 0.5f, 0.2f, "", hud);
+		FadeGuiTexture_Bool inventoryFader = Script<FadeGuiTexture_Bool>(inventoryLabel.gameObject);
+
+		// The logic objects
+		GameObject playerLogic = Obj("__Player Logic");
+		InGameKeys keys = Script<InGameKeys>(playerLogic);
+		keys.PlayerGO = player;
+		keys.CharacterMotorScript = motor;
+		keys._fadeInventoryLabel = inventoryFader;
+		InGameMouse mouse = Script<InGameMouse>(playerLogic);
+		mouse.PlayerTransform = player.transform;
+		mouse.Cam = camera;
+		Script<InGameJoypad>(playerLogic);
+		Script<Inventory>(playerLogic);
+		Script<Journal>(playerLogic);
+		Script<_JournalSaveLoad>(playerLogic);
+		Script<_CheckpointSaveLoad>(playerLogic);
+		RayCastingAndPicking picking = Script<RayCastingAndPicking>(playerLogic);
+		picking.Camera = camera;
+		picking.InventoryCameraTransform = inventoryCamera.transform;
+		picking.GuiCrosshair = crosshair;
+		picking.CrossTexture = Host.Texture("CrossTexture", 26, 26);
+		picking.InfoTexture = Host.Texture("InfoTexture", 36, 36);
+		picking.HandTexture = Host.Texture("HandTexture", 36, 36);
+		picking.ObjHUDDescriptionPrefab = HudDescriptionPrefab();
+		picking.PuzzleFeedbackTextPrefab = feedbackPrefab;
+		picking.FadeTextureBoolScript = crosshairFader;
+		picking.CharacterMotorScript = motor;
+		picking.MouseLook1 = bodyLook;
+		picking.MouseLook2 = headLook;
+		picking.PlayerAnimationsScript = animations;
+		crosshairFader.InGameKeys = keys;
+		overlay.InGameKeys = keys;
+
+		GameObject gameLogic = Obj("__Game Logic");
+		Script<InGameStates>(gameLogic);
+		Script<PropsItemScriptAndPhysicsPropagator>(gameLogic);
+		GameSettings settings = Script<GameSettings>(gameLogic);
+		settings.RunningInEditor = false;
+		settings.EnableDraggingRigidBodies = true;
+		Script<Postprocessor>(gameLogic);
+		Script<WorldItems>(gameLogic);
+		Obj("__Scene Logic");
+		GameObject audioEvents = Obj("__Audio Events");
+		Script<AudioSourcesNotNarration>(audioEvents);
+		Script<InGameMusic>(audioEvents);
+
+		// The pause menu
+		GameObject pause = Obj("Pause Menu");
+		LeaveThisIsland_NEW menu = Script<LeaveThisIsland_NEW>(pause);
+		menu.GUIConfirmationPrefab = ConfirmationPrefab();
+		menu.InGameGUICrosshairFader = crosshairFader;
+		menu.ResumeGameText = Label("Resume Game", 0.45f, 0.55f, "", pause);
+		menu.ExitToMainMenuText = Label("Exit to Main Menu", 0.45f, 0.5f, "", pause);
+		menu.QuitText = Label("Quit", 0.45f, 0.45f, "", pause);
+		menu.TitleGUI = Picture("MontaguesMountTextOnly", 0.5f, 0.7f, 600, 120, pause);
+		menu.GUICrosshair = crosshair;
+		menu.BlurEffect = blur;
+		menu.CharacterMotorScript = motor;
+		menu.MouseLook1 = bodyLook;
+		menu.MouseLook2 = headLook;
+		menu.audioSource1 = player.audio;
+		menu.audioSource2 = cameraGo.audio;
+		picking._leaveTheIslandText_NEW = menu;
+	}
+
+	// The examine caption: an English and an Irish line that fade in and out.
+	static GameObject HudDescriptionPrefab ()
+	{
+		GameObject root = Host.Prefab("ObjHUDDesc");
+		root.AddComponent<ObjHUDDesc>();
+		Label("ObjHUDDesc_English", 0.5f, 0.2f, "", root);
+		Label("ObjHUDDesc_Irish", 0.5f, 0.15f, "", root);
+		return root;
+	}
+}
