@@ -18,6 +18,7 @@ public class ReadPlayerPrefs : MonoBehaviour {
 		FileIO.ReadSoundFX();
 		FileIO.ReadMusic();
 		FileIO.ReadLanguage();
+		FileIO.ReadSubtitles();
 		FileIO.ReadFootstepsTaken();
 		FileIO.ReadKMWalked();
 		FileIO.ReadTimePlayingSeconds();
