@@ -63,4 +63,37 @@ public class PersistenceTests : GameTest
 		Assert.Equal(125, PlayerPrefs.GetInt("TimePlayingSeconds1"));
 		Assert.Equal(0, StatisticsData.Instance.TimePlayingSeconds_Local);
 	}
+
+	// P2
+	[Fact]
+	public void TheJournalSavedAtACheckpointIsLoadedBack ()
+	{
+		LoadIsland();
+		Host.Step();
+		GameObject logic = GameObject.Find("__Player Logic");
+		_JournalSaveLoad saveLoad = logic.GetComponent<_JournalSaveLoad>();
+		logic.GetComponent<Journal>().AddJournalEntry(new JournalEntry { Uid = 3, EnglishText = "The wood shed", IrishText = "An bothán" });
+		saveLoad._FileName = "JC7.xml";
+		saveLoad.SaveTheJournal();
+		Assert.Contains("<ArrayOfJournalItems", File.ReadAllText(Saved("JC7.xml")));
+
+		GD.Journal.Clear();
+		saveLoad.LoadTheJournal();
+		JournalEntry entry = Assert.Single(GD.Journal);
+		Assert.Equal(3, entry.Uid);
+		Assert.Equal("The wood shed", entry.EnglishText);
+		Assert.Equal("An bothán", entry.IrishText);
+	}
+
+	[Fact]
+	public void NoJournalSavedGivesAnEmptyJournal ()
+	{
+		LoadIsland();
+		Host.Step();
+		_JournalSaveLoad saveLoad = GameObject.Find("__Player Logic").GetComponent<_JournalSaveLoad>();
+		saveLoad._FileName = "JC3.xml";
+		saveLoad.LoadTheJournal();
+		Assert.Empty(GD.Journal);
+		Assert.Contains("File does not exist", Host.Log);
+	}
 }
