@@ -120,6 +120,29 @@ public static partial class Scenes
 		menu.audioSource1 = player.audio;
 		menu.audioSource2 = cameraGo.audio;
 		picking._leaveTheIslandText_NEW = menu;
+
+		// The checkpoint 11 trigger on Mulligan's Slope, where a replay of checkpoint 11 puts the player (tall,
+		// as the player walks on no ground here)
+		GameObject checkpoint11 = Obj("Checkpoint11", 77.26f, 17.43f, -214.83f);
+		checkpoint11.AddComponent<MeshRenderer>();
+		BoxCollider volume = checkpoint11.AddComponent<BoxCollider>();
+		volume.isTrigger = true;
+		volume.size = new Vector3(8f, 30f, 8f);
+		Script<CheckPoint11>(checkpoint11).CheckPointReachedPrefab = CheckPointReachedPrefab();
+	}
+
+	// The "Checkpoint reached" banner, as its prefab holds it.
+	static GameObject CheckPointReachedPrefab ()
+	{
+		GameObject banner = Host.Prefab("CheckPointReached");
+		banner.transform.position = new Vector3(0.5f, 0.85f, 0f);
+		banner.transform.localScale = Vector3.zero;
+		GUITexture picture = banner.AddComponent<GUITexture>();
+		picture.texture = Host.Texture("CheckpointReached", 512, 64);
+		picture.pixelInset = new Rect(-256f, -32f, 512f, 64f);
+		picture.color = new Color(0.5f, 0.5f, 0.5f, 0f);
+		banner.AddComponent<CheckPointReached>();
+		return banner;
 	}
 
 	// The examine caption: an English and an Irish line that fade in and out.

@@ -96,4 +96,45 @@ public class PersistenceTests : GameTest
 		Assert.Empty(GD.Journal);
 		Assert.Contains("File does not exist", Host.Log);
 	}
+
+	// P3
+	[Fact]
+	public void WalkingIntoCheckpoint11SavesTheProgressAndShowsTheBanner ()
+	{
+		LoadIsland(() => Add<Item>("Wood Shed Keys").Collected = true);
+		GD.Language = Language.FRENCH;
+		GD.Journal.Add(new JournalEntry { Uid = 1, EnglishText = "Mulligan's Slope" });
+		Host.Step();
+		GameObject.Find("Player").transform.position = GameObject.Find("Checkpoint11").transform.position;
+		Host.Step();
+
+		Assert.True(GD.CheckPoint11_Available && GD.CheckPoint11_Saved);
+		Assert.Equal(1, PlayerPrefs.GetInt("CheckPoint11_Available"));
+		Assert.Equal(1, PlayerPrefs.GetInt("CheckPoint11_Saved"));
+		Assert.Contains("Mulligan's Slope", File.ReadAllText(Saved("JC11.xml")));
+		Assert.Contains("Wood Shed Keys", File.ReadAllText(Saved("GameItems11.xml")));
+		Assert.Null(GameObject.Find("Checkpoint11"));
+		GameObject banner = GameObject.Find("CheckPointReached(Clone)");
+		Host.Run(0.75f);
+		Assert.Same(Resources.Load("French/CheckpointReached"), banner.guiTexture.texture);
+		Assert.Equal(0.5f, banner.guiTexture.color.a, 1);
+		Host.Run(5.5f);
+		Assert.Null(GameObject.Find("CheckPointReached(Clone)"));
+	}
+
+	[Fact]
+	public void ACheckpointAlreadySavedIsOnlyMadeAvailable ()
+	{
+		GD.CheckPoint11_Saved = true;
+		LoadIsland();
+		Host.Step();
+		GameObject.Find("Player").transform.position = GameObject.Find("Checkpoint11").transform.position;
+		Host.Step();
+
+		Assert.True(GD.CheckPoint11_Available);
+		Assert.False(PlayerPrefs.HasKey("CheckPoint11_Available"));
+		Assert.False(File.Exists(Saved("JC11.xml")));
+		Assert.Null(GameObject.Find("CheckPointReached(Clone)"));
+		Assert.Null(GameObject.Find("Checkpoint11"));
+	}
 }
