@@ -98,7 +98,9 @@ public static partial class Scenes
 		settings.EnableDraggingRigidBodies = true;
 		Script<Postprocessor>(gameLogic);
 		Script<WorldItems>(gameLogic);
-		Obj("__Scene Logic");
+		// The checkpoint loader: its Start comes after those of the objects above (the journal's file location,
+		// the inventory, the puzzles on their holders, whose Starts reset flags it sets), in the scene's order
+		Script<ProcessCheckPoints>("__Scene Logic");
 		GameObject audioEvents = Obj("__Audio Events");
 		Script<AudioSourcesNotNarration>(audioEvents);
 		Script<InGameMusic>(audioEvents);
@@ -121,8 +123,15 @@ public static partial class Scenes
 		menu.audioSource2 = cameraGo.audio;
 		picking._leaveTheIslandText_NEW = menu;
 
-		// The checkpoint 11 trigger on Mulligan's Slope, where a replay of checkpoint 11 puts the player (tall,
-		// as the player walks on no ground here)
+		// What a replay of a checkpoint looks up besides the puzzles: the swing, the flock of birds and the
+		// places it flies to, and the checkpoint 11 trigger on Mulligan's Slope, where a replay of checkpoint 11
+		// puts the player (tall, as the player walks on no ground here)
+		Script<PlayRepeatWithDelay>(Obj("Swing")).gameObject.AddComponent<AudioSource>();
+		Script<MyBirdFollow>("BirdGroup");
+		for (int i = 1; i <= 3; i++) {
+			Obj("BirdTriggerPosition" + i);
+			Obj("BirdTrigger" + i);
+		}
 		GameObject checkpoint11 = Obj("Checkpoint11", 77.26f, 17.43f, -214.83f);
 		checkpoint11.AddComponent<MeshRenderer>();
 		BoxCollider volume = checkpoint11.AddComponent<BoxCollider>();

@@ -108,7 +108,7 @@ public static partial class Scenes
 
 	// A reference field left unassigned gets a new object of its type, named after the field: a game
 	// script already in the scene is used where there is one.
-	static void Fill (Component script)
+	public static void Fill (Component script)
 	{
 		for (Type t = script.GetType(); t != null && t.Assembly != typeof(Component).Assembly; t = t.BaseType)
 			foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)) {

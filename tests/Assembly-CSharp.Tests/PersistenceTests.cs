@@ -24,7 +24,7 @@ public class PersistenceTests : GameTest
 		Item.staticNumber = 0;
 	}
 
-	string Saved (string file) { return Path.Combine(DataPath, file); }
+	static string Saved (string file) { return Path.Combine(Application.persistentDataPath, file); }
 
 	// P1
 	[Fact]
@@ -136,5 +136,97 @@ public class PersistenceTests : GameTest
 		Assert.False(File.Exists(Saved("JC11.xml")));
 		Assert.Null(GameObject.Find("CheckPointReached(Clone)"));
 		Assert.Null(GameObject.Find("Checkpoint11"));
+	}
+
+	// P4: the Island as a replay finds it. The test's objects are built with the level, so that all exist
+	// before any Awake, as in a scene (ProcessCheckPoints looks the puzzles up in its Awake).
+	static void LoadIslandWith (Action build)
+	{
+		Host.SetSceneLoader(level => { Scenes.Load(level); build(); }, Scenes.BuildOrder);
+		Application.LoadLevel("Island");
+		Host.Step();
+	}
+
+	// A puzzle script on its holder, idle: a replay only sets its flags.
+	static T Idle<T> (string holder) where T : Behaviour
+	{
+		T script = (GameObject.Find(holder) ?? new GameObject(holder)).AddComponent<T>();
+		script.enabled = false;
+		return script;
+	}
+
+	// A part that a replay puts in place.
+	static GameObject Part (string name)
+	{
+		GameObject part = new GameObject(name);
+		part.AddComponent<MeshRenderer>();
+		part.AddComponent<BoxCollider>();
+		return part;
+	}
+
+	// The puzzles up to the second bridge (checkpoint 7) and the parts their replay moves.
+	static void PuzzlesUpToCheckpoint7 ()
+	{
+		foreach (string part in new[] { "SundialShadowCatcher", "SundialPlinth", "ValveHandle", "ValveHandleBase", "Bridge2HandlePivot" })
+			Part(part);
+		for (int i = 1; i <= 4; i++) {
+			Part("Spinner" + i);
+			Part("Slot" + i);
+		}
+		GameObject handle = Part("Bridge2_Handle");
+		handle.AddComponent<Item>();
+		handle.AddComponent<rotateobject>();
+		Idle<WalkingStickPuzzle>("WalkingStickPuzzle");
+		Idle<Wood_Shed_Puzzle>("WoodShedPuzzle");
+		Idle<Generator_Puzzle>("GeneratorPuzzle");
+		Idle<OverlookSculpture>("OverlookPuzzle");
+		// the lights and parts these look at in their Awake, or when the replay solves the sundial
+		Scenes.Fill(Idle<PuzzleLightController>("PuzzleCompletionLight"));
+		Scenes.Fill(Idle<SundialPuzzle>("OverlookPuzzle"));
+		Scenes.Fill(Idle<ElectricalBox1Puzzle>("ElectricBox1Puzzle"));
+		Idle<Spinner_Puzzle>("SpinnerPuzzle");
+		Idle<Bridge_A_Puzzle>("BridgeAPuzzle");
+		Idle<TunnelBuildingPuzzle>("TunnelBuildingPuzzle");
+		Idle<Bridge2_Rotator>("Bridge2Puzzle");
+		Bridge2_Puzzle bridge2 = GameObject.Find("Bridge2Puzzle").AddComponent<Bridge2_Puzzle>();
+		bridge2.Handle = handle;
+		bridge2.PuzzleFeedbackTextPrefab = GameObject.Find("__Player Logic").GetComponent<RayCastingAndPicking>().PuzzleFeedbackTextPrefab;
+	}
+
+	[Fact]
+	public void ACheckpointPlayedAgainRestoresTheProgressUpToIt ()
+	{
+		File.WriteAllText(Saved("JC7.xml"), "<ArrayOfJournalItems><JournalItems><Uid>3</Uid><EnglishText>The bridge</EnglishText></JournalItems></ArrayOfJournalItems>");
+		File.WriteAllText(Saved("GameItems7.xml"), "<ArrayOfGameItems><GameItems><Uid>1</Uid><GOname>Bridge2_Handle</GOname>"
+			+ "<InUse>false</InUse><Collected>true</Collected></GameItems></ArrayOfGameItems>");
+		GD.CheckPoint7_Started = true;
+		GD.CheckPoint7_Saved = true;
+		Rigidbody rock = null;
+		LoadIslandWith(() => {
+			PuzzlesUpToCheckpoint7();
+			new GameObject("HermitsShack");
+			new GameObject("FallingRockTrigger").AddComponent<RockFallls>().Rocks = new[] { rock = new GameObject("Rock").AddComponent<Rigidbody>() };
+			rock.useGravity = false;
+		});
+		GameObject logic = GameObject.Find("__Player Logic");
+		Assert.Equal("JC7.xml", logic.GetComponent<_JournalSaveLoad>()._FileName);
+		Assert.Equal("GameItems7.xml", logic.GetComponent<_CheckpointSaveLoad>()._FileName);
+		Host.Step();
+
+		Assert.Equal("The bridge", Assert.Single(GD.Journal).EnglishText);
+		Assert.Equal(1, logic.GetComponent<Inventory>().GetTotalItemsNumber());
+		Assert.True(GameObject.Find("WalkingStickPuzzle").GetComponent<WalkingStickPuzzle>().WalkingStickFound);
+		Assert.True(GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>().OpenDoorBool);
+		Assert.True(GameObject.Find("GeneratorPuzzle").GetComponent<Generator_Puzzle>().StartGeneratorBool);
+		Assert.True(GameObject.Find("BridgeAPuzzle").GetComponent<Bridge_A_Puzzle>().LowerBridgeBool);
+		Bridge2_Puzzle bridge2 = GameObject.Find("Bridge2Puzzle").GetComponent<Bridge2_Puzzle>();
+		Assert.True(bridge2.IsHandleFound && bridge2.IsHandleInPlace);
+		Assert.True(GameObject.Find("Bridge2Puzzle").GetComponent<Bridge2_Rotator>().Rotating);
+		Assert.Null(GameObject.Find("HermitsShack"));
+		Assert.Null(GameObject.Find("FallingRockTrigger"));
+		Assert.True(rock.useGravity);
+		Assert.False(GameObject.Find("__Game Logic").GetComponent<Postprocessor>().SetGreyScale);
+		Assert.Equal(new Vector3(-6.77f, 4.78f, -44.92f), GameObject.Find("Player").transform.position);
+		Assert.Empty(Host.Exceptions);
 	}
 }
