@@ -229,4 +229,24 @@ public class PersistenceTests : GameTest
 		Assert.Equal(new Vector3(-6.77f, 4.78f, -44.92f), GameObject.Find("Player").transform.position);
 		Assert.Empty(Host.Exceptions);
 	}
+
+	// The Player run twice over the same persistentDataPath: a new game walks into checkpoint 11 (back, then
+	// left, from where the game starts) and quits; the next run chooses checkpoint 11 on the checkpoint screen.
+	[Fact]
+	public void ACheckpointReachedInOneRunIsChosenInTheNext ()
+	{
+		const string toTheCheckpointScreen = "wait 30\nclick Explore the island\nwait 6\n";
+		StringWriter first = new StringWriter();
+		Program.Play(new StringReader(toTheCheckpointScreen + "click Checkpoint_Prologue_StartingPoint\nwait 1\nclick ConfirmationButton\nwait 5\n"
+			+ "hold W\nwait 32.4\nrelease W\nhold A\nwait 13.5\nrelease A\nwait 1\nkey Escape\nwait 1\nclick Quit\nwait 1\nclick ConfirmationButton\n"), first);
+		Assert.EndsWith("[quit]", first.ToString().Trim());
+		Assert.True(File.Exists(Saved("GameItems11.xml")));
+
+		Restart();
+		StringWriter second = new StringWriter();
+		Program.Play(new StringReader(toTheCheckpointScreen + "click Checkpoint_11\nwait 5\n"), second);
+		Assert.Equal("Island", Application.loadedLevelName);
+		Assert.True(GD.CheckPoint11_Started);
+		Assert.Contains("Number of Game Items Loaded: 0", Host.Log);
+	}
 }
