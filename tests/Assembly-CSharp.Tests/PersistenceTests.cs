@@ -164,8 +164,8 @@ public class PersistenceTests : GameTest
 		return part;
 	}
 
-	// The puzzles up to the second bridge (checkpoint 7) and the parts their replay moves.
-	static void PuzzlesUpToCheckpoint7 ()
+	// The puzzles solved up to a checkpoint (7 or 16) and the parts their replay moves.
+	static void PuzzlesUpTo (int checkpoint)
 	{
 		foreach (string part in new[] { "SundialShadowCatcher", "SundialPlinth", "ValveHandle", "ValveHandleBase", "Bridge2HandlePivot" })
 			Part(part);
@@ -180,7 +180,7 @@ public class PersistenceTests : GameTest
 		Idle<Wood_Shed_Puzzle>("WoodShedPuzzle");
 		Idle<Generator_Puzzle>("GeneratorPuzzle");
 		Idle<OverlookSculpture>("OverlookPuzzle");
-		// the lights and parts these look at in their Awake, or when the replay solves the sundial
+		// the lights and parts that these look at in their Awake, or when the replay solves the sundial
 		Scenes.Fill(Idle<PuzzleLightController>("PuzzleCompletionLight"));
 		Scenes.Fill(Idle<SundialPuzzle>("OverlookPuzzle"));
 		Scenes.Fill(Idle<ElectricalBox1Puzzle>("ElectricBox1Puzzle"));
@@ -191,6 +191,34 @@ public class PersistenceTests : GameTest
 		Bridge2_Puzzle bridge2 = GameObject.Find("Bridge2Puzzle").AddComponent<Bridge2_Puzzle>();
 		bridge2.Handle = handle;
 		bridge2.PuzzleFeedbackTextPrefab = GameObject.Find("__Player Logic").GetComponent<RayCastingAndPicking>().PuzzleFeedbackTextPrefab;
+		if (checkpoint < 16) return;
+
+		foreach (string part in new[] { "WoodenLifterThread", "BrokenOar", "PuzzleGatePlinth_Top", "Key1", "Key2" })
+			Part(part);
+		for (int i = 1; i <= 6; i++) {
+			if (i <= 4) Part("PuzzleGatePieces_" + i);
+			if (i <= 3) {
+				Part("CogPuzzle_Cog" + i + "_Pivot");
+				Part("CogPuzzle_Cog" + i);
+			}
+			Part("Candle" + i);
+			Part("HeatFanCandleHolder" + i);
+		}
+		Idle<CaveDoor_Puzzle>("CaveDoorPuzzle");
+		Idle<Generator_Puzzle2>("GeneratorPuzzle2");
+		Idle<PuzzleGatePuzzle>("PuzzleGates");
+		Idle<TriPuzzle>("TriPuzzle");
+		Idle<Generator_Puzzle4>("GeneratorPuzzle4");
+		Idle<WellShallowGraveGate>("WellPuzzle");
+		Scenes.Fill(Idle<CogPuzzle>("CogPuzzle"));
+		Scenes.Fill(Idle<HeatFan_Puzzle>("HeatFanPuzzle"));
+		Idle<BrennansFollyPuzzle>("BrennansFollyPuzzle");
+		GameObject semaphore = new GameObject("SemaphoreCase");
+		foreach (string part in new[] { "SemaphoreLid", "SemaphoreDisk1", "SemaphoreDisk2", "SemaphoreDisk3", "SemaphoreDisk4" })
+			Part(part).transform.parent = semaphore.transform;
+		Idle<SemaphoreCase>("SemaphoreCase");
+		// at work, as its Start resets the flag the replay sets
+		GameObject.Find("StoneStoreLid").AddComponent<StoneStore>().gameObject.AddComponent<AudioSource>();
 	}
 
 	[Fact]
@@ -203,7 +231,7 @@ public class PersistenceTests : GameTest
 		GD.CheckPoint7_Saved = true;
 		Rigidbody rock = null;
 		LoadIslandWith(() => {
-			PuzzlesUpToCheckpoint7();
+			PuzzlesUpTo(7);
 			new GameObject("HermitsShack");
 			new GameObject("FallingRockTrigger").AddComponent<RockFallls>().Rocks = new[] { rock = new GameObject("Rock").AddComponent<Rigidbody>() };
 			rock.useGravity = false;
@@ -230,8 +258,37 @@ public class PersistenceTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// The Player run twice over the same persistentDataPath: a new game walks into checkpoint 11 (back, then
-	// left, from where the game starts) and quits; the next run chooses checkpoint 11 on the checkpoint screen.
+	[Fact]
+	public void ANewGameStartsAtTheStartingPointWithNothingLoaded ()
+	{
+		LoadIsland(() => GameObject.Find("Player").transform.position = Vector3.zero);
+		Host.Step();
+		Transform player = GameObject.Find("Player").transform;
+		Assert.Equal(new Vector3(157.89f, 6.17f, -53.67f), player.position);
+		Assert.Equal(new Quaternion(0f, 0.9f, 0f, -0.4f), player.rotation);
+		Assert.DoesNotContain(Host.Log, line => line.StartsWith("Number of"));
+	}
+
+	[Fact]
+	public void TheLastCheckpointPlayedAgainFindsTheFollySolved ()
+	{
+		GD.CheckPoint16_Started = true;
+		GD.CheckPoint7_Saved = true;
+		LoadIslandWith(() => PuzzlesUpTo(16));
+		Host.Run(3.1f);
+
+		BrennansFollyPuzzle folly = GameObject.Find("BrennansFollyPuzzle").GetComponent<BrennansFollyPuzzle>();
+		Assert.True(folly.SignPressed && folly.GateUnLocked && folly.PuzzleComplete);
+		SemaphoreCase semaphore = GameObject.Find("SemaphoreCase").GetComponent<SemaphoreCase>();
+		Assert.True(semaphore.PuzzleComplete && semaphore.RaiseTheLid);
+		Assert.True(GameObject.Find("StoneStoreLid").GetComponent<StoneStore>().LidUp);
+		Assert.Null(GameObject.Find("Key1"));
+		Assert.Equal(new Vector3(-144.52f, 7.163f, -10.6f), GameObject.Find("Player").transform.position);
+		Assert.Empty(Host.Exceptions);
+	}
+
+	// The Player run twice over the same persistentDataPath: a new game walks (forward, then to the left) into
+	// checkpoint 11 and quits; the next run chooses checkpoint 11 on the checkpoint screen and loads its saves.
 	[Fact]
 	public void ACheckpointReachedInOneRunIsChosenInTheNext ()
 	{
@@ -247,6 +304,7 @@ public class PersistenceTests : GameTest
 		Program.Play(new StringReader(toTheCheckpointScreen + "click Checkpoint_11\nwait 5\n"), second);
 		Assert.Equal("Island", Application.loadedLevelName);
 		Assert.True(GD.CheckPoint11_Started);
-		Assert.Contains("Number of Game Items Loaded: 0", Host.Log);
+		Assert.Contains("Number of Journal Items Loaded: 0", Host.Log);
+		Assert.DoesNotContain("File does not exist", Host.Log);
 	}
 }
