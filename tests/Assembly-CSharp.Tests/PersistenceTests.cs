@@ -270,6 +270,32 @@ public class PersistenceTests : GameTest
 	}
 
 	[Fact]
+	public void TheDemoStartsOnTheHillWithTheWalkingStick ()
+	{
+		GD.ThisBuildIsADemo = true;
+		PlayerCameraHeadMover headMover = null;
+		LoadIslandWith(() => {
+			headMover = new GameObject("Camera Pivot").AddComponent<PlayerCameraHeadMover>();
+			ProcessCheckPoints loader = GameObject.Find("__Scene Logic").GetComponent<ProcessCheckPoints>();
+			loader.BETAVO2Prefab = Host.Prefab("VO2");
+			loader.BETAVO2Prefab.AddComponent<NarrationExcerpt02>().enabled = false;
+			loader.BETAVO3Prefab = Host.Prefab("VO3");
+			loader.BETAVO3Prefab.AddComponent<NarrationExcerpt03>().enabled = false;
+		});
+		Host.Step();
+
+		Assert.Equal(new Vector3(82.23f, 17.44f, -211.32f), GameObject.Find("Player").transform.position);
+		Assert.True(GameObject.Find("Fisherman_Modified_02_ExportTest2@injured_walk_1").GetComponent<PlayerAnimations>().PlayerHasWalkingStick);
+		Assert.False(headMover.BobEnabled);
+		CharacterMotorMovement movement = GameObject.Find("Player").GetComponent<CharacterMotor>().movement;
+		Assert.Equal(new[] { 1.65f, 1f, 1f }, new[] { movement.maxForwardSpeed, movement.maxSidewaysSpeed, movement.maxBackwardsSpeed });
+		foreach (string name in new[] { "BetaLogo", "BetaVO2", "BetaVO3", "BetaPaperTip", "BetaCompassTip" })
+			Assert.NotNull(GameObject.Find(name));
+		Assert.Null(GameObject.Find("Checkpoint11"));
+		Assert.Empty(Host.Exceptions);
+	}
+
+	[Fact]
 	public void TheLastCheckpointPlayedAgainFindsTheFollySolved ()
 	{
 		GD.CheckPoint16_Started = true;
