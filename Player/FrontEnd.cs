@@ -132,15 +132,16 @@ public static partial class Scenes
 		z2d.AddComponent<Camera>();
 		z2d.AddComponent<CC_BrightnessContrastGamma>();
 
-		// Game tab
-		GameObject game = Obj("Game Settings");
-		menu.GameSettings = game;
+		// Game tab: its 3D rows hang from "Game Text", which is placed for the aspect; its widgets are on the screen
+		GameObject gameTab = Obj("Game Settings");
+		menu.GameSettings = gameTab;
+		GameObject game = Obj("Game Text", -185f, -55.89f, 182f, gameTab);
 		Script<PositionSettingsTextBasedOnRes>(logic).ThreeDText = game;
 		int row = 0;
 		menu.LanguageTxt = Row("LanguageTxt", row, game);
 		menu.LanguageAnswer = Answer("LanguageAnswer", row, game);
-		menu.LanguageLeftArrow = Arrow<Language_LeftArrow_Process>("LanguageLeftArrow", row, game, false, menu.LanguageAnswer).gameObject;
-		menu.LanguageRightArrow = Arrow<Language_RightArrow_Process>("LanguageRightArrow", row, game, true, menu.LanguageAnswer).gameObject;
+		menu.LanguageLeftArrow = Arrow<Language_LeftArrow_Process>("LanguageLeftArrow", row, gameTab, false, menu.LanguageAnswer).gameObject;
+		menu.LanguageRightArrow = Arrow<Language_RightArrow_Process>("LanguageRightArrow", row, gameTab, true, menu.LanguageAnswer).gameObject;
 		menu.LanguageSetTxt = SetButton("Language SET", row++, game);
 		menu.ForwardsTxt = Row("ForwardsTxt", row, game);
 		menu.ForwardsAnswer = Answer("ForwardsAnswer", row, game);
@@ -170,7 +171,7 @@ public static partial class Scenes
 		menu.CycleInventoryRightAnswer = Answer("CycleInventoryRightAnswer", row, game);
 		menu.CycleInventoryRightSetTxt = SetButton("Cycle Inventory Right SET", row++, game);
 		menu.ObjectHighlightsTxt = Row("ObjectHighlightsTxt", row, game);
-		menu.ObjectHightlightBox = Toggle<ObjectHighlight_Process>("ObjectHightlightBox", row++, game).gameObject;
+		menu.ObjectHightlightBox = Toggle<ObjectHighlight_Process>("ObjectHightlightBox", row++, gameTab).gameObject;
 
 		// Video tab
 		GameObject video = Obj("Video Settings");
@@ -240,24 +241,39 @@ public static partial class Scenes
 	// A settings row: its label on the left of the panel.
 	static float RowY (int row) { return 80f - 13f * row; }
 
-	static GameObject Row (string name, int row, GameObject tab) { return Text3D(name, -60f, RowY(row), MenuDepth, false, tab).gameObject; }
+	static GameObject Row (string name, int row, GameObject tab) { return RowText(Text3D(name, 0, 0, 0, false, tab), -60f, row); }
 
-	static GameObject Answer (string name, int row, GameObject tab) { return Text3D(name, 60f, RowY(row), MenuDepth, false, tab).gameObject; }
+	static GameObject Answer (string name, int row, GameObject tab) { return RowText(Text3D(name, 0, 0, 0, false, tab), 60f, row); }
 
-	static GameObject SetButton (string name, int row, GameObject tab) { return Text3D(name, 120f, RowY(row), MenuDepth, true, tab).gameObject; }
+	static GameObject SetButton (string name, int row, GameObject tab) { return RowText(Text3D(name, 0, 0, 0, true, tab), 120f, row); }
+
+	// Rows stand at their place on the panel whatever holds them.
+	static GameObject RowText (TextMesh text, float x, int row)
+	{
+		text.transform.position = new Vector3(x, RowY(row), MenuDepth);
+		return text.gameObject;
+	}
 
 	// Where a row of the 3D panel shows on screen, for the GUITexture widgets beside it.
 	static float RowScreenY (int row) { return (RowY(row) / (MenuDepth * (float)Math.Tan(30 * Math.PI / 180)) + 1f) / 2f; }
 
+	// A tick box: its four looks, ticked or not, under the mouse or not.
 	static T Toggle<T> (string name, int row, GameObject tab) where T : Component
 	{
-		return Script<T>(Picture(name, 0.75f, RowScreenY(row), 30, 30, tab).gameObject);
+		T toggle = Script<T>(Picture(name, 0.75f, RowScreenY(row), 30, 30, tab).gameObject);
+		foreach (string look in new[] { "UnSelectedStandard", "UnSelectedHighlighted", "SelectedStandard", "SelectedHighlighted" })
+			typeof(T).GetField(look + "Texture").SetValue(toggle, Host.Texture("Box" + look));
+		return toggle;
 	}
 
+	// An arrow beside a row's answer, which it changes; lit under the mouse.
 	static T Arrow<T> (string name, int row, GameObject tab, bool right, GameObject answer) where T : Component
 	{
 		T arrow = Script<T>(Picture(name, right ? 0.72f : 0.62f, RowScreenY(row), 24, 24, tab).gameObject);
 		arrow.GetType().GetField("AnswerText").SetValue(arrow, answer.GetComponent<TextMesh>());
+		string look = right ? "ArrowRight" : "ArrowLeft";
+		typeof(T).GetField("UnSelectedStandardTexture").SetValue(arrow, Host.Texture(look));
+		typeof(T).GetField("SelectedHighlightedTexture").SetValue(arrow, Host.Texture(look + "Highlighted"));
 		return arrow;
 	}
 

@@ -158,6 +158,7 @@ namespace UnityEngine
 		internal static void Reset ()
 		{
 			_quit = false;
+			_systemLanguage = null;
 			loadedLevelName = "";
 			loadedLevel = 0;
 		}
