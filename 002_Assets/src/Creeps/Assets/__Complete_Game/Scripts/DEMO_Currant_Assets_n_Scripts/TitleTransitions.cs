@@ -63,7 +63,7 @@ public class ProcessTitles : MonoBehaviour {
 			GlobalData.Instance.InGameResolution = GlobalData.Instance.Resolutions[_resIndex];
 			Screen.SetResolution(GlobalData.Instance.InGameResolution.width, GlobalData.Instance.InGameResolution.height, GlobalData.Instance.FullScreen);
 		}
-		else
+		else if (GlobalData.Instance.Resolutions.Length > 0)
 		{
 			GlobalData.Instance.InGameResolution = GlobalData.Instance.Resolutions[GlobalData.Instance.Resolutions.Length - 1];
 			Screen.SetResolution(GlobalData.Instance.InGameResolution.width, GlobalData.Instance.InGameResolution.height, GlobalData.Instance.FullScreen);
