@@ -38,7 +38,7 @@ public static partial class Scenes
 
 	static void MainMenuScene ()
 	{
-		MainCamera();
+		Camera camera = MainCamera();
 		GameObject logic = Obj("__Scene Logic");
 		Script<ReadPlayerPrefs>(logic);
 		MainMenu menu = Script<MainMenu>(logic);
@@ -46,7 +46,7 @@ public static partial class Scenes
 		menu.FadeSpeed = 1f;
 		TitleMusic();
 
-		menu.BackgroundIsland = Picture("Background Island", 0.5f, 0.5f, Screen.width, Screen.height).gameObject;
+		menu.BackgroundIsland = Picture("Background Island", 0.5f, 0.5f).gameObject;
 		Cloud1 cloud1 = Script<Cloud1>(Picture("Cloud1", 0.3f, 0.8f).gameObject);
 		cloud1.CloudTex = cloud1.guiTexture;
 		cloud1.Speed = 0.01f;
@@ -83,16 +83,44 @@ public static partial class Scenes
 		menu.Quit = quit.gameObject;
 		menu.Quit_TextMesh = quit;
 		menu.MusicSource = GameObject.Find("Title Music").audio;
+		MenuEffects(menu, camera);
+	}
+
+	// The menu's backdrop and text effects: the island fills the screen, a darker half-screen
+	// backdrop sits behind the titles, the bloom breathes, the copyright and the pad prompt pulse.
+	static void MenuEffects (MainMenu menu, Camera camera)
+	{
+		BackgroundResizer_FullScreen_Adv island = Script<BackgroundResizer_FullScreen_Adv>(menu.BackgroundIsland);
+		island.BackgroundTex = menu.BackgroundIsland.guiTexture;
+		island.StartOn = true;
+		GUITexture backdrop = Picture("Menu Backdrop", 0.5f, 0.5f);
+		backdrop.color = new Color(0f, 0f, 0f, 0.25f);
+		Script<BackgroundSizer>(backdrop.gameObject).BackgroundTex = backdrop;
+		Script<BackgroundBloom>(camera.gameObject).BloomScript = camera.gameObject.AddComponent<BloomAndLensFlares>();
+		Script<ColorShadowGUIText>(menu.Copyright).Col = new Color(1f, 1f, 1f, 0.6f);
+		menu.JoyPadText = Script<PulseText>(Label("JoyPadText", 0.45f, 0.1f).gameObject).guiText;
+		menu.JoyPadButtonImage = Script<PulseTexture>(Picture("JoyPadButtonImage", 0.42f, 0.09f, 32, 32).gameObject).guiTexture;
 	}
 
 	// A 3D menu entry that the mouse aims at, with its shadow text behind it.
 	static TextMesh MenuEntry (string name, int row, GameObject parent, out GameObject shadow, out TextMesh shadowText, out MeshRenderer shadowRenderer)
 	{
-		TextMesh entry = Text3D(name, 30f, 90f - 18f * row, 0f, true, parent);
-		shadowText = Text3D(name + "shadow", 30.5f, 89.5f - 18f * row, 0.5f, false, parent);
+		TextMesh entry = Sized(Text3D(name, 30f, 90f - 18f * row, 0f, true, parent));
+		shadowText = Sized(Text3D(name + "shadow", 30.5f, 89.5f - 18f * row, 0.5f, false, parent));
+		Script<ColorShadowText>(shadowText.gameObject).Col = new Color(0.1f, 0.1f, 0.1f, 0.5f);
 		shadow = shadowText.gameObject;
 		shadowRenderer = shadow.GetComponent<MeshRenderer>();
 		return entry;
+	}
+
+	// A 3D text at the scale SetFontSize keeps (3 high), which narrows it on screens under 1920 wide.
+	static TextMesh Sized (TextMesh text)
+	{
+		text.transform.localScale = new Vector3(3f, 3f, 1f);
+		BoxCollider box = text.GetComponent<BoxCollider>();
+		if (box != null) box.size = box.size / 3f;
+		Script<SetFontSize>(text.gameObject);
+		return text;
 	}
 
 	// Left-hand 3D menu of the settings, statistics and acknowledgements screens.

@@ -102,4 +102,77 @@ public class FrontEndTests : GameTest
 		Assert.Equal(1024, Picture("DortebexTitle").pixelInset.width);
 		Assert.Equal(1024 / 1.23f, Picture("MontaguesMountTitle").pixelInset.width, 3);
 	}
+
+	// F2
+	[Fact]
+	public void ClickingSettingsFadesTheMenuOutAndOpensTheSettings ()
+	{
+		Time.timeScale = 0.5f;
+		Boot();
+		Assert.Equal(1f, Time.timeScale);
+		Assert.Equal("Explore the Island", Text("Explore the island").text);
+		Assert.Equal("Statistics", Text("Statisticsshadow").text);
+		MainMenu menu = Logic<MainMenu>();
+		Hover("Settings");
+		Assert.Equal(new[] { false, true, false, false, false }, new[] { menu.ExploreShadow, menu.SettingsShadow, menu.QuitShadow, menu.StatisticsShadow, menu.AcknowledgementsShadow }.Select(r => r.enabled));
+
+		Program.ClickOn("Settings");
+		Host.Run(0.5f);
+		Assert.InRange(Picture("Movie").color.a, 0.45f, 0.55f);
+		Assert.InRange(Alpha("Quit"), 0.45f, 0.55f);
+		Host.Run(0.52f);
+		Assert.Equal("Settings", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void ExploreTheIslandLeadsToTheCheckpointsOrInADemoToTheTutorial ()
+	{
+		Boot();
+		Program.ClickOn("Explore the island");
+		Host.Run(2.9f);
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+		Host.Run(0.2f);
+		Assert.Equal("Checkpoints", Application.loadedLevelName);
+
+		GlobalData.Instance.ThisBuildIsADemo = true;
+		Application.LoadLevel("Main Menu");
+		Host.Step(2);
+		Program.ClickOn("Explore the island");
+		To("DEMO_Tutorial");
+	}
+
+	[Fact]
+	public void TheMenuTextIsPlacedForTheAspectAndTheCloudsDriftRound ()
+	{
+		Host.SetScreen(1920, 1200, Host.Resolution(1920, 1200));
+		Boot();
+		Assert.Equal(-147.34f, GameObject.Find("ThreeDText").transform.position.x);
+		Transform cloud1 = GameObject.Find("Cloud1").transform, cloud2 = GameObject.Find("Cloud2").transform;
+		Host.Run(1f);
+		Assert.Equal(0.29f, cloud1.position.x, 3);
+		cloud1.position = new Vector3(-0.195f, 0.8f, 0f);
+		cloud2.position = new Vector3(1.195f, 0.85f, 0f);
+		Host.Run(1f);
+		Assert.InRange(cloud1.position.x, 1.18f, 1.2f);
+		Assert.InRange(cloud2.position.x, -0.2f, -0.18f);
+	}
+
+	[Fact]
+	public void TheBackdropAndTextEffectsFollowTheScreenAndTime ()
+	{
+		Host.SetScreen(1280, 720, Host.Resolution(1280, 720));
+		Boot();
+		Assert.Equal(new Rect(-320, -180, 640, 360), Picture("Menu Backdrop").pixelInset);
+		Assert.Equal(new Vector3(2.1f, 3f, 1f), GameObject.Find("Settings").transform.localScale);
+		Assert.Equal(0.5f, Alpha("Settingsshadow"), 2);
+		Host.Run(1f);
+		Assert.Equal(0.5f, GameObject.Find("JoyPadText").guiText.material.color.a);
+		Assert.Equal(0.5f, Picture("JoyPadButtonImage").color.a);
+		Host.Run(1f);
+		Assert.Equal(0f, GameObject.Find("JoyPadText").guiText.material.color.a, 3);
+		Host.Run(8f);
+		Assert.Equal(0.3f, Alpha("Settingsshadow"), 2);
+		Host.Run(10f);
+		Assert.Equal(0.5f, Alpha("Settingsshadow"), 2);
+	}
 }
