@@ -175,4 +175,44 @@ public class FrontEndTests : GameTest
 		Host.Run(10f);
 		Assert.Equal(0.5f, Alpha("Settingsshadow"), 2);
 	}
+
+	// F3
+	[Fact]
+	public void TheVideoTabOpensAndBackFadesTheSettingsIntoTheMainMenu ()
+	{
+		ToSettings();
+		SettingsMenu menu = Logic<SettingsMenu>();
+		Assert.Equal("English", Text("LanguageAnswer").text);
+		Assert.Equal("W", Text("ForwardsAnswer").text);
+		Assert.Equal(FontStyle.Bold, Text("ForwardsAnswer").fontStyle);
+		Assert.Null(Active("DEMO_USE MOUSE"));
+		Program.ClickOn("Video");
+		Assert.Equal(new[] { false, true, false }, new[] { menu.AudioSettings, menu.VideoSettings, menu.GameSettings }.Select(t => t.activeSelf));
+		Assert.True(menu.VideoShadow.enabled);
+		Assert.False(menu.GameShadow.enabled);
+
+		Program.ClickOn("Back");
+		Assert.Null(Active("SelectAndPressTEXT"));
+		Assert.Null(Active("XBOX_A"));
+		Host.Run(1.02f);
+		Assert.Equal(0f, Alpha("SettingsTitle"));
+		Assert.Equal(0f, Alpha("FOVAnswer"));
+		Assert.Equal(1f, Picture("Movie").color.a);
+		Assert.Equal("Settings", Application.loadedLevelName);
+		Host.Run(0.3f);
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void TheSettingsScreenIsLaidOutForTheAspectAndTheLanguage ()
+	{
+		PlayerPrefs.SetInt("LanguageIndex", 1);
+		ToSettings();
+		Assert.Equal("Français", Text("LanguageAnswer").text);
+		Assert.Equal("Retour", Text("Back").text);
+		Assert.Equal(1920 / 1.35f, Picture("BackgroundPxl").pixelInset.width, 3);
+		Assert.Equal(1080 / 1.4f, Picture("BackgroundPxl").pixelInset.height, 3);
+		Assert.Equal(-185f, GameObject.Find("Game Text").transform.position.x);
+		Assert.False(Logic<SettingsMenu>().AudioSettings.activeSelf);
+	}
 }

@@ -897,7 +897,7 @@ public class SettingsMenu : MonoBehaviour {
 
     private IEnumerator ProcessEndScene(int value)
     {
-        _processEnd = true;
+        _processEnd = false;
 
         iTween.FadeTo(Settings, 0, FadeSpeed);
 
