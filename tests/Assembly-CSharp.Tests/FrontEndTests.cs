@@ -215,4 +215,44 @@ public class FrontEndTests : GameTest
 		Assert.Equal(-185f, GameObject.Find("Game Text").transform.position.x);
 		Assert.False(Logic<SettingsMenu>().AudioSettings.activeSelf);
 	}
+
+	// F4
+	[Fact]
+	public void AKeyInUseIsRefusedAndAFreeOneIsBoundAndKeptAfterARestart ()
+	{
+		ToSettings();
+		Program.ClickOn("Forwards SET");
+		Assert.Equal("****", Text("ForwardsAnswer").text);
+		Host.Tap(KeyCode.S);
+		Assert.Equal("In Use", Text("ForwardsAnswer").text);
+		Assert.Equal(KeyCode.W, GlobalData.Instance.Key_Forward);
+
+		Program.ClickOn("Forwards SET");
+		Host.Tap(KeyCode.F);
+		Assert.Equal(KeyCode.F, GlobalData.Instance.Key_Forward);
+		Assert.Equal("F", Text("ForwardsAnswer").text);
+		Assert.Equal(102, PlayerPrefs.GetInt("ForwardKey"));
+
+		Restart();
+		Program.ClickOn("Settings");
+		To("Settings");
+		Assert.Equal("F", Text("ForwardsAnswer").text);
+	}
+
+	[Fact]
+	public void EveryKeyRowRefusesTheOtherRowsKeysAndTheJournalKey ()
+	{
+		string[] sets = { "Forwards", "Backwards", "Strafe Left", "Strafe Right", "Compass", "Object Information", "Inventory", "Cycle Inventory Left", "Cycle Inventory Right" };
+		string[] answers = { "Forwards", "Backwards", "StrafeLeft", "StrafeRight", "Compass", "ObjectInformation", "OpenInventory", "CycleInventoryLeft", "CycleInventoryRight" };
+		KeyCode[] keys = { KeyCode.W, KeyCode.S, KeyCode.A, KeyCode.D, KeyCode.Q, KeyCode.E, KeyCode.I, KeyCode.Z, KeyCode.X };
+		ToSettings();
+		for (int i = 0; i < sets.Length; i++)
+			foreach (KeyCode taken in new[] { keys[(i + 1) % keys.Length], KeyCode.J }) {
+				Program.ClickOn(sets[i] + " SET");
+				Host.Tap(taken);
+				Assert.Equal("In Use", Text(answers[i] + "Answer").text);
+			}
+		GlobalData g = GlobalData.Instance;
+		Assert.Equal(keys, new[] { g.Key_Forward, g.Key_Back, g.Key_Strafe_Left, g.Key_Strafe_Right, g.Key_Compass, g.Key_ObjectInformation, g.Key_Inventory, g.Key_Inventory_Left, g.Key_Inventory_Right });
+	}
 }
