@@ -255,4 +255,56 @@ public class FrontEndTests : GameTest
 		GlobalData g = GlobalData.Instance;
 		Assert.Equal(keys, new[] { g.Key_Forward, g.Key_Back, g.Key_Strafe_Left, g.Key_Strafe_Right, g.Key_Compass, g.Key_ObjectInformation, g.Key_Inventory, g.Key_Inventory_Left, g.Key_Inventory_Right });
 	}
+
+	// F5
+	[Fact]
+	public void MusicIsSwitchedOffWithItsBoxAndStaysOffAfterARestart ()
+	{
+		ToSettings();
+		Program.ClickOn("Audio");
+		Program.ClickOn("MusicBox");
+		Host.Step();
+		Assert.False(GlobalData.Instance.MusicOn);
+		Assert.Equal(0, PlayerPrefs.GetInt("MUSIC", 1));
+		Assert.Equal("BoxUnSelectedHighlighted", Picture("MusicBox").texture.name);
+
+		Restart();
+		Assert.False(GlobalData.Instance.MusicOn);
+	}
+
+	[Fact]
+	public void EachBoxWritesItsOwnSettingAndAllAreReadBackAfterARestart ()
+	{
+		ToSettings();
+		foreach (string box in new[] { "AABox", "FilmGrainBox", "ObjectHightlightBox", "SmallObjectShadowsBox", "SmallObjectCastBox", "SmallObjectReceiveBox" })
+			Program.ClickOn(box);
+		Program.ClickOn("Audio");
+		foreach (string box in new[] { "SoundFXBox", "SubtitlesBox", "NarrationBox" })
+			Program.ClickOn(box);
+		Assert.Equal(new[] { 1, 0, 1, 1, 1, 1, 0, 0 }, new[] { "AA", "GRAIN", "OBJECTHIGHLIGHT", "SOCS", "SOCCASTS", "SOCRECS", "SOUNDFX", "SUBTITLES" }.Select(k => PlayerPrefs.GetInt(k, -1)));
+		Assert.False(PlayerPrefs.HasKey("NARRATION"));
+		Assert.True(GlobalData.Instance.NarrationOn);
+
+		Restart();
+		GlobalData g = GlobalData.Instance;
+		Assert.Equal(new[] { true, false, true, true, true, true, false, false }, new[] { g.Gfx_AA_On, g.Gfx_Grain_On, g.ObjectHighlights_On, g.Gfx_SmallObject_On, g.Gfx_SmallObject_Cast_On, g.Gfx_SmallObjects_Receive_On, g.SoundSFXOn, g.SubTitlesOn });
+	}
+
+	[Fact]
+	public void CastAndReceiveAreGreyedAndHeldOffWhileSmallObjectShadowsAreOff ()
+	{
+		ToSettings();
+		GlobalData.Instance.Gfx_SmallObject_Cast_On = true;
+		Program.ClickOn("SmallObjectReceiveBox");
+		Assert.False(GlobalData.Instance.Gfx_SmallObject_Cast_On);
+		Assert.False(GlobalData.Instance.Gfx_SmallObjects_Receive_On);
+		Assert.False(PlayerPrefs.HasKey("SOCRECS"));
+		Assert.Equal(0.1f, Picture("SmallObjectCastBox").color.a);
+		Assert.Equal(0.1f, Alpha("Small Objects Receive Text"));
+
+		Program.ClickOn("SmallObjectShadowsBox");
+		Host.Step();
+		Assert.Equal(0.5f, Picture("SmallObjectCastBox").color.a);
+		Assert.Equal(1f, Alpha("Small Objects Receive Text"));
+	}
 }

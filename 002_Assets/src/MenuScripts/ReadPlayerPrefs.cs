@@ -17,6 +17,7 @@ public class ReadPlayerPrefs : MonoBehaviour {
 		FileIO.ReadObjectHighlight();
 		FileIO.ReadSoundFX();
 		FileIO.ReadMusic();
+		FileIO.ReadSubtitles();
 		FileIO.ReadLanguage();
 		FileIO.ReadFootstepsTaken();
 		FileIO.ReadKMWalked();
