@@ -307,4 +307,93 @@ public class FrontEndTests : GameTest
 		Assert.Equal(0.5f, Picture("SmallObjectCastBox").color.a);
 		Assert.Equal(1f, Alpha("Small Objects Receive Text"));
 	}
+
+	// F6
+	[Fact]
+	public void TheArrowsChangeTheVideoSettingsAndTheResolutionIsAppliedOnConfirmation ()
+	{
+		Host.SetScreen(1920, 1080, Host.Resolution(1280, 720), Host.Resolution(1600, 900), Host.Resolution(1920, 1080));
+		ToSettings();
+		Program.ClickOn("Video");
+		Program.ClickOn("LightmapRightArrow");
+		Assert.Equal("FAR", Text("LightMapAnsTxt").text);
+		Assert.Equal(50, PlayerPrefs.GetInt("LIGHTMAPSHADOWDIST"));
+		for (int i = 0; i < 3; i++) Program.ClickOn("GammaLeftArrow");
+		Assert.Equal("0.85", Text("GammaAnswer").text);
+		Assert.Equal(0.85f, PlayerPrefs.GetFloat("GAMMA"), 4);
+		Assert.Equal(0.85f, GameObject.Find("z2D Camera").GetComponent<CC_BrightnessContrastGamma>().gamma, 4);
+		Program.ClickOn("ResolutionLeftArrow");
+		Assert.Equal("1600x900", Text("ResolutionAnswer").text);
+		Assert.Equal(1, GlobalData.Instance.ResolutionIndex);
+
+		Program.ClickOn("Resolutions SET");
+		Assert.False(Logic<SettingsMenu>().VideoSettings.activeSelf);
+		Program.ClickOn("ConfirmationButton");
+		Host.Step();
+		Assert.Equal(new[] { 1600, 900 }, new[] { Screen.width, Screen.height });
+		Assert.Equal("1600x900", Text("ResolutionAnswer").text);
+
+		Restart();
+		Program.ClickOn("Settings");
+		To("Settings");
+		Assert.Equal("FAR", Text("LightMapAnsTxt").text);
+		Assert.Equal("0.85", Text("GammaAnswer").text);
+	}
+
+	[Fact]
+	public void TheArrowsWrapRoundOrStopAtTheirEnds ()
+	{
+		PlayerPrefs.SetInt("LIGHTMAPSHADOWDIST", 10);
+		ToSettings();
+		Program.ClickOn("LightmapLeftArrow");
+		Assert.Equal(50, GlobalData.Instance.LightMapShadowDistance);
+		Program.ClickOn("TerrainClippingRightArrow");
+		Assert.Equal(160, GlobalData.Instance.TerrainClippingDistance);
+		Assert.Equal("FAR", Text("TerrainClippingAnsTxt").text);
+		for (int i = 0; i < 40; i++) Program.ClickOn("FOVRightArrow");
+		Assert.Equal("100", Text("FOVAnswer").text);
+		Program.ClickOn("ResolutionRightArrow");
+		Assert.Equal("1280x720", Text("ResolutionAnswer").text);
+		Assert.Equal("1280x720", Size(GlobalData.Instance.InGameResolution));
+	}
+
+	[Fact]
+	public void CancellingTheResolutionKeepsTheScreenAndBringsTheVideoTabBack ()
+	{
+		ToSettings();
+		Program.ClickOn("ResolutionRightArrow");
+		Program.ClickOn("Resolutions SET");
+		Program.ClickOn("CancelButton");
+		Host.Step();
+		Assert.Null(Active("GUIConfirmation"));
+		Assert.True(Logic<SettingsMenu>().VideoSettings.activeSelf);
+		Assert.Equal(1920, Screen.width);
+	}
+
+	[Fact]
+	public void ThePadConfirmsTheResolutionWithItsOwnHeight ()
+	{
+		Host.SetScreen(1920, 1080, Host.Resolution(1600, 900), Host.Resolution(1920, 1080));
+		ToSettings();
+		Program.ClickOn("ResolutionRightArrow");
+		Program.ClickOn("Resolutions SET");
+		Hover("ConfirmationButton");
+		Host.Tap(KeyCode.JoystickButton0);
+		Host.Step();
+		Assert.Equal(new[] { 1600, 900 }, new[] { Screen.width, Screen.height });
+	}
+
+	[Fact]
+	public void AfterATallerResolutionOfTheSameWidthTheArrowsShowIt ()
+	{
+		Host.SetScreen(1920, 1080, Host.Resolution(1920, 1080), Host.Resolution(1920, 1200));
+		ToSettings();
+		Program.ClickOn("ResolutionRightArrow");
+		Program.ClickOn("Resolutions SET");
+		Program.ClickOn("ConfirmationButton");
+		Host.Step();
+		Assert.Equal(1200, Screen.height);
+		Assert.Equal("1920x1200", Text("ResolutionAnswer").text);
+		Assert.Equal(1200, GlobalData.Instance.InGameResolution.height);
+	}
 }

@@ -527,7 +527,7 @@ public class ChoiceConfirmation : MonoBehaviour
                 {
                     Destroy(gameObject);
                     Debug.Log("Resolution Set: " + GlobalData.Instance.InGameResolution);
-                    Screen.SetResolution(GlobalData.Instance.InGameResolution.width, GlobalData.Instance.InGameResolution.width, true);
+                    Screen.SetResolution(GlobalData.Instance.InGameResolution.width, GlobalData.Instance.InGameResolution.height, true);
                     Application.LoadLevel("Settings");
                 }
                 else if (ConfirmationType == ConfirmationType.LANGUAGE)

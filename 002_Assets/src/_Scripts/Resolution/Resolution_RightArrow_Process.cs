@@ -16,7 +16,7 @@ public class Resolution_RightArrow_Process : MonoBehaviour
 		for(int i = 0; i < GlobalData.Instance.Resolutions.Length; i++)
 		{
 			
-			if(GlobalData.Instance.Resolutions[i].width == Screen.width)
+			if(GlobalData.Instance.Resolutions[i].width == Screen.width && GlobalData.Instance.Resolutions[i].height == Screen.height)
 			{
 				GlobalData.Instance.ResolutionIndex = i;
 				break;
