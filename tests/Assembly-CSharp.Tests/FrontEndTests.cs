@@ -396,4 +396,69 @@ public class FrontEndTests : GameTest
 		Assert.Equal("1920x1200", Text("ResolutionAnswer").text);
 		Assert.Equal(1200, GlobalData.Instance.InGameResolution.height);
 	}
+
+	// F7
+	[Fact]
+	public void FrenchIsChosenConfirmedAndShownByTheMenusAfterARestart ()
+	{
+		ToSettings();
+		Program.ClickOn("LanguageRightArrow");
+		Assert.Equal("Français", Text("LanguageAnswer").text);
+		Assert.Equal(0, Text("LanguageAnswer").fontSize);
+		Program.ClickOn("Language SET");
+		Assert.False(Logic<SettingsMenu>().GameSettings.activeSelf);
+		Program.ClickOn("ConfirmationButton");
+		Host.Step();
+		Assert.Equal(Language.FRENCH, GlobalData.Instance.Language);
+		Assert.Equal(1, PlayerPrefs.GetInt("LanguageIndex"));
+		Assert.Equal("Retour", Text("Back").text);
+
+		Restart();
+		Assert.Equal("Paramètres", Text("Settings").text);
+	}
+
+	[Fact]
+	public void TheLanguageArrowsWrapRoundBothWays ()
+	{
+		ToSettings();
+		Program.ClickOn("LanguageLeftArrow");
+		Assert.Equal(6, GlobalData.Instance.LanguageIndex);
+		Assert.Equal("Русский", Text("LanguageAnswer").text);
+		Program.ClickOn("LanguageRightArrow");
+		Assert.Equal("English", Text("LanguageAnswer").text);
+	}
+
+	[Fact]
+	public void CancellingTheLanguageKeepsItAndBringsTheGameTabBack ()
+	{
+		ToSettings();
+		Program.ClickOn("LanguageRightArrow");
+		Program.ClickOn("Language SET");
+		Program.ClickOn("CancelButton");
+		Host.Step();
+		Assert.True(Logic<SettingsMenu>().GameSettings.activeSelf);
+		Assert.Equal(Language.ENGLISH, GlobalData.Instance.Language);
+		Assert.False(PlayerPrefs.HasKey("LanguageIndex"));
+	}
+
+	[Fact]
+	public void ThePadConfirmsTheLanguageToo ()
+	{
+		ToSettings();
+		Program.ClickOn("LanguageRightArrow");
+		Program.ClickOn("Language SET");
+		Hover("ConfirmationButton");
+		Host.Tap(KeyCode.JoystickButton0);
+		Host.Step();
+		Assert.Equal(Language.FRENCH, GlobalData.Instance.Language);
+		Assert.Equal(1, PlayerPrefs.GetInt("LanguageIndex"));
+	}
+
+	[Fact]
+	public void OnAFrenchSystemTheFirstRunIsInFrench ()
+	{
+		Host.SystemLanguage = SystemLanguage.French;
+		Boot();
+		Assert.Equal("Paramètres", Text("Settings").text);
+	}
 }

@@ -534,6 +534,8 @@ public class ChoiceConfirmation : MonoBehaviour
                 {
                     Destroy(gameObject);
                     Debug.Log("Language Set: " + GlobalData.Instance.Language);
+                    GlobalData.Instance.Language = (Language)GlobalData.Instance.LanguageIndex;
+                    FileIO.WriteLanguage();
                     Application.LoadLevel("Settings");
                 }
                 else if (ConfirmationType == ConfirmationType.QUIT_MAINMENU)

@@ -324,7 +324,7 @@ public static class FileIO
 		{
 			GlobalData.Instance.LanguageIndex = @int;
 		}
-		GlobalData.Instance.Language = (Language)@int;
+		GlobalData.Instance.Language = (Language)GlobalData.Instance.LanguageIndex;
 	}
 
 	public static void WriteNarration()
