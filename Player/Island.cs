@@ -81,6 +81,9 @@ public static partial class Scenes
 		picking.InfoTexture = Host.Texture("InfoTexture", 36, 36);
 		picking.HandTexture = Host.Texture("HandTexture", 36, 36);
 		picking.ObjHUDDescriptionPrefab = HudDescriptionPrefab();
+		picking.CircularPuzzleHandleLockPrefab = CircularHandlerPrefab("CircularPuzzleHandleLockPrefab");
+		picking.CircularPuzzleHandleCogPrefab = CircularHandlerPrefab("CircularPuzzleHandleCogPrefab");
+		picking.HorizontalPuzzleHandlePrefab = HorizontalHandlerPrefab();
 		picking.PuzzleFeedbackTextPrefab = feedbackPrefab;
 		picking.FadeTextureBoolScript = crosshairFader;
 		picking.CharacterMotorScript = motor;
@@ -129,6 +132,33 @@ public static partial class Scenes
 		root.AddComponent<ObjHUDDesc>();
 		Label("ObjHUDDesc_English", 0.5f, 0.2f, "", root);
 		Label("ObjHUDDesc_Irish", 0.5f, 0.15f, "", root);
+		return root;
+	}
+
+	// The circular puzzle handler: a pill that turns about an axis across the view, so that it points
+	// down once a turn, and the count of the clicks made then.
+	static GameObject CircularHandlerPrefab (string name)
+	{
+		GameObject root = Host.Prefab(name);
+		CirclularHandler handler = root.AddComponent<CirclularHandler>();
+		handler.PillGo = Obj("Pill", 0f, 0f, 2f, root);
+		handler.PillGo.transform.rotation = Quaternion.Euler(0f, 0f, 90f);
+		handler.TextGo = Text3D("HandlerCount", 0f, -0.5f, 2f, false, root).gameObject;
+		handler.PuzzleHandlerAudioSource = root.AddComponent<AudioSource>();
+		handler.RequiredRotations = 5;
+		return root;
+	}
+
+	// The horizontal puzzle handler: a pill that slides to and fro, and the count of the clicks made at
+	// its ends.
+	static GameObject HorizontalHandlerPrefab ()
+	{
+		GameObject root = Host.Prefab("HorizontalPuzzleHandlePrefab");
+		HorizontalHandler handler = root.AddComponent<HorizontalHandler>();
+		handler.PillGo = Obj("Pill", 0f, 0f, 2f, root);
+		handler.TextGo = Text3D("HandlerCount", 0f, -0.5f, 2f, false, root).gameObject;
+		handler.PuzzleHandlerAudioSource = root.AddComponent<AudioSource>();
+		handler.RequiredClicks = 5;
 		return root;
 	}
 }

@@ -1,0 +1,180 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The player's click and examine (RayCastingAndPicking), in the Island level from the Player's loader.
+public class PickingTests : GameTest
+{
+	static readonly Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
+
+	// An object within reach, in its own direction from the player's eye.
+	static GameObject Near (string name, float angle, GameObject parent = null)
+	{
+		GameObject go = new GameObject(name);
+		go.transform.position = Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
+		if (parent != null) go.transform.parent = parent.transform;
+		go.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;
+		go.AddComponent<MeshRenderer>();
+		return go;
+	}
+
+	static GameObject Collectable (string name, float angle)
+	{
+		GameObject go = Near(name, angle);
+		go.tag = "highlightable";
+		go.AddComponent<rotateobject>();
+		Item item = go.AddComponent<Item>();
+		item.OriginalMaterial = item.RimShadedMaterial = Host.Material(name);
+		return go;
+	}
+
+	static Inventory Inventory { get { return GameObject.Find("__Player Logic").GetComponent<Inventory>(); } }
+
+	static string Feedback { get { return GameObject.Find("FeedbackText").guiText.text; } }
+
+	static void AssertPickingRan ()
+	{
+		Assert.DoesNotContain(Host.Exceptions, e => e.StackTrace.Contains("RayCastingAndPicking"));
+	}
+
+	[Fact]
+	public void TheKeysPickedUpOpenTheWoodShedDoor ()
+	{
+		Wood_Shed_Puzzle shed = null;
+		LoadIsland(() => {
+			Collectable("Wood Shed Keys", -30f);
+			shed = GameObject.Find("WoodShedPuzzle").AddComponent<Wood_Shed_Puzzle>();
+			shed.Door = Near("Old Shed 01_Door", 30f);
+		});
+		Host.Step();
+
+		Program.ClickOn("Wood Shed Keys");
+		Assert.Equal(1, Inventory.GetTotalItemsNumber());
+		Assert.Equal("Inventory Camera", GameObject.Find("Wood Shed Keys").transform.parent.name);
+		Program.ClickOn("Old Shed 01_Door");
+
+		Assert.True(shed.PuzzleComplete);
+		Assert.Equal(0, Inventory.GetTotalItemsNumber());
+		AssertPickingRan();
+	}
+
+	[Fact]
+	public void ALockedDoorSaysSoAndAFullInventoryTakesNoMore ()
+	{
+		LoadIsland(() => {
+			GameObject.Find("WoodShedPuzzle").AddComponent<Wood_Shed_Puzzle>();
+			Near("Old Shed 01_Door", 180f);
+			for (int i = 1; i <= 6; i++) Collectable("Pebble" + i, -60f + 20f * i);
+		});
+		Host.Step();
+
+		Program.ClickOn("Old Shed 01_Door");
+		Assert.Equal(Localization.getThis_Door_Appears_Locked(), Feedback);
+
+		for (int i = 1; i <= 6; i++) Program.ClickOn("Pebble" + i);
+		Assert.Equal(5, Inventory.GetTotalItemsNumber());
+		Assert.Null(GameObject.Find("Pebble6").transform.parent);
+		Assert.Equal(Localization.getInventory_TooManyItems(), Feedback);
+		AssertPickingRan();
+	}
+
+	[Fact]
+	public void ExaminingAnItemShowsItsDescriptionCountsItAndJournalsItOnce ()
+	{
+		Item door = null;
+		LoadIsland(() => door = Near("Old Shed 01_Door", 0f).AddComponent<Item>());
+		Host.Step();
+		Camera.main.transform.LookAt(door.transform.position);
+
+		Host.Tap(KeyCode.E);
+		Host.Run(1f);
+		Assert.Contains("(" + door.LongDescEnglish + ")", Host.ScreenTexts());
+		Assert.Contains(door.LongDescIrish, Host.ScreenTexts());
+		Host.Run(6f);
+		Host.Tap(KeyCode.E);
+
+		Assert.Equal(2, StatisticsData.Instance.ObjectsExamined);
+		Assert.Single(GlobalData.Instance.Journal, entry => entry.Uid == door.ID);
+		AssertPickingRan();
+	}
+
+	[Fact]
+	public void AFoundItemGoesOnItsReceptacleAndAMissingOneIsAskedFor ()
+	{
+		Bridge2_Puzzle bridge = null;
+		GameObject pivot = null, handle = null;
+		LoadIsland(() => {
+			bridge = GameObject.Find("Bridge2Puzzle").AddComponent<Bridge2_Puzzle>();
+			pivot = Near("Bridge2HandlePivot", 0f);
+			handle = Collectable("Bridge2_Handle", 30f);
+			Collectable("Pebble", -30f);
+		});
+		Host.Step();
+
+		Program.ClickOn("Bridge2HandlePivot");
+		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
+		Program.ClickOn("Pebble");
+		Program.ClickOn("Bridge2HandlePivot");
+		Assert.Equal(Localization.getThis_Is_Not_The_Right_Object(), Feedback);
+		Program.ClickOn("Bridge2_Handle");
+		Program.ClickOn("Bridge2HandlePivot");
+
+		Assert.True(bridge.IsHandleInPlace);
+		Assert.Same(pivot.transform, handle.transform.parent);
+		Assert.True(Vector3.Distance(pivot.transform.position, handle.transform.position) < 0.001f);
+		Assert.True(handle.renderer.enabled && handle.layer == 10 && !handle.GetComponent<rotateobject>().enabled);
+		Assert.Equal(1, Inventory.GetTotalItemsNumber());
+		AssertPickingRan();
+	}
+
+	[Fact]
+	public void TheGeneratorTurnsInTheCircularHandlerAndStartsWhenItIsDone ()
+	{
+		Generator_Puzzle generator = null;
+		LoadIsland(() => {
+			generator = GameObject.Find("GeneratorPuzzle").AddComponent<Generator_Puzzle>();
+			generator.Generator = Near("Old Generator", 0f);
+			Collectable("Generator Jerry Can", 30f);
+		});
+		Host.Step();
+		Program.ClickOn("Generator Jerry Can");
+		Program.ClickOn("Old Generator");
+
+		CirclularHandler handler = (CirclularHandler)Object.FindObjectsOfType(typeof(CirclularHandler)).Single();
+		Transform pill = handler.PillGo.transform;
+		CharacterMotor motor = GameObject.Find("Player").GetComponent<CharacterMotor>();
+		Assert.False(motor.canControl);
+		while (!handler.PuzzleComplete) {
+			Assert.True(Host.RunUntil(() => pill.eulerAngles.x < 70f, 5f));
+			Assert.True(Host.RunUntil(() => pill.eulerAngles.x >= 70f && pill.eulerAngles.x <= 90f, 5f));
+			Host.Tap(KeyCode.Mouse0);
+		}
+		Host.Step();
+
+		Assert.True(generator.PuzzleComplete && AchievementData.Instance.STARTED_GENERATOR);
+		Assert.Null(GameObject.Find("Generator Jerry Can"));
+		Assert.Equal(0, Inventory.GetTotalItemsNumber());
+		Assert.True(motor.canControl);
+		AssertPickingRan();
+	}
+
+	[Fact]
+	public void AClickOpensAPropAndTheNextClosesIt ()
+	{
+		StoveMechanism stove = null;
+		LoadIsland(() => {
+			stove = Add<StoveMechanism>("OldStove");
+			stove.gameObject.AddComponent<AudioSource>();
+			Near("OldStoveDoor", 0f, stove.gameObject);
+		});
+		Host.Step();
+
+		Program.ClickOn("OldStoveDoor");
+		Host.Run(4f);
+		Assert.True(stove.DoorOpen);
+		Program.ClickOn("OldStoveDoor");
+		Host.Run(4f);
+		Assert.False(stove.DoorOpen);
+		AssertPickingRan();
+	}
+}
