@@ -35,7 +35,7 @@ public class GUIScaleExample2 : MonoBehaviour {
 		
 		int iTimePlayingSeconds = PlayerPrefs.GetInt("TimePlayingSeconds1");
 	
-		int seconds = ((iTimePlayingSeconds / 60) / 60) % 60;;
+		int seconds = ((iTimePlayingSeconds / 60) / 60);;
 		int minutes = ((iTimePlayingSeconds / 60) % 60);
 		int hours = (iTimePlayingSeconds % 60);
 		

@@ -24,7 +24,7 @@ public class Left2DText : MonoBehaviour
 		Statistic_1.text = Localization.getStats_Foot_Steps_Taken() + StatisticsData.Instance.FootStepsTaken;
 		Statistic_2.text = Localization.getStats_kilometres_Walked() + StatisticsData.Instance.KMsWalked;
 		int iTime = StatisticsData.Instance.TimePlayingSeconds;
-        int Hours = iTime / 60 / 60 % 60;
+        int Hours = iTime / 60 / 60;
         int Mins = iTime / 60 % 60;
         int Sec = iTime % 60;			
 		Statistic_3.text = Localization.getStats_Time_Exploring() + Hours + " " + Localization.getStats_Hours() + " " + Mins + " " + Localization.getStats_Minutes_And() + " " + Sec + " " + Localization.getStats_Seconds();

@@ -59,10 +59,10 @@ public class StatisticsMenu : MonoBehaviour
 	
 	IEnumerator ProcessEndScene(int value)
     {
-        _processEnd = true;
+        _processEnd = false;
 		
 		iTween.FadeTo(Movie, 1f,FadeSpeed);
-        yield return new WaitForSeconds(FadeSpeed = .3f);
+        yield return new WaitForSeconds(FadeSpeed + .3f);
 		
         if (Option == Options.Back)
         {

@@ -69,7 +69,7 @@ public class AcknowledgementsMenu : MonoBehaviour
 
     IEnumerator ProcessEndScene(int value)
     {
-        _processEnd = true;
+        _processEnd = false;
         {
             iTween.FadeTo(Movie, 1f, FadeSpeed);
         }

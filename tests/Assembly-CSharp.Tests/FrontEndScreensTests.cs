@@ -1,0 +1,152 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The front end's second half: the quit confirmation, statistics, acknowledgements, the checkpoint
+// screen and the loader, demo-tutorial and preview scenes.
+public class FrontEndScreensTests : GameTest
+{
+	// The main menu, and the screen one of its entries leads to.
+	static void FromMainMenu (string entry = null)
+	{
+		LoadLevel("Main Menu");
+		Host.Step();
+		if (entry == null) return;
+		Program.ClickOn(entry);
+		Host.RunUntil(() => Application.loadedLevelName != "Main Menu", 4f);
+		Host.Step();
+	}
+
+	static string[] Texts () { return Host.ScreenTexts().ToArray(); }
+
+	static bool Shown (string name) { return GameObject.Find(name).guiTexture.enabled; }
+
+	static readonly string[] Hidden = { "Background Island", "Cloud1", "Cloud2", "Montagues", "Mount" };
+
+	// F8
+	[Fact]
+	public void QuittingFromTheMainMenuAsksThenSavesTheStatisticsAndQuits ()
+	{
+		FromMainMenu();
+		StatisticsData.Instance.FootStepsTaken = 123;
+		Program.ClickOn("Quit");
+
+		Assert.Equal(new[] { "Please confirm\nyour choice", "Are you sure\nyou want to quit?", "Quit", "Cancel" },
+			new[] { "TitleText", "ConfirmationText", "ConfirmButtonText", "CancelButtonText" }.Select(n => GameObject.Find(n).guiText.text));
+		Assert.DoesNotContain(Hidden, Shown);
+		Program.ClickOn("ConfirmationButton");
+		Assert.Equal(123, PlayerPrefs.GetInt("FootStepsTaken"));
+		Assert.False(Host.QuitRequested);
+		Host.Run(3.1f);
+		Assert.True(Host.QuitRequested);
+	}
+
+	[Fact]
+	public void CancelKeepsTheMenuAndTheControllerConfirmsOnlyOnceMovedToQuit ()
+	{
+		FromMainMenu();
+		Program.ClickOn("Quit");
+		Program.ClickOn("CancelButton");
+		Assert.Null(GameObject.Find("GUIConfirmation"));
+		Assert.All(Hidden, n => Assert.True(Shown(n)));
+
+		Program.ClickOn("Quit");
+		Host.Tap(KeyCode.JoystickButton0);
+		Assert.Null(GameObject.Find("GUIConfirmation"));
+		Assert.True(Shown("Background Island"));
+
+		Program.ClickOn("Quit");
+		Host.SetAxis("Horizontal", -1f);
+		Host.Step();
+		Host.SetAxis("Horizontal", 0f);
+		Host.Tap(KeyCode.JoystickButton0);
+		Host.Run(3.1f);
+		Assert.True(Host.QuitRequested);
+	}
+
+	// F9
+	[Fact]
+	public void TheStatisticsScreenShowsTheSavedStatisticsAndBackFadesToTheMainMenu ()
+	{
+		PlayerPrefs.SetInt("FootStepsTaken", 123);
+		PlayerPrefs.SetFloat("KMWalked", 1.5f);
+		PlayerPrefs.SetInt("TimePlayingSeconds1", 3725);
+		PlayerPrefs.SetInt("WALKING_STICK", 1);
+		FromMainMenu("Statistics");
+
+		string[] texts = Texts();
+		Assert.Contains("Footsteps taken = 123", texts);
+		Assert.Contains("Kilometres walked = 1.50", texts);
+		Assert.Equal(2, texts.Count(t => t == "Time spent exploring = 1 hours 2 minutes and 5 seconds"));
+		Assert.Contains("Achievement: A walking stick, much better now (Completed)", texts);
+		Program.ClickOn("Back");
+		Host.Run(1.1f);
+		Assert.Equal("Statistics", Application.loadedLevelName);
+		Assert.Equal(1f, GameObject.Find("Movie").guiTexture.color.a);
+		Host.Run(0.3f);
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void HoursPlayedPastSixtyAreCountedOnEveryStatisticsLine ()
+	{
+		PlayerPrefs.SetInt("TimePlayingSeconds1", 61 * 3600 + 5);
+		FromMainMenu("Statistics");
+		Host.Build(() => Add<GUIScaleExample2>("Statistics2").guiSkin = new GUISkin { customStyles = new[] { new GUIStyle() } });
+		Host.Step();
+
+		Assert.Equal(3, Texts().Count(t => t == "Time spent exploring = 61 hours 0 minutes and 5 seconds"));
+	}
+
+	[Fact]
+	public void TheStatisticsTitleIsInTheLanguageChosen ()
+	{
+		GlobalData.Instance.Language = Language.GERMAN;
+		LoadLevel("Statistics");
+		Host.Step();
+
+		Statistics_Text title = GameObject.Find("__Scene Logic").GetComponent<Statistics_Text>();
+		Assert.Same(title.StatisticsTextGerman, title.StatisticsTex.texture);
+		Assert.Equal(new Rect(-1920 / 4.69f / 2, -1080 / 11.13f / 2, 1920 / 4.69f, 1080 / 11.13f), title.StatisticsTex.pixelInset);
+	}
+
+	// F10
+	[Fact]
+	public void TheCreditsScrollUpAndBackFadesToTheMainMenu ()
+	{
+		FromMainMenu("Acknowledgements");
+		Transform scroll = GameObject.Find("TwoDText").transform;
+		float y = scroll.position.y;
+
+		Assert.Contains("Acknowledgements", Texts());
+		Assert.Contains("\nAlan Brock, thanks for the superb voice acting\n", GameObject.Find("Thank Yous").guiText.text);
+		Assert.Equal(new Vector3(50f / 1920 * 1.78f, 0.115f, 0), GameObject.Find("XBOX_B").transform.position);
+		Host.Run(1f);
+		Assert.Equal(y + 0.02f, scroll.position.y, 3);
+		Program.ClickOn("Back");
+		Host.Run(1.1f);
+		Assert.Equal(1f, GameObject.Find("Movie").guiTexture.color.a);
+		Assert.Equal("Acknowledgements", Application.loadedLevelName);
+		Host.Run(0.3f);
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void TheCreditsEndAfter183SecondsAndControllerBGoesBackFromEitherScreen ()
+	{
+		LoadLevel("Acknowledgements");
+		Host.Run(182f);
+		Assert.Equal("Acknowledgements", Application.loadedLevelName);
+		Host.Run(2.5f);
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+
+		foreach (string screen in new[] { "Acknowledgements", "Statistics" }) {
+			LoadLevel(screen);
+			Host.Step();
+			Host.Tap(KeyCode.JoystickButton1);
+			Host.Run(1.5f);
+			Assert.Equal("Main Menu", Application.loadedLevelName);
+		}
+	}
+}
