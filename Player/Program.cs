@@ -1,7 +1,7 @@
 // The start: plays the Unity player's part. It registers the scene loader, loads the first scene
 // ("IntroLogos") and runs frames, reading a command a line from standard input; after each
 // command it prints the loaded level and the texts on screen.
-//   wait SECONDS | key NAME | hold NAME | release NAME | mouse X Y | click X Y | click NAME | quit
+//   wait SECONDS | key NAME | hold NAME | release NAME | mouse X Y | click X Y | click NAME | scroll AMOUNT | quit
 using System;
 using System.IO;
 using System.Linq;
@@ -66,6 +66,11 @@ public static class Program
 		case "click":
 			if (words.Length == 3 && float.TryParse(words[1], out x) && float.TryParse(words[2], out y)) Host.Click(x, y);
 			else ClickOn(rest);
+			break;
+		case "scroll":
+			Host.SetAxis("Mouse ScrollWheel", Number(rest));
+			Host.Step();
+			Host.SetAxis("Mouse ScrollWheel", 0);
 			break;
 		default:
 			throw new ArgumentException("unknown command: " + words[0]);

@@ -149,4 +149,108 @@ public class FrontEndScreensTests : GameTest
 			Assert.Equal("Main Menu", Application.loadedLevelName);
 		}
 	}
+
+	// F11
+	[Fact]
+	public void AReachedCheckpointShowsItsThumbnailAndStartsTheIslandFromIt ()
+	{
+		PlayerPrefs.SetInt("CheckPoint7_Available", 1);
+		FromMainMenu("Explore the island");
+		GUITexture photo = GameObject.Find("Checkpoint_7").guiTexture;
+		Assert.True(photo.enabled);
+		Assert.Equal(1920 / 5.82f, photo.pixelInset.width);
+		Assert.Equal(1920 / 5.82f * 1.011f, photo.pixelInset.height);
+
+		Host.SetAxis("Mouse ScrollWheel", -1f);
+		Host.Step(3);
+		Host.SetAxis("Mouse ScrollWheel", 0f);
+		Host.Run(2f);
+		Rect r = Host.ScreenRect(photo);
+		Assert.True(r.y >= 0, "scrolled into view");
+		Host.MoveMouse(r.x + r.width / 2, r.y + r.height / 2);
+		Host.Step();
+		Assert.Equal(new Color(1f, 0.5f, 0.5f, 0.5f), photo.color);
+		Program.ClickOn("Checkpoint_7");
+		Host.Step();
+		GlobalData gd = GlobalData.Instance;
+		Assert.True(gd.StartedACheckpoint && gd.CheckPoint7_Started && !gd.CheckPoint0_Started);
+		Assert.True(GameObject.Find("__Scene Logic").GetComponent<CheckpointsGUI>().LoadLevel);
+		Assert.Null(GameObject.Find("BackButton"));
+		Assert.False(Screen.showCursor);
+		Host.Run(1.05f);
+		Assert.Equal(1f, GameObject.Find("Text").guiText.material.color.a);
+		Assert.Equal(0f, photo.color.a);
+		Host.Run(0.2f);
+		Assert.Equal("Island", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void AnUnreachedCheckpointDoesNothingAndBackLeadsToTheMainMenu ()
+	{
+		FromMainMenu("Explore the island");
+		Assert.False(GameObject.Find("Checkpoint_1").guiTexture.enabled);
+		Host.Click(1920 / 1.4f + 100, 1080 / 1.85f + 100);
+		Host.Run(2f);
+		Assert.False(GlobalData.Instance.CheckPoint1_Started || GlobalData.Instance.StartedACheckpoint);
+		Assert.Equal("Checkpoints", Application.loadedLevelName);
+
+		Program.ClickOn("BackButton");
+		Host.Step();
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void InRussianTheCheckpointScreenLoadsWithTheRussianText ()
+	{
+		GlobalData.Instance.Language = Language.RUSSIAN;
+		GlobalData.Instance.CheckPoint1_Available = true;
+		LoadLevel("Checkpoints");
+		Host.Step();
+		Assert.Null(GameObject.Find("Text"));
+
+		Program.ClickOn("Checkpoint_1");
+		Host.Run(1.1f);
+		GUIText loading = GameObject.Find("TextRussian").guiText;
+		Assert.Equal(Localization.getLoading() + "...", loading.text);
+		Assert.Equal(1f, loading.material.color.a);
+	}
+
+	// F12
+	[Fact]
+	public void TheStartThumbnailAsksThenStartsANewGame ()
+	{
+		GlobalData.Instance.StartedACheckpoint = true;
+		GlobalData.Instance.CheckPoint3_Started = true;
+		FromMainMenu("Explore the island");
+		Program.ClickOn("Checkpoint_Prologue_StartingPoint");
+
+		Assert.Contains("Start a new game?", Texts());
+		Assert.Equal(0.08f, GameObject.Find("Checkpoint_7").guiTexture.color.a);
+		Program.ClickOn("ConfirmationButton");
+		GlobalData gd = GlobalData.Instance;
+		Assert.True(!gd.StartedACheckpoint && gd.CheckPoint0_Started && !gd.CheckPoint3_Started);
+		Host.Run(1.2f);
+		Assert.Equal("Island", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void CancelRestoresTheThumbnailsAndTheControllerConfirmAlsoStartsANewGame ()
+	{
+		GlobalData.Instance.StartedACheckpoint = true;
+		FromMainMenu("Explore the island");
+		Program.ClickOn("Checkpoint_Prologue_StartingPoint");
+		Program.ClickOn("CancelButton");
+		Host.Step();
+		Assert.Null(GameObject.Find("GUIConfirmation"));
+		Assert.Equal(new Color(0.5f, 0.5f, 0.5f, 0.5f), GameObject.Find("Checkpoint_7").guiTexture.color);
+		Assert.False(GlobalData.Instance.CheckPoint0_Started);
+
+		Program.ClickOn("Checkpoint_Prologue_StartingPoint");
+		Host.SetAxis("DPAD LR", -1f);
+		Host.Step();
+		Host.SetAxis("DPAD LR", 0f);
+		Host.Tap(KeyCode.JoystickButton0);
+		Assert.True(GlobalData.Instance.CheckPoint0_Started);
+		Assert.False(GlobalData.Instance.StartedACheckpoint);
+	}
 }

@@ -557,6 +557,7 @@ public class ChoiceConfirmation : MonoBehaviour
                     }
                     CheckpointsGUI chkptGUIScript = GameObject.Find("__Scene Logic").GetComponent<CheckpointsGUI>();
 
+                    GlobalData.Instance.StartedACheckpoint = false;
                     GlobalData.Instance.CheckPoint0_Started = true;
                     GlobalData.Instance.CheckPoint1_Started = false;
                     GlobalData.Instance.CheckPoint2_Started = false;
