@@ -2,6 +2,7 @@
 // ("IntroLogos") and runs frames, reading a command a line from standard input; after each
 // command it prints the loaded level and the texts on screen.
 //   wait SECONDS | key NAME | hold NAME | release NAME | mouse X Y | click X Y | click NAME | scroll AMOUNT | quit
+// --demo plays the demo build, whose main menu leads to the tutorial.
 using System;
 using System.IO;
 using System.Linq;
@@ -14,6 +15,7 @@ public static class Program
 		int data = Array.IndexOf(args, "--data");
 		if (data >= 0 && data + 1 < args.Length) Host.PersistentDataPath = args[data + 1];
 		Host.EchoLog = Array.IndexOf(args, "--log") >= 0;
+		if (Array.IndexOf(args, "--demo") >= 0) GlobalData.Instance.ThisBuildIsADemo = true;
 		Play(Console.In, Console.Out);
 		return 0;
 	}

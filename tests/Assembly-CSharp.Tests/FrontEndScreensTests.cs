@@ -253,4 +253,89 @@ public class FrontEndScreensTests : GameTest
 		Assert.True(GlobalData.Instance.CheckPoint0_Started);
 		Assert.False(GlobalData.Instance.StartedACheckpoint);
 	}
+
+	// F13
+	[Fact]
+	public void TheDemoTutorialFadesOnAKeyThenStartsTheIslandAsADemo ()
+	{
+		GlobalData.Instance.Language = Language.FRENCH;
+		LoadLevel("DEMO_Tutorial");
+		Host.Step();
+		GameObject background = GameObject.Find("TutorialText");
+		Assert.Same(Resources.Load("Demo/French/TutorialText"), background.guiTexture.texture);
+		Assert.Contains("Cliquez pour continuer", Texts());
+
+		Host.Tap(KeyCode.Space);
+		Assert.Null(GameObject.Find("ContinueText_LEFT") ?? GameObject.Find("ContinueText_RIGHT") ?? GameObject.Find("XBOX_A"));
+		Host.Run(2f);
+		Assert.Equal(0f, background.guiTexture.color.a);
+		Assert.False(GlobalData.Instance.ThisBuildIsADemo);
+		Host.Run(0.2f);
+		Assert.True(GlobalData.Instance.ThisBuildIsADemo);
+		Assert.Equal("Island", Application.loadedLevelName);
+	}
+
+	[Theory]
+	[InlineData(typeof(Load_Episode_1))]
+	[InlineData(typeof(PreLoader))]
+	public void TheLoadersLoadTheIslandAsynchronously (Type loader)
+	{
+		LoadLevel("IntroLogos");
+		Host.Build(() => new GameObject("Loader").AddComponent(loader));
+		Host.Step();
+
+		Assert.Equal(new[] { "Loading STARTED", "Loading : 0" }, Host.Log.Where(l => l.StartsWith("Loading")));
+		Assert.Equal("Island", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void ThePreviewReturnsToTheMainMenuWhenItsMovieEndsOrOnAClick ()
+	{
+		Scenes.Register();
+		Host.Build(() => {
+			PlayGreenlightMovie movie = Add<PlayGreenlightMovie>("Greenlight");
+			movie.gameObject.AddComponent<MeshRenderer>();
+			movie.gameObject.AddComponent<AudioSource>().clip = Host.Clip("Greenlight", 3f);
+			movie.MovTexture = Host.Movie("Greenlight", 3f);
+		});
+		Host.Run(2.9f);
+		Assert.Equal("", Application.loadedLevelName);
+		Host.Run(0.2f);
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+
+		GlobalData.Instance.Language = Language.FRENCH;
+		GameObject menu = GameObject.Find("__Scene Logic");
+		PREVIEW_Greenlight preview = null;
+		Host.Build(() => {
+			preview = Add<PREVIEW_Greenlight>("Preview");
+			preview.BackgroundTexture = Add<GUITexture>("GreenlightText").gameObject;
+			preview.text = Add<GUIText>("ContinueText");
+		});
+		Host.Step();
+		Assert.Equal("Cliquez pour revenir au menu principal", preview.text.text);
+		Assert.False(Screen.showCursor);
+		Host.Click(10, 10);
+		Host.Run(2.1f);
+		Assert.True(menu != null);
+		Host.Run(0.2f);
+		Assert.True(menu == null, "the main menu is loaded afresh");
+	}
+
+	[Fact]
+	public void ThePreviewNoticeIsLocalisedAndTheCursorShowsOnlyInItsDemoScene ()
+	{
+		Host.SetSceneLoader(level => {
+			Add<ShowTheCursor>("Cursor");
+			Add<GUIText>("Preview").gameObject.AddComponent<PreviewText>();
+		}, "Other", "DEMO_ShowCursor");
+		Screen.showCursor = false;
+		Application.LoadLevel("Other");
+		Host.Step(2);
+		Assert.False(Screen.showCursor);
+		Assert.Equal("Preview Beta: Please use MOUSE to alter Settings", GameObject.Find("Preview").guiText.text);
+
+		Application.LoadLevel("DEMO_ShowCursor");
+		Host.Step(2);
+		Assert.True(Screen.showCursor);
+	}
 }
