@@ -158,6 +158,18 @@ public class FrontEndTests : GameTest
 	}
 
 	[Fact]
+	public void TheRightHandMenuTextAndTheResolutionCountFollowTheScreen ()
+	{
+		Host.SetScreen(1920, 1200, Host.Resolution(1280, 720), Host.Resolution(1920, 1200));
+		GameObject text = new GameObject("RightText");
+		Add<PositionTextBasedOnRes_Right>("Position").ThreeDText = text;
+		ResolutionTest count = Add<GUIText>("Resolutions").gameObject.AddComponent<ResolutionTest>();
+		Host.Step();
+		Assert.Equal(-12.08f, text.transform.position.x);
+		Assert.Equal("Resolutions: 2", count.guiText.text);
+	}
+
+	[Fact]
 	public void TheBackdropAndTextEffectsFollowTheScreenAndTime ()
 	{
 		Host.SetScreen(1280, 720, Host.Resolution(1280, 720));
