@@ -527,13 +527,15 @@ public class ChoiceConfirmation : MonoBehaviour
                 {
                     Destroy(gameObject);
                     Debug.Log("Resolution Set: " + GlobalData.Instance.InGameResolution);
-                    Screen.SetResolution(GlobalData.Instance.InGameResolution.width, GlobalData.Instance.InGameResolution.width, true);
+                    Screen.SetResolution(GlobalData.Instance.InGameResolution.width, GlobalData.Instance.InGameResolution.height, true);
                     Application.LoadLevel("Settings");
                 }
                 else if (ConfirmationType == ConfirmationType.LANGUAGE)
                 {
                     Destroy(gameObject);
                     Debug.Log("Language Set: " + GlobalData.Instance.Language);
+                    GlobalData.Instance.Language = (Language)GlobalData.Instance.LanguageIndex;
+                    FileIO.WriteLanguage();
                     Application.LoadLevel("Settings");
                 }
                 else if (ConfirmationType == ConfirmationType.QUIT_MAINMENU)
@@ -557,6 +559,7 @@ public class ChoiceConfirmation : MonoBehaviour
                     }
                     CheckpointsGUI chkptGUIScript = GameObject.Find("__Scene Logic").GetComponent<CheckpointsGUI>();
 
+                    GlobalData.Instance.StartedACheckpoint = false;
                     GlobalData.Instance.CheckPoint0_Started = true;
                     GlobalData.Instance.CheckPoint1_Started = false;
                     GlobalData.Instance.CheckPoint2_Started = false;
