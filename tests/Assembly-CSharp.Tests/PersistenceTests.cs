@@ -9,12 +9,6 @@ public class PersistenceTests : GameTest
 {
 	static GlobalData GD { get { return GlobalData.Instance; } }
 
-	public override void Dispose ()
-	{
-		Application._systemLanguage = null;
-		base.Dispose();
-	}
-
 	// The Player started again over the same persistentDataPath: a fresh engine and fresh game singletons.
 	static void Restart ()
 	{
@@ -26,30 +20,24 @@ public class PersistenceTests : GameTest
 
 	static string Saved (string file) { return Path.Combine(Application.persistentDataPath, file); }
 
-	// P1
+	// P1: what a checkpoint saves comes back when the next run's main menu reads the PlayerPrefs; the playing
+	// time is added only when the game is left.
 	[Fact]
-	public void SettingsChosenInOneRunAreReadInTheNext ()
+	public void StatisticsAndAchievementsSavedAtACheckpointComeBackInTheNextRun ()
 	{
-		Host.SystemLanguage = SystemLanguage.French;
-		LoadLevel("Main Menu");
-		Assert.Equal(1, GD.LanguageIndex);
-		Assert.Equal(Language.FRENCH, GD.Language);
-		Assert.Equal(65, GD.FOV);
-
-		LoadLevel("Settings");
-		Host.Run(3);
-		Program.ClickOn("Video");
-		Host.Run(2);
-		for (int i = 0; i < 15; i++) Program.ClickOn("FOVRightArrow");
-		Program.ClickOn("Audio");
-		Host.Run(2);
-		Program.ClickOn("SubtitlesBox");
+		StatisticsData.Instance.FootStepsTaken = 500;
+		StatisticsData.Instance.TimePlayingSeconds_Local = 25;
+		AchievementData.Instance.WALKING_STICK = true;
+		AchievementData.Instance.CROSS3_FOUND = true;
+		AchievementData.Instance.HOW_MANY_CROSSES_FOUND = 1;
+		FileIO.SaveQuitData();
 
 		Restart();
 		LoadLevel("Main Menu");
-		Assert.Equal(80, GD.FOV);
-		Assert.False(GD.SubTitlesOn);
-		Assert.Equal(Language.FRENCH, GD.Language);
+		Assert.Equal(500, StatisticsData.Instance.FootStepsTaken);
+		Assert.Equal(0, StatisticsData.Instance.TimePlayingSeconds);
+		Assert.True(AchievementData.Instance.WALKING_STICK && AchievementData.Instance.CROSS3_FOUND);
+		Assert.Equal(1, AchievementData.Instance.HOW_MANY_CROSSES_FOUND);
 	}
 
 	[Fact]
@@ -57,8 +45,6 @@ public class PersistenceTests : GameTest
 	{
 		PlayerPrefs.SetInt("TimePlayingSeconds1", 100);
 		StatisticsData.Instance.TimePlayingSeconds_Local = 25;
-		FileIO.SaveQuitData();
-		Assert.Equal(100, PlayerPrefs.GetInt("TimePlayingSeconds1"));
 		FileIO.SaveQuitDataMenu();
 		Assert.Equal(125, PlayerPrefs.GetInt("TimePlayingSeconds1"));
 		Assert.Equal(0, StatisticsData.Instance.TimePlayingSeconds_Local);

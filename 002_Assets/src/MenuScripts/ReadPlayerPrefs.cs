@@ -19,7 +19,6 @@ public class ReadPlayerPrefs : MonoBehaviour {
 		FileIO.ReadMusic();
 		FileIO.ReadSubtitles();
 		FileIO.ReadLanguage();
-		FileIO.ReadSubtitles();
 		FileIO.ReadFootstepsTaken();
 		FileIO.ReadKMWalked();
 		FileIO.ReadTimePlayingSeconds();
