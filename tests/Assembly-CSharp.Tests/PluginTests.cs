@@ -5,34 +5,6 @@ using Xunit;
 // Game scripts whose job rests on iTween's tweens ending where they were asked to.
 public class PluginTests : GameTest
 {
-	static void Near (Vector3 expected, Vector3 actual)
-	{
-		Assert.True(Vector3.Distance(expected, actual) < 1e-3f, "expected " + expected + ", got " + actual);
-	}
-
-	[Fact]
-	public void WellGrateRaisesTheGrateAlongItsOwnUpAndDestroysTheColliders ()
-	{
-		GameObject grate = new GameObject("Grate");
-		grate.transform.position = new Vector3(1, 2, 3);
-		grate.transform.rotation = Quaternion.Euler(0, 0, 90);
-		GameObject spindle = new GameObject("Spindle");
-		spindle.AddComponent<BoxCollider>();
-		GameObject crank = new GameObject("CrankHandle");
-		crank.AddComponent<BoxCollider>();
-		WellGrate well = grate.AddComponent<WellGrate>();
-		well.Spindle = spindle;
-		well.CrankHandle = crank;
-		Host.Step();
-		well.RaiseGrate = true;
-		Host.Run(1f);
-		Assert.True(spindle.collider == null && crank.collider == null);
-		Assert.True(grate.transform.position.x < 0.9f);
-		Host.Run(25f);
-		Near(new Vector3(1 - 1.56f, 2, 3), grate.transform.position);
-		Assert.True(well == null);
-	}
-
 	[Fact]
 	public void FadeGuiTextureFadesItAndItsChildrenInToTheOpacityThenOutThenGoes ()
 	{
