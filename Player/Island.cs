@@ -17,9 +17,6 @@ public static partial class Scenes
 	static void IslandScene ()
 	{
 		foreach (string holder in IslandHolders) Obj(holder);
-		// the puzzles whose Start resets flags that a replay of a checkpoint sets: before its loader, below
-		Obj("TriPuzzle");
-		Obj("StoneStoreLid");
 
 		// The player, its body and its camera
 		GameObject player = Obj("Player", 157.89f, 6.17f, -53.67f);

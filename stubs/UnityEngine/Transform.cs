@@ -37,7 +37,7 @@ namespace UnityEngine
 		internal Transform root { get { Transform t = this; while (t._parent != null) t = t._parent; return t; } }
 
 		public Vector3 localPosition { get { return _localPosition; } set { _localPosition = value; } }
-		public Quaternion localRotation { get { return _localRotation; } set { _localRotation = value; } }
+		public Quaternion localRotation { get { return _localRotation; } set { _localRotation = value.Normalized(); } }
 		public Vector3 localScale { get { return _localScale; } set { _localScale = value; } }
 
 		internal Vector3 lossyScale
@@ -54,7 +54,7 @@ namespace UnityEngine
 		public Quaternion rotation
 		{
 			get { return _parent == null ? _localRotation : _parent.rotation * _localRotation; }
-			set { _localRotation = _parent == null ? value : Quaternion.Inverse(_parent.rotation) * value; }
+			set { _localRotation = _parent == null ? value.Normalized() : Quaternion.Inverse(_parent.rotation) * value.Normalized(); }
 		}
 
 		public Vector3 eulerAngles

@@ -124,11 +124,13 @@ public class PersistenceTests : GameTest
 		Assert.Null(GameObject.Find("Checkpoint11"));
 	}
 
-	// P4: the Island as a replay finds it. The test's objects are built with the level, so that all exist
-	// before any Awake, as in a scene (ProcessCheckPoints looks the puzzles up in its Awake).
+	// P4: the Island as a replay finds it. The test's objects come first in the level's build, as the puzzles
+	// come before the scene logic in the game's scene: all exist before any Awake (ProcessCheckPoints looks the
+	// puzzles up in its Awake), and the puzzles' Starts, some of which reset flags that the replay sets, come
+	// before the replay's.
 	static void LoadIslandWith (Action build)
 	{
-		Host.SetSceneLoader(level => { Scenes.Load(level); build(); }, Scenes.BuildOrder);
+		Host.SetSceneLoader(level => { build(); Scenes.Load(level); }, Scenes.BuildOrder);
 		Application.LoadLevel("Island");
 		Host.Step();
 	}
@@ -174,9 +176,12 @@ public class PersistenceTests : GameTest
 		Idle<Bridge_A_Puzzle>("BridgeAPuzzle");
 		Idle<TunnelBuildingPuzzle>("TunnelBuildingPuzzle");
 		Idle<Bridge2_Rotator>("Bridge2Puzzle");
+		// at work, as its Start resets a flag that the replay sets
 		Bridge2_Puzzle bridge2 = GameObject.Find("Bridge2Puzzle").AddComponent<Bridge2_Puzzle>();
 		bridge2.Handle = handle;
-		bridge2.PuzzleFeedbackTextPrefab = GameObject.Find("__Player Logic").GetComponent<RayCastingAndPicking>().PuzzleFeedbackTextPrefab;
+		bridge2.PuzzleFeedbackTextPrefab = Host.Prefab("FeedbackText");
+		bridge2.PuzzleFeedbackTextPrefab.AddComponent<GUIText>();
+		bridge2.PuzzleFeedbackTextPrefab.AddComponent<PuzzleFeedbackText>();
 		if (checkpoint < 16) return;
 
 		foreach (string part in new[] { "WoodenLifterThread", "BrokenOar", "PuzzleGatePlinth_Top", "Key1", "Key2" })
@@ -203,8 +208,7 @@ public class PersistenceTests : GameTest
 		foreach (string part in new[] { "SemaphoreLid", "SemaphoreDisk1", "SemaphoreDisk2", "SemaphoreDisk3", "SemaphoreDisk4" })
 			Part(part).transform.parent = semaphore.transform;
 		Idle<SemaphoreCase>("SemaphoreCase");
-		// at work, as its Start resets the flag the replay sets
-		GameObject.Find("StoneStoreLid").AddComponent<StoneStore>().gameObject.AddComponent<AudioSource>();
+		new GameObject("StoneStoreLid").AddComponent<StoneStore>().gameObject.AddComponent<AudioSource>();
 	}
 
 	[Fact]
@@ -251,7 +255,7 @@ public class PersistenceTests : GameTest
 		Host.Step();
 		Transform player = GameObject.Find("Player").transform;
 		Assert.Equal(new Vector3(157.89f, 6.17f, -53.67f), player.position);
-		Assert.Equal(new Quaternion(0f, 0.9f, 0f, -0.4f), player.rotation);
+		Assert.Equal(new Quaternion(0f, 0.9f, 0f, -0.4f).Normalized(), player.rotation);
 		Assert.DoesNotContain(Host.Log, line => line.StartsWith("Number of"));
 	}
 
@@ -260,14 +264,12 @@ public class PersistenceTests : GameTest
 	{
 		GD.ThisBuildIsADemo = true;
 		PlayerCameraHeadMover headMover = null;
-		LoadIslandWith(() => {
-			headMover = new GameObject("Camera Pivot").AddComponent<PlayerCameraHeadMover>();
-			ProcessCheckPoints loader = GameObject.Find("__Scene Logic").GetComponent<ProcessCheckPoints>();
-			loader.BETAVO2Prefab = Host.Prefab("VO2");
-			loader.BETAVO2Prefab.AddComponent<NarrationExcerpt02>().enabled = false;
-			loader.BETAVO3Prefab = Host.Prefab("VO3");
-			loader.BETAVO3Prefab.AddComponent<NarrationExcerpt03>().enabled = false;
-		});
+		LoadIslandWith(() => headMover = new GameObject("Camera Pivot").AddComponent<PlayerCameraHeadMover>());
+		ProcessCheckPoints loader = GameObject.Find("__Scene Logic").GetComponent<ProcessCheckPoints>();
+		loader.BETAVO2Prefab = Host.Prefab("VO2");
+		loader.BETAVO2Prefab.AddComponent<NarrationExcerpt02>().enabled = false;
+		loader.BETAVO3Prefab = Host.Prefab("VO3");
+		loader.BETAVO3Prefab.AddComponent<NarrationExcerpt03>().enabled = false;
 		Host.Step();
 
 		Assert.Equal(new Vector3(82.23f, 17.44f, -211.32f), GameObject.Find("Player").transform.position);
@@ -307,7 +309,7 @@ public class PersistenceTests : GameTest
 		const string toTheCheckpointScreen = "wait 30\nclick Explore the island\nwait 6\n";
 		StringWriter first = new StringWriter();
 		Program.Play(new StringReader(toTheCheckpointScreen + "click Checkpoint_Prologue_StartingPoint\nwait 1\nclick ConfirmationButton\nwait 5\n"
-			+ "hold W\nwait 32.4\nrelease W\nhold A\nwait 13.5\nrelease A\nwait 1\nkey Escape\nwait 1\nclick Quit\nwait 1\nclick ConfirmationButton\n"), first);
+			+ "hold W\nwait 28\nrelease W\nhold A\nwait 10.9\nrelease A\nwait 1\nkey Escape\nwait 1\nclick Quit\nwait 1\nclick ConfirmationButton\n"), first);
 		Assert.EndsWith("[quit]", first.ToString().Trim());
 		Assert.True(File.Exists(Saved("GameItems11.xml")));
 
