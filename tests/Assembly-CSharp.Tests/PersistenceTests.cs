@@ -135,7 +135,7 @@ public class PersistenceTests : GameTest
 		Host.Step();
 	}
 
-	// A puzzle script on its holder, idle: a replay only sets its flags.
+	// A puzzle script on its object, idle: a replay only sets its flags.
 	static T Idle<T> (string holder) where T : Behaviour
 	{
 		T script = (GameObject.Find(holder) ?? new GameObject(holder)).AddComponent<T>();
