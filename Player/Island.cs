@@ -41,6 +41,16 @@ public static partial class Scenes
 		PlayerAnimations animations = Script<PlayerAnimations>(body);
 		Obj("WalkingStickHand", 0.3f, 0.2f, 0.3f, body).AddComponent<MeshRenderer>().enabled = false;
 		Obj("RightHand", 0.3f, 0.4f, 0.3f, body);
+		FootFallSoundProcessor footsteps = Script<FootFallSoundProcessor>(player);
+		footsteps.PlayerGO = player;
+		footsteps.AudioSource = Obj("Footsteps", 0f, -0.9f, 0f, player).AddComponent<AudioSource>();
+		footsteps.MyTerrain = Obj("Terrain", 157.89f, 5f, -53.67f).AddComponent<Terrain>();
+		footsteps.DelayBetweenSteps = 0.45f;
+		Compass compass = Script<Compass>(Obj("Compass", 0f, -0.2f, 0.5f, cameraGo));
+		compass.CompassClockMat = Obj("CompassClock", 0f, 0f, 0f, compass.gameObject);
+		compass.CompassClockMat.AddComponent<MeshRenderer>();
+		compass.CompassClockDialMat = Obj("CompassClockDial", 0f, 0f, 0f, compass.gameObject);
+		compass.CompassClockDialMat.AddComponent<MeshRenderer>();
 		GameObject cutsceneCamera = Obj("Cutscene Camera");
 		cutsceneCamera.AddComponent<Camera>().enabled = false;
 
@@ -58,6 +68,8 @@ public static partial class Scenes
 		inventoryCamera.AddComponent<Camera>();
 		GUIText inventoryLabel = Label("InventoryLabel", 0.5f, 0.2f, "", hud);
 		FadeGuiTexture_Bool inventoryFader = Script<FadeGuiTexture_Bool>(inventoryLabel.gameObject);
+		WorldFeedbackText placeName = Script<WorldFeedbackText>(Label("World Feedback Text", 0.5f, 0.75f, "", hud).gameObject);
+		placeName.IrishGUIText = Label("World Feedback Text Irish", 0.5f, 0.7f, "", hud);
 
 		// The logic objects
 		GameObject playerLogic = Obj("__Player Logic");
@@ -98,6 +110,11 @@ public static partial class Scenes
 		settings.EnableDraggingRigidBodies = true;
 		Script<Postprocessor>(gameLogic);
 		Script<WorldItems>(gameLogic);
+		GraphicalDetail graphics = Script<GraphicalDetail>(gameLogic);
+		graphics.MainCamera = camera;
+		graphics.GUICamera = Obj("GUI Camera", 0f, 0f, 0f, cameraGo).AddComponent<Camera>();
+		graphics.GUICamera.gameObject.AddComponent<AntialiasingAsPostEffect>();
+		graphics.GUICamera.gameObject.AddComponent<NoiseAndGrain>();
 		Obj("__Scene Logic");
 		GameObject audioEvents = Obj("__Audio Events");
 		Script<AudioSourcesNotNarration>(audioEvents);
@@ -120,6 +137,26 @@ public static partial class Scenes
 		menu.audioSource1 = player.audio;
 		menu.audioSource2 = cameraGo.audio;
 		picking._leaveTheIslandText_NEW = menu;
+
+		// Something to pick up and something to examine, within reach in front of the player
+		GameObject shedKeys = Examinable("Wood Shed Keys", -0.3f, cameraGo);
+		shedKeys.tag = "highlightable";
+		shedKeys.AddComponent<rotateobject>().enabled = false;
+		GameObject.Find("WoodShedPuzzle").AddComponent<Wood_Shed_Puzzle>().Keys = shedKeys;
+		Examinable("Kettle", 0.4f, cameraGo);
+	}
+
+	// A prop with its Item, standing a little below and to the side of where the camera looks.
+	static GameObject Examinable (string name, float x, GameObject cameraGo)
+	{
+		GameObject go = Obj(name);
+		go.transform.position = cameraGo.transform.position + new Vector3(x, -0.4f, 1.2f);
+		go.AddComponent<BoxCollider>().size = new Vector3(0.25f, 0.25f, 0.25f);
+		go.AddComponent<MeshRenderer>();
+		Item item = go.AddComponent<Item>();
+		item.OriginalMaterial = go.renderer.material = Host.Material(name);
+		item.RimShadedMaterial = Host.Material("RimShaded");
+		return go;
 	}
 
 	// The examine caption: an English and an Irish line that fade in and out.
