@@ -1,0 +1,177 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The player in the Island: input, walking, aiming, items, the HUD and the pause menu (jobs G1-G13).
+public class InGameTests : GameTest
+{
+	static GameObject Find (string name) { return GameObject.Find(name); }
+	static T Logic<T> () where T : Component { return Find("__Player Logic").GetComponent<T>(); }
+	static void Near (Vector3 expected, Vector3 actual) { Assert.True(Vector3.Distance(expected, actual) < 0.01f, expected + " vs " + actual); }
+	static void Turned (Quaternion expected, Quaternion actual)
+	{
+		Near(expected * Vector3.forward, actual * Vector3.forward);
+		Near(expected * Vector3.up, actual * Vector3.up);
+	}
+
+	// A prop with its Item, at this offset from the player's camera
+	static GameObject Prop (string name, float x, float y, float z, bool collectable = false)
+	{
+		GameObject go = new GameObject(name);
+		go.transform.position = Find("Camera").transform.position + new Vector3(x, y, z);
+		go.AddComponent<BoxCollider>().size = new Vector3(0.25f, 0.25f, 0.25f);
+		go.AddComponent<MeshRenderer>();
+		Item item = go.AddComponent<Item>();
+		item.OriginalMaterial = go.renderer.material = Host.Material(name);
+		item.RimShadedMaterial = Host.Material("RimShaded");
+		if (collectable) {
+			go.tag = "highlightable";
+			go.AddComponent<rotateobject>().enabled = false;
+		}
+		return go;
+	}
+
+	static void Aim (string name) { Camera.main.transform.LookAt(Find(name).transform.position); Host.Step(); }
+	static void AimAtTheSky () { Camera.main.transform.rotation = Quaternion.Euler(-60f, 0f, 0f); Host.Step(); }
+
+	static void Teleport (float z) { Find("Player").transform.position += new Vector3(0, 0, z); Host.Step(2); }
+
+	// The Player's own Island: an item is examined and picked up, and Escape pauses and resumes.
+	[Fact]
+	public void InThePlayersIslandTheKettleIsExaminedTheKeysTakenAndEscapePausesAndResumes ()
+	{
+		StringWriter output = new StringWriter();
+		Program.Play(new StringReader("wait 30\nclick Explore the island\nwait 5\nclick Checkpoint_Prologue_StartingPoint\nwait 1\nclick ConfirmationButton\n"
+			+ "wait 12\nclick Kettle\nkey E\nwait 1\nclick Wood Shed Keys\nwait 1\nkey Escape\nclick Resume Game\nwait 2\n"), output);
+		string[] lines = output.ToString().Split('\n');
+		Assert.StartsWith("[Island]", lines[7]);
+		Assert.Contains("(" + Localization.geKettle() + ") | citeal", lines[10]);
+		Assert.Contains(Localization.getInventory_Item_Added(), lines[12]);
+		Assert.Contains(Localization.getResume_Game(), lines[13]);
+		Assert.DoesNotContain(Localization.getResume_Game(), lines[15]);
+		Assert.Equal(1, Logic<Inventory>().GetTotalItemsNumber());
+	}
+
+	// G1 Read player input ------------------------------------------------------------------------
+
+	[Fact]
+	public void HoldingForwardWalksAndKeepsThePauseMenuShut ()
+	{
+		LoadIsland();
+		InGameKeys keys = Logic<InGameKeys>();
+		Host.Run(0.6f);
+		Host.Press(KeyCode.W);
+		Host.Run(0.2f);
+		Assert.True(keys.Key_Forwards_Pressed && keys.AreWeWalking && !keys.CanEscapeBeActivated);
+		Host.Tap(KeyCode.Escape);
+		Assert.False(LeaveThisIsland_NEW.ShowText);
+
+		Host.Release(KeyCode.W);
+		Host.Step(5);
+		Assert.False(keys.Key_Forwards_Pressed || keys.AreWeWalking);
+		Assert.True(keys.CanEscapeBeActivated);
+		Host.Press(KeyCode.LeftArrow);
+		Host.Step();
+		Assert.True(keys.Key_LeftArrow_Pressed);
+	}
+
+	[Fact]
+	public void KeysAreReadHalfASecondInAndTheNewGameIntroKeepsControlOff ()
+	{
+		GlobalData.Instance.CheckPoint0_Started = true;
+		LoadIsland();
+		CharacterMotor motor = Find("Player").GetComponent<CharacterMotor>();
+		motor.canControl = false;
+		Host.Press(KeyCode.D);
+		Host.Step();
+		Assert.False(Logic<InGameKeys>().Key_StrafeRight_Pressed);
+
+		Host.Release(KeyCode.D);
+		Host.Run(0.6f);
+		Host.Press(KeyCode.D);
+		Host.Step();
+		Assert.True(Logic<InGameKeys>().Key_StrafeRight_Pressed);
+		Assert.False(motor.canControl);
+	}
+
+	[Fact]
+	public void TheRightButtonStaysPressedUntilReleasedAndTheCursorIsAShareOfTheScreen ()
+	{
+		LoadIsland();
+		InGameMouse mouse = Logic<InGameMouse>();
+		Host.MoveMouse(480, 810);
+		Host.MouseDown(1);
+		Host.Step(3);
+		Assert.True(mouse.RButtonPressed);
+		Assert.Equal(new Vector2(0.25f, 0.75f), mouse.CursorPosition);
+		Host.MouseUp(1);
+		Host.Step();
+		Assert.False(mouse.RButtonPressed);
+	}
+
+	[Fact]
+	public void TheGamepadActivatesCountsAnExamineOnReleaseAndItsDpadOpensTheInventory ()
+	{
+		LoadIsland();
+		InGameJoypad pad = Logic<InGameJoypad>();
+		Host.Press(KeyCode.JoystickButton0);
+		Host.Step();
+		Assert.True(pad.Button_Activate_Pressed);
+		Host.Release(KeyCode.JoystickButton0);
+		Host.Tap(KeyCode.JoystickButton2);
+		Assert.Equal(1, StatisticsData.Instance.ObjectsExamined);
+
+		Program.ClickOn("Wood Shed Keys");
+		Host.SetAxis("DPAD UD", -1f);
+		Host.Step();
+		Assert.True(Logic<Inventory>().ShowInventoryBool);
+		Host.SetAxis("DPAD UD", 0f);
+		Host.Step();
+		Host.SetAxis("DPAD UD", -1f);
+		Host.Step();
+		Assert.False(Logic<Inventory>().ShowInventoryBool);
+	}
+
+	// G2 Move the player ---------------------------------------------------------------------------
+
+	[Fact]
+	public void ForwardAndStrafeWalkTheDiagonalWithFootstepsFromTheGround ()
+	{
+		LoadIsland(() => Find("Terrain").AddComponent<BoxCollider>().size = new Vector3(200f, 1f, 200f));
+		FootFallSoundProcessor footsteps = Find("Player").GetComponent<FootFallSoundProcessor>();
+		footsteps.Splatmap0.SetPixel(0, 0, new Color(1f, 0f, 0f, 0f));
+		Vector3 start = Find("Player").transform.position;
+		Host.Run(0.6f);
+		Host.Press(KeyCode.W);
+		Host.Press(KeyCode.D);
+		Host.Run(1.2f);
+
+		Near(new Vector3(0.7071f, 0f, 0.7071f), Find("Player").GetComponent<CharacterMotor>().inputMoveDirection);
+		Vector3 walked = Find("Player").transform.position - start;
+		Assert.Equal(walked.x, walked.z, 3);
+		Assert.Equal("LeavesSoundClip", footsteps.AudioSource.clip.name);
+		Assert.Equal(3, footsteps.AudioSource.Plays);
+	}
+
+	[Fact]
+	public void TheBodyIdlesLimpsOrWalksWithTheStickAndRaisesTheSextant ()
+	{
+		LoadIsland();
+		GameObject body = Find("Fisherman_Modified_02_ExportTest2@injured_walk_1");
+		Host.Run(0.6f);
+		Assert.Equal("old_man_idle_1", body.animation.Playing);
+		Host.Press(KeyCode.W);
+		Host.Run(0.2f);
+		Assert.Equal("injured_walk_1", body.animation.Playing);
+		body.GetComponent<PlayerAnimations>().PlayerHasWalkingStick = true;
+		Host.Step();
+		Assert.Equal("Walking", body.animation.Playing);
+
+		body.GetComponent<PlayerAnimations>().PlaySextantUpAnimation = true;
+		Host.Step();
+		Assert.Equal("RightArmUp", body.animation.Playing);
+		Assert.False(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.9f));
+		Assert.True(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.2f));
+	}
+}
