@@ -174,4 +174,103 @@ public class InGameTests : GameTest
 		Assert.False(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.9f));
 		Assert.True(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.2f));
 	}
+
+	// G3 Aim at things -----------------------------------------------------------------------------
+
+	[Fact]
+	public void AimingAtTheKeysShowsTheHandAndHighlightsThemUntilTheAimLeaves ()
+	{
+		LoadIsland();
+		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
+		GameObject keys = Find("Wood Shed Keys");
+		Aim("Wood Shed Keys");
+		Assert.Equal("HandTexture", picking.GuiCrosshair.texture.name);
+		Assert.Equal(new Rect(-18f, -18f, 36f, 36f), picking.GuiCrosshair.pixelInset);
+		Assert.Equal("RimShaded", keys.renderer.material.name);
+
+		AimAtTheSky();
+		Assert.Equal("CrossTexture", picking.GuiCrosshair.texture.name);
+		Assert.Equal(new Rect(-13f, -13f, 26f, 26f), picking.GuiCrosshair.pixelInset);
+		Assert.Equal("Wood Shed Keys", keys.renderer.material.name);
+	}
+
+	[Fact]
+	public void TheFirstExaminableInSightShowsTheInfoIconAndClearsTheHint ()
+	{
+		LoadIsland();
+		Host.Step();
+		Aim("Kettle");
+		Assert.Equal("InfoTexture", Logic<RayCastingAndPicking>().GuiCrosshair.texture.name);
+		Assert.Null(Find("FeedbackText"));
+		Assert.True(GlobalData.Instance.HaveWeLookedAtAItemYet);
+		Assert.Equal(1, PlayerPrefs.GetInt("HAVEWESEENANITEMYET"));
+	}
+
+	[Fact]
+	public void AimingAtATriangleTopShowsTheKeyboardOverlayUntilTheAimLeavesForTheSky ()
+	{
+		TurnTriTop top = null;
+		LoadIsland(() => {
+			GameObject go = new GameObject("TriAngle_Top2");
+			go.transform.position = Find("Camera").transform.position + new Vector3(0f, 0f, 1.2f);
+			go.AddComponent<BoxCollider>();
+			go.AddComponent<AudioSource>();
+			top = go.AddComponent<TurnTriTop>();
+			top.Pivot = go;
+		});
+		GUITexture overlay = Find("KeyboardOverlay").guiTexture;
+		Host.Step();
+		Aim("TriAngle_Top2");
+		Host.Run(0.6f);
+		Assert.True(top.IsHandOverWoodenTop && overlay.enabled);
+		Assert.Equal(0.5f, overlay.color.a);
+
+		AimAtTheSky();
+		Host.Run(0.6f);
+		Assert.False(top.IsHandOverWoodenTop || overlay.enabled);
+	}
+
+	[Fact]
+	public void TheCrosshairHalfShowsStandingAndHidesWalkingOrInACameraTrack ()
+	{
+		LoadIsland();
+		FadeTexture_Bool fader = Find("Information Pointer").GetComponent<FadeTexture_Bool>();
+		Host.Run(0.6f);
+		Assert.Equal(0.5f, fader.guiTexture.color.a);
+		Assert.True(Screen.lockCursor);
+		Host.Press(KeyCode.W);
+		Host.Run(0.7f);
+		Assert.Equal(0f, fader.guiTexture.color.a);
+		Host.Release(KeyCode.W);
+		Host.Run(0.7f);
+		Assert.Equal(0.5f, fader.guiTexture.color.a);
+
+		fader.CameraTrackPlaying = true;
+		fader.InGameConfirmationShowing = true;
+		Host.Step();
+		Assert.Equal(0f, fader.guiTexture.color.a);
+		Assert.False(Screen.lockCursor);
+	}
+
+	[Fact]
+	public void ACollectableFlashesRedEveryFiveSecondsOnlyWithHighlightsOn ()
+	{
+		GlobalData.Instance.ObjectHighlights_On = true;
+		CollectableFlash on = null, off = null;
+		Host.Build(() => (on = Add<CollectableFlash>("Spinner1")).Mat = Host.Material("Spinner"));
+		Host.Step();
+		GlobalData.Instance.ObjectHighlights_On = false;
+		Host.Build(() => (off = Add<CollectableFlash>("Spinner2")).Mat = Host.Material("Spinner"));
+		float peak = 0, offPeak = 0;
+		for (int i = 0; i < 125; i++) {
+			Host.Step();
+			peak = System.Math.Max(peak, on.Mat.GetColor("_Emission").r);
+			offPeak = System.Math.Max(offPeak, off.Mat.GetColor("_Emission").r);
+		}
+		Assert.InRange(peak, 0.25f, 0.255f);
+		Assert.Equal(0f, on.Mat.GetColor("_Emission").r);
+		Assert.True(offPeak < 0.01f);
+		Host.Run(3f);
+		Assert.True(on.Mat.GetColor("_Emission").r > 0f);
+	}
 }
