@@ -190,7 +190,7 @@ public partial class RayCastingAndPicking: MonoBehaviour
     /// </summary>
     void ProcessDraggingRigidBodies()
     {
-        if (_inGameMouseScript.RButtonPressed && Hit.rigidbody != null)
+        if (_inGameMouseScript.RButtonPressed && Hit.rigidbody != null && (!springJoint || !springJoint.connectedBody))
         {
             if(!springJoint)
             {

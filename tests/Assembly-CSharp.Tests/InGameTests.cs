@@ -273,4 +273,28 @@ public class InGameTests : GameTest
 		Host.Run(3f);
 		Assert.True(on.Mat.GetColor("_Emission").r > 0f);
 	}
+
+	// G4 Drag loose objects -------------------------------------------------------------------------
+
+	[Fact]
+	public void TheRightButtonDragsALooseBodyOnOneSpringAndLetsItGo ()
+	{
+		Rigidbody barrel = null;
+		LoadIsland(() => barrel = Prop("Barrel", 0f, 0f, 1.5f).AddComponent<Rigidbody>());
+		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
+		Aim("Barrel");
+		Host.MouseDown(1);
+		Host.Step(4);
+		SpringJoint joint = Find("Rigidbody dragger").GetComponent<SpringJoint>();
+		Assert.Same(barrel, joint.connectedBody);
+		Assert.True(joint.gameObject.GetComponent<Rigidbody>().isKinematic);
+		Assert.Equal((50f, 5f, 0.2f, 10f), (joint.spring, joint.damper, joint.maxDistance, barrel.drag));
+		Near(picking.Ray.GetPoint(1.375f), joint.transform.position);
+		Assert.Single(Engine.Coroutines, c => c.owner == picking && !c.done && c.routine.GetType().Name.Contains("DragMyObject"));
+
+		Host.MouseUp(1);
+		Host.Step();
+		Assert.Null(joint.connectedBody);
+		Assert.Equal((0f, 0.05f), (barrel.drag, barrel.angularDrag));
+	}
 }
