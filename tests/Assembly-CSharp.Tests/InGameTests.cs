@@ -297,4 +297,57 @@ public class InGameTests : GameTest
 		Assert.Null(joint.connectedBody);
 		Assert.Equal((0f, 0.05f), (barrel.drag, barrel.angularDrag));
 	}
+
+	// G5 Pick items up into the inventory ----------------------------------------------------------
+
+	[Fact]
+	public void ClickingTheKeysPutsThemInTheInventoryThatTheIKeyShowsAndHides ()
+	{
+		LoadIsland();
+		GameObject keys = Find("Wood Shed Keys");
+		Program.ClickOn("Wood Shed Keys");
+		Inventory inventory = Logic<Inventory>();
+		Assert.Equal(1, inventory.GetTotalItemsNumber());
+		Assert.True(keys.GetComponent<Item>().Collected && keys.GetComponent<rotateobject>().enabled);
+		Assert.Equal("Untagged", keys.tag);
+		Assert.Empty(Find("__Game Logic").GetComponent<WorldItems>().ItemsHighlightable);
+		Assert.Same(Find("Inventory Camera").transform, keys.transform.parent);
+		Near(new Vector3(-4f, -1002.25f, 5f), keys.transform.position);
+		Assert.Equal(12, keys.layer);
+		Assert.False(keys.renderer.enabled);
+		Host.Run(0.5f);
+		Assert.Contains(Localization.getInventory_Item_Added(), Host.ScreenTexts());
+
+		Host.Tap(KeyCode.I);
+		Host.Run(1.1f);
+		GUIText label = Find("InventoryLabel").guiText;
+		Assert.True(inventory.ShowInventoryBool && keys.renderer.enabled);
+		Assert.Equal(Localization.getInventory_A_Set_Of_Keys(), label.text);
+		Assert.Equal(0.5f, label.material.color.a);
+		Host.Tap(KeyCode.I);
+		Assert.False(inventory.ShowInventoryBool || keys.renderer.enabled);
+	}
+
+	[Fact]
+	public void TheInventoryKeysStepThroughTheItemsWithinTheirCount ()
+	{
+		LoadIsland(() => Prop("Safe_Combination", 0f, 0f, 1.2f, true));
+		Program.ClickOn("Wood Shed Keys");
+		Program.ClickOn("Safe_Combination");
+		Host.Run(0.5f);
+		Inventory inventory = Logic<Inventory>();
+		GUIText label = Find("InventoryLabel").guiText;
+		Host.Tap(KeyCode.I);
+		Host.Tap(KeyCode.X);
+		Host.Tap(KeyCode.X);
+		Assert.Equal(1, inventory.SelectIndex);
+		Assert.Equal(Localization.getPuzzle_Safe_Combination(), label.text);
+		Host.Tap(KeyCode.Z);
+		Host.Tap(KeyCode.Z);
+		Assert.Equal(0, inventory.SelectIndex);
+		Assert.Equal(Localization.getInventory_A_Set_Of_Keys(), label.text);
+
+		Host.Run(4.5f);
+		Assert.False(label.enabled);
+	}
 }
