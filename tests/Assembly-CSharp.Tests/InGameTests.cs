@@ -37,6 +37,15 @@ public class InGameTests : GameTest
 
 	static void Teleport (float z) { Find("Player").transform.position += new Vector3(0, 0, z); Host.Step(2); }
 
+	// A child object at its parent's place
+	static GameObject Part (string name, Component parent)
+	{
+		GameObject part = new GameObject(name);
+		part.transform.parent = parent.transform;
+		part.transform.localPosition = Vector3.zero;
+		return part;
+	}
+
 	// The Player's own Island: an item is examined and picked up, and Escape pauses and resumes.
 	[Fact]
 	public void InThePlayersIslandTheKettleIsExaminedTheKeysTakenAndEscapePausesAndResumes ()
@@ -349,5 +358,89 @@ public class InGameTests : GameTest
 
 		Host.Run(4.5f);
 		Assert.False(label.enabled);
+	}
+
+	// G6 Examine objects ---------------------------------------------------------------------------
+
+	[Fact]
+	public void ExaminingTheKettleCaptionsItInEnglishAndIrishAndJournalsItOnce ()
+	{
+		LoadIsland();
+		Aim("Kettle");
+		Host.Tap(KeyCode.E);
+		GUIText english = Find("ObjHUDDesc_English").guiText, irish = Find("ObjHUDDesc_Irish").guiText;
+		Assert.Equal("(" + Localization.geKettle() + ")", english.text);
+		Assert.Equal("citeal", irish.text);
+		Host.Run(2.6f);
+		Assert.Equal(Color.white, english.material.color);
+		Host.Run(1.5f);
+		Assert.True(irish.material.color.r == 1f && irish.material.color.g < 0.9f);
+		Host.Run(1.2f);
+		Assert.Null(Find("ObjHUDDesc"));
+
+		Host.Tap(KeyCode.E);
+		Assert.Single(Logic<Journal>().ReturnJournal());
+		Assert.Equal(2, StatisticsData.Instance.ObjectsExamined);
+	}
+
+	[Fact]
+	public void ItemsTakeTheirNameAndDescriptionFromTheirObjectsName ()
+	{
+		GlobalData.Instance.ThisBuildIsADemo = true;
+		Item safe = null, can = null, lid = null, cross = null;
+		Host.Build(() => {
+			safe = Add<Item>("Safe");
+			can = Add<Item>("Generator Jerry Can 3");
+			lid = Add<Item>("SemaphoreLid");
+			cross = Add<Item>("StBrigidCross_07");
+		});
+		Host.Step();
+		Assert.Equal(("Safe", Localization.getPuzzle_Safe(), 1), (safe.Name, safe.LongDescEnglish, safe.ID));
+		Assert.Equal(("Generator Jerry Can", 2), (can.Name, can.ID));
+		Assert.Equal(Localization.getPuzzle_Semaphore_GlassLid(), lid.LongDescEnglish);
+		Assert.True(cross == null);
+	}
+
+	[Fact]
+	public void ThePropsPropagatorGivesPhotoFramesAndBodiesTheirItems ()
+	{
+		GameObject[] props = null;
+		LoadIsland(() => {
+			props = new[] { "Photoframe02", "Photoframe04", "Woman 01 DeadAtTable", "Woman 02 laying 01 BlueGreen" }.Select(n => new GameObject(n)).ToArray();
+			foreach (GameObject go in props) go.AddComponent<BoxCollider>();
+			Find("__Game Logic").GetComponent<WorldItems>().ItemsPlacedTerrainAssets = props;
+		});
+		Host.Step(2);
+		Assert.Equal("Photo Frame", props[0].GetComponent<Item>().Name);
+		Assert.Equal(0.08f, props[0].GetComponent<BoxCollider>().size.y);
+		Assert.Null(props[0].GetComponent<Rigidbody>());
+		Assert.Equal(new[] { 4, 4 }, new[] { props[0].layer, props[1].layer });
+		Assert.NotEqual(props[2].GetComponent<Item>().Name, props[3].GetComponent<Item>().Name);
+	}
+
+	[Fact]
+	public void ThreeDTextFacesThePlayerFadesInAndOutAndGoes ()
+	{
+		ThreeDObjectText text = null;
+		TextMesh english = null;
+		LoadIsland(() => {
+			text = Add<ThreeDObjectText>("ThreeDObjectInfoText");
+			text.transform.position = Find("Player").transform.position + new Vector3(2f, 0f, 3f);
+			english = Part("3D Text English", text).AddComponent<TextMesh>();
+			english.gameObject.AddComponent<MeshRenderer>();
+			english.gameObject.AddComponent<ThreeDtextCameraOrientation>();
+			Part("3D Text Irish", text).AddComponent<TextMesh>().gameObject.AddComponent<MeshRenderer>();
+		});
+		Host.Step();
+		text.EnglishString = "Boat";
+		text.IrishString = "bád";
+		text.ShowText = true;
+		Host.Run(2.1f);
+		Assert.Equal("Boat", english.text);
+		Assert.Equal(1f, english.renderer.material.color.a);
+		Assert.Equal(new Vector3(-1f, 1f, 1f), english.transform.localScale);
+		Near((Find("Player").transform.position - english.transform.position).normalized, english.transform.rotation * Vector3.forward);
+		Host.Run(4.1f);
+		Assert.True(text == null);
 	}
 }

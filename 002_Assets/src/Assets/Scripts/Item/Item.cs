@@ -775,7 +775,7 @@ public class Item : MonoBehaviour {
         {
             Item setter = gameObject.GetComponent<Item>();
             setter.Name = "Glass Fronted Lid";
-            setter.LongDescEnglish = Localization.getPuzzle_CogPuzzle_Lid();
+            setter.LongDescEnglish = Localization.getPuzzle_Semaphore_GlassLid();
             setter.LongDescIrish = "clár le héadan gloine";
         }
         else if (gameObject.name.Equals("StonePlaque"))

@@ -206,7 +206,7 @@ public class PropsItemScriptAndPhysicsPropagator : MonoBehaviour
         }
         BoxCollider bcInScript = gameObjectAsset.GetComponent<BoxCollider>();
         bcInScript.size = new Vector3(bcInScript.size.x, 0.08f, bcInScript.size.z);
-
+        gameObjectAsset.layer = 4;
       }
       else if (gameObjectAsset.name.Equals("Photoframe05"))
       {
@@ -676,7 +676,7 @@ public class PropsItemScriptAndPhysicsPropagator : MonoBehaviour
       {
         gameObjectAsset.AddComponent("Item");
         Item itemScriptLocal = gameObjectAsset.GetComponent<Item>();
-        itemScriptLocal.Name = "Dead Woman 7";
+        itemScriptLocal.Name = "Dead Woman 10";
         itemScriptLocal.LongDescEnglish = Localization.getDead_Woman_2();
         itemScriptLocal.LongDescIrish = "bean nach maireann";
       }
