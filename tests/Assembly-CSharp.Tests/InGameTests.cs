@@ -443,4 +443,104 @@ public class InGameTests : GameTest
 		Host.Run(4.1f);
 		Assert.True(text == null);
 	}
+
+	// G7 Compass ------------------------------------------------------------------------------------
+
+	[Fact]
+	public void HoldingQRaisesTheCompassTurnedWithThePlayerAndLettingGoHidesIt ()
+	{
+		LoadIsland();
+		Compass compass = Find("Compass").GetComponent<Compass>();
+		Renderer clock = compass.CompassClockMat.renderer, dial = compass.CompassClockDialMat.renderer;
+		Host.Run(0.6f);
+		Assert.False(clock.enabled || dial.enabled);
+		Find("Player").transform.rotation = Quaternion.Euler(0f, 30f, 0f);
+		Host.Press(KeyCode.Q);
+		Host.Run(0.5f);
+		Assert.True(clock.enabled && dial.enabled);
+		Assert.InRange(clock.material.color.a, 0.4f, 0.6f);
+		Host.Run(0.7f);
+		Assert.Equal(1f, dial.material.color.a);
+		Turned(Quaternion.Euler(30f - 270f, 90f, 270f), compass.transform.rotation);
+
+		Host.Release(KeyCode.Q);
+		Host.Run(1.1f);
+		Assert.False(clock.enabled || dial.enabled);
+	}
+
+	// G8 HUD messages and overlays ------------------------------------------------------------------
+
+	[Fact]
+	public void AFeedbackLineFadesInWhiteThenOutRedAndGoesAtItsPlace ()
+	{
+		LoadIsland();
+		Host.Step();
+		PuzzleFeedbackText feedback = Find("FeedbackText").GetComponent<PuzzleFeedbackText>();
+		feedback.Txt = "X";
+		feedback.ShowTextCentre = true;
+		Host.Run(2.2f);
+		Near(new Vector3(0.5f, 0.4f, 0f), feedback.transform.position);
+		Assert.Equal(Color.white, feedback.guiText.material.color);
+		Assert.Contains("X", Host.ScreenTexts());
+		Host.Run(2.3f);
+		Assert.Equal(new Color(1f, 0f, 0f, 0f), feedback.guiText.material.color);
+		Assert.False(feedback.guiText.enabled);
+
+		feedback.ShowTextTop = true;
+		Host.Step();
+		Assert.Equal(0.8f, feedback.transform.position.y);
+		Host.Run(4.6f);
+		feedback.ShowTextBottom = true;
+		Host.Step();
+		Assert.Equal(0.1f, feedback.transform.position.y);
+	}
+
+	[Fact]
+	public void AnInformationLineFadesInOverThreeSecondsHoldsAndFadesOut ()
+	{
+		InformationText info = null;
+		Host.Build(() => info = Add<GUIText>("InformationText").gameObject.AddComponent<InformationText>());
+		Host.Step();
+		info.Txt = "Y";
+		info.ShowText = true;
+		Host.Run(3.6f);
+		Assert.Equal(1f, info.guiText.material.color.a);
+		Assert.Contains("Y", Host.ScreenTexts());
+		Host.Run(2.3f);
+		Assert.False(info.guiText.enabled);
+	}
+
+	[Fact]
+	public void TheStatsLineDropsInWithAStatisticAndGoesBackUp ()
+	{
+		InGameStatsShow stats = null;
+		LoadIsland(() => {
+			GUIText line = Add<GUIText>("Stats");
+			line.transform.position = new Vector3(0.5f, 1.06f, 0f);
+			stats = line.gameObject.AddComponent<InGameStatsShow>();
+		});
+		Host.Run(3.1f);
+		Assert.Equal(0.99f, stats.transform.position.y, 3);
+		string[] stat = { Localization.getStats_Foot_Steps_Taken(), Localization.getStats_kilometres_Walked(), Localization.getStats_Total_No_Objects_Examined(),
+			Localization.getStats_Total_No_Secrets_Found(), Localization.getStats_Time_Exploring(), Localization.getStats_MacLaughin_Family_Graves_Found() };
+		Assert.Contains(stat, s => stats.guiText.text.StartsWith(s));
+		Host.Run(4.1f);
+		Assert.Equal(1.06f, stats.transform.position.y, 3);
+		Assert.False(stats.guiText.enabled);
+	}
+
+	[Fact]
+	public void AFadingPictureRisesToItsOpacityAndIsThenDestroyed ()
+	{
+		FadeGuiTexture fade = null;
+		Host.Build(() => {
+			GUITexture picture = Add<GUITexture>("Hint");
+			picture.color = new Color(1f, 1f, 1f, 0f);
+			fade = picture.gameObject.AddComponent<FadeGuiTexture>();
+		});
+		Host.Run(1.5f);
+		Assert.Equal(0.5f, fade.guiTexture.color.a);
+		Host.Run(3.3f);
+		Assert.True(fade == null);
+	}
 }
