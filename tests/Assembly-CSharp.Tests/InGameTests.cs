@@ -543,4 +543,70 @@ public class InGameTests : GameTest
 		Host.Run(3.3f);
 		Assert.True(fade == null);
 	}
+
+	// G9 Place-name caption ---------------------------------------------------------------------------
+
+	static TriggerItem Trigger (TriggerText text, float z)
+	{
+		GameObject go = new GameObject("Trigger " + text);
+		go.transform.position = Find("Player").transform.position + new Vector3(0f, 0f, z);
+		go.AddComponent<BoxCollider>().isTrigger = true;
+		go.AddComponent<MeshRenderer>();
+		TriggerItem trigger = go.AddComponent<TriggerItem>();
+		trigger.TriggerText = text;
+		return trigger;
+	}
+
+	[Fact]
+	public void WalkingIntoTheOverlookCaptionsItsNameThenTheTriggerGoes ()
+	{
+		TriggerItem trigger = null;
+		LoadIsland(() => trigger = Trigger(TriggerText.OVERLOOK, 2f));
+		GUIText caption = Find("World Feedback Text").guiText, irish = Find("World Feedback Text Irish").guiText;
+		Host.Run(0.6f);
+		Host.Press(KeyCode.W);
+		Assert.True(Host.RunUntil(() => caption.enabled, 1f));
+		Host.Release(KeyCode.W);
+		Assert.Equal("An Sean-Phointe Faire", caption.text);
+		Assert.Equal("(" + Localization.getTrigger_Overlook() + ")", irish.text);
+		Host.Run(2.2f);
+		Assert.Equal(Color.white, irish.material.color);
+		Host.Run(1.1f);
+		Assert.True(trigger == null);
+		Assert.False(caption.enabled || irish.enabled);
+	}
+
+	[Fact]
+	public void ALongFadeCaptionDoesNotLengthenTheNextOne ()
+	{
+		TriggerItem shack = null, shed = null;
+		LoadIsland(() => {
+			shack = Trigger(TriggerText.HERMITS_SHACK, 0f);
+			shack.LongFade = true;
+			shed = Trigger(TriggerText.STORE_SHED, 20f);
+		});
+		Host.Run(9.9f);
+		Assert.False(shack == null);
+		Host.Run(0.3f);
+		Assert.True(shack == null);
+		Teleport(20f);
+		Host.Run(3.3f);
+		Assert.True(shed == null);
+	}
+
+	[Fact]
+	public void ASecretFoundDuringACaptionLeavesNeitherTriggerBehind ()
+	{
+		TriggerItem shed = null, secret = null;
+		LoadIsland(() => {
+			shed = Trigger(TriggerText.OLD_WOODSHED, 0f);
+			secret = Trigger(TriggerText.SECRET, 20f);
+		});
+		Host.Run(1f);
+		Teleport(20f);
+		Assert.Equal(Localization.getTrigger_Secret(), Find("World Feedback Text").guiText.text);
+		Assert.Equal(" ", Find("World Feedback Text Irish").guiText.text);
+		Host.Run(4.5f);
+		Assert.True(shed == null && secret == null);
+	}
 }

@@ -24,6 +24,7 @@ public class TriggerItem : MonoBehaviour {
     {
         if (other.name.Equals("Player"))
         {
+            _worldFeedbackTextScript.LongFade = LongFade;
             switch (TriggerText)
             {
                 case TriggerText.HERMITS_SHACK:

@@ -63,6 +63,7 @@ public class WorldFeedbackText : MonoBehaviour {
     IEnumerator FadeInOutText(string txt, string irishText)
     {
         ShowText = false;
+        GameObject triggerGo = TriggerGo;
 
         guiText.text = txt;
         IrishGUIText.text = irishText;
@@ -90,7 +91,7 @@ public class WorldFeedbackText : MonoBehaviour {
         guiText.enabled = false;
         IrishGUIText.enabled = false;
 
-        Destroy(TriggerGo);
+        Destroy(triggerGo);
 
         
     }
@@ -98,6 +99,7 @@ public class WorldFeedbackText : MonoBehaviour {
     IEnumerator FadeInOutTextLONGFADE(string txt, string irishText)
     {
         ShowText = false;
+        GameObject triggerGo = TriggerGo;
 
         guiText.text = txt;
         IrishGUIText.text = irishText;
@@ -124,6 +126,6 @@ public class WorldFeedbackText : MonoBehaviour {
         guiText.enabled = false;
         IrishGUIText.enabled = false;
 
-        Destroy(TriggerGo);
+        Destroy(triggerGo);
     }
 }
