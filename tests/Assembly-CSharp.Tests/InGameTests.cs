@@ -609,4 +609,85 @@ public class InGameTests : GameTest
 		Host.Run(4.5f);
 		Assert.True(shed == null && secret == null);
 	}
+
+	// G10 Pause menu -------------------------------------------------------------------------------
+
+	[Fact]
+	public void EscapePausesTheIslandAndResumeGameGivesItBack ()
+	{
+		LoadIsland();
+		LeaveThisIsland_NEW menu = Find("Pause Menu").GetComponent<LeaveThisIsland_NEW>();
+		AudioSource voice = menu.audioSource2;
+		voice.clip = Host.Clip("FRENCH_VO2", 30f);
+		voice.Play();
+		Host.Tap(KeyCode.Escape);
+		Host.Step();
+		Assert.True(menu.ResumeGameText.enabled && menu.ExitToMainMenuText.enabled && menu.QuitText.enabled && menu.TitleGUI.enabled);
+		Assert.Equal(InGameStates.GameState.INGAMEMENU, Find("__Game Logic").GetComponent<InGameStates>().CurrentGameState);
+		Assert.Equal(0f, Time.timeScale);
+		Assert.True(menu.BlurEffect.enabled && Screen.showCursor);
+		Assert.False(menu.CharacterMotorScript.canControl || menu.MouseLook1.enabled || menu.MouseLook2.enabled || voice.isPlaying);
+		Assert.Contains(Localization.getResume_Game(), Host.ScreenTexts());
+
+		Program.ClickOn("Resume Game");
+		Host.Step(2);
+		Assert.Equal(1f, Time.timeScale);
+		Assert.True(menu.CharacterMotorScript.canControl && menu.MouseLook1.enabled && menu.MouseLook2.enabled && voice.isPlaying);
+		Assert.False(menu.BlurEffect.enabled);
+		Host.Run(1.5f);
+		Assert.DoesNotContain(Localization.getResume_Game(), Host.ScreenTexts());
+	}
+
+	[Fact]
+	public void ExitToTheMainMenuForgetsTheJourneyOnceConfirmed ()
+	{
+		GlobalData.Instance.CheckPoint3_Started = true;
+		LoadIsland();
+		Host.Step();
+		Logic<Journal>().AddJournalEntry(new JournalEntry());
+		Host.Tap(KeyCode.Escape);
+		Program.ClickOn("Exit to Main Menu");
+		Assert.Contains(Localization.getPlease_Confirm_Your_Choice(), Host.ScreenTexts());
+		Program.ClickOn("ConfirmationButton");
+		Host.Step();
+		Assert.Equal("Main Menu", Application.loadedLevelName);
+		Assert.False(GlobalData.Instance.CheckPoint3_Started);
+		Assert.Equal(0, Item.staticNumber);
+		Assert.Empty(GlobalData.Instance.Journal);
+	}
+
+	[Fact]
+	public void InSpanishTheMenuTrimsItsExitLabelAndQuitEndsTheGameOnceConfirmed ()
+	{
+		GlobalData.Instance.Language = Language.SPANISH;
+		LoadIsland();
+		Host.Tap(KeyCode.Escape);
+		string exit = Localization.getExit_To_Main_Menu();
+		Assert.Equal(exit.Substring(1, exit.Length - 2), Find("Exit to Main Menu").guiText.text);
+		Program.ClickOn("Quit");
+		Assert.False(Find("Resume Game").guiText.enabled);
+		Program.ClickOn("ConfirmationButton");
+		Assert.True(Host.QuitRequested);
+	}
+
+	[Fact]
+	public void TheOlderPauseMenuShowsInFullAndPausesAForeignVoiceOver ()
+	{
+		LeaveTheIslandText old = null;
+		LoadIsland(() => {
+			LeaveThisIsland_NEW menu = Find("Pause Menu").GetComponent<LeaveThisIsland_NEW>();
+			menu.enabled = false;
+			old = menu.ResumeGameText.gameObject.AddComponent<LeaveTheIslandText>();
+			foreach (System.Reflection.FieldInfo f in typeof(LeaveTheIslandText).GetFields().Where(f => !f.IsStatic && f.Name != "MenuShowing"))
+				f.SetValue(old, typeof(LeaveThisIsland_NEW).GetField(f.Name).GetValue(menu));
+		});
+		AudioSource voice = old.audioSource2;
+		voice.clip = Host.Clip("FRENCH_VO3", 30f);
+		voice.Play();
+		Host.Tap(KeyCode.Escape);
+		Host.Run(1f);
+		Assert.Equal(0f, Time.timeScale);
+		Assert.Equal(1f, old.guiText.material.color.a);
+		Assert.False(voice.isPlaying);
+	}
 }

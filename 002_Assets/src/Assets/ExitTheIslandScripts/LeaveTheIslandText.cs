@@ -65,10 +65,7 @@ public class LeaveTheIslandText : MonoBehaviour
 							InGameGUICrosshairFader.InGameConfirmationShowing = true;
 							Screen.showCursor = true;	
 							GUICrosshair.enabled = false;
-				if(audioSource1.clip != null && (audioSource1.clip.name.Equals("ENGLISH_VO1") || audioSource1.clip.name.Equals("ENGLISH_VO2") || audioSource1.clip.name.Equals("ENGLISH_VO3")
-					 || audioSource1.clip.name.Equals("ENGLISH_VO4") || audioSource1.clip.name.Equals("ENGLISH_VO5") || audioSource1.clip.name.Equals("ENGLISH_VO6") || 
-					audioSource1.clip.name.Equals("ENGLISH_VO7") || audioSource1.clip.name.Equals("ENGLISH_VO8") || audioSource1.clip.name.Equals("ENGLISH_VO9") || 
-					audioSource1.clip.name.Equals("ENGLISH_VO11") || audioSource1.clip.name.Equals("ENGLISH_VO12")))
+				if(audioSource1.clip != null && audioSource1.clip.name.Contains("_VO"))
 				{
 					audioSource1.Pause();
 					_checkNaration = true;
@@ -76,10 +73,7 @@ public class LeaveTheIslandText : MonoBehaviour
 				
 				if(audioSource2.clip != null)
 				{
-					if(audioSource2.clip.name.Equals("ENGLISH_VO1") || audioSource2.clip.name.Equals("ENGLISH_VO2") || audioSource2.clip.name.Equals("ENGLISH_VO3")
-						 || audioSource2.clip.name.Equals("ENGLISH_VO4") || audioSource2.clip.name.Equals("ENGLISH_VO5") || audioSource2.clip.name.Equals("ENGLISH_VO6") || 
-						audioSource2.clip.name.Equals("ENGLISH_VO7") || audioSource2.clip.name.Equals("ENGLISH_VO8") || audioSource2.clip.name.Equals("ENGLISH_VO9") || 
-						audioSource2.clip.name.Equals("ENGLISH_VO11") || audioSource2.clip.name.Equals("ENGLISH_VO12"))
+					if(audioSource2.clip.name.Contains("_VO"))
 					{
 						audioSource2.Pause();
 						_checkNaration = true;
@@ -100,7 +94,7 @@ public class LeaveTheIslandText : MonoBehaviour
 							MouseLook1.enabled = false;
 							MouseLook2.enabled = false;
 						
-							_col.a += Time.deltaTime * 0.7f;
+							_col.a = 1;
 							
 							if (_col.a >= 1)
 								_col.a = 1;
@@ -148,10 +142,7 @@ public class LeaveTheIslandText : MonoBehaviour
 							{
 								if(audioSource1.clip != null)
 								{
-									if(audioSource1.clip.name.Equals("ENGLISH_VO1") || audioSource1.clip.name.Equals("ENGLISH_VO2") || audioSource1.clip.name.Equals("ENGLISH_VO3")
-										 || audioSource1.clip.name.Equals("ENGLISH_VO4") || audioSource1.clip.name.Equals("ENGLISH_VO5") || audioSource1.clip.name.Equals("ENGLISH_VO6") || 
-										audioSource1.clip.name.Equals("ENGLISH_VO7") || audioSource1.clip.name.Equals("ENGLISH_VO8") || audioSource1.clip.name.Equals("ENGLISH_VO9") || 
-										audioSource1.clip.name.Equals("ENGLISH_VO11") || audioSource1.clip.name.Equals("ENGLISH_VO12"))
+									if(audioSource1.clip.name.Contains("_VO"))
 									{
 										if(GlobalData.Instance.NarrationOn)
 										audioSource1.Play();
@@ -161,10 +152,7 @@ public class LeaveTheIslandText : MonoBehaviour
 								
 								if(audioSource2.clip != null)
 								{
-									if(audioSource2.clip.name.Equals("ENGLISH_VO1") || audioSource2.clip.name.Equals("ENGLISH_VO2") || audioSource2.clip.name.Equals("ENGLISH_VO3")
-										 || audioSource2.clip.name.Equals("ENGLISH_VO4") || audioSource2.clip.name.Equals("ENGLISH_VO5") || audioSource2.clip.name.Equals("ENGLISH_VO6") || 
-										audioSource2.clip.name.Equals("ENGLISH_VO7") || audioSource2.clip.name.Equals("ENGLISH_VO8") || audioSource2.clip.name.Equals("ENGLISH_VO9") || 
-										audioSource2.clip.name.Equals("ENGLISH_VO11") || audioSource2.clip.name.Equals("ENGLISH_VO12"))
+									if(audioSource2.clip.name.Contains("_VO"))
 									{
 										if(GlobalData.Instance.NarrationOn)
 										audioSource2.Play();
