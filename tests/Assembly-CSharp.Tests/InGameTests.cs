@@ -690,4 +690,150 @@ public class InGameTests : GameTest
 		Assert.Equal(1f, old.guiText.material.color.a);
 		Assert.False(voice.isPlaying);
 	}
+
+	// G11 Level start-up ---------------------------------------------------------------------------
+
+	[Fact]
+	public void TheIslandStartsWithTheChosenQualityShadowsAndEffectsAndNoTitles ()
+	{
+		GlobalData.Instance.OverallQualitySetting = 2;
+		GlobalData.Instance.LightMapShadowDistance = 30;
+		GlobalData.Instance.Gfx_Grain_On = false;
+		LoadIsland();
+		Host.Step();
+		Assert.Equal((2, 30f), (QualitySettings.Level, QualitySettings.shadowDistance));
+		GameObject gui = Find("GUI Camera");
+		Assert.False(gui.GetComponent<NoiseAndGrain>().enabled || gui.GetComponent<AntialiasingAsPostEffect>().enabled);
+		Assert.Equal(1.75f, gui.GetComponent<NoiseAndGrain>().intensityMultiplier);
+		Assert.Null(Find("Starting Titles"));
+		Assert.Null(Find("__Cut Scenes"));
+		Assert.False(Find("Cutscene Camera").camera.enabled);
+		Assert.False(Find("__Game Logic").GetComponent<Postprocessor>().SetGreyScale);
+
+		GlobalData.Instance.OverallQualitySetting = 0;
+		GlobalData.Instance.LightMapShadowDistance = 0;
+		LoadIsland();
+		Host.Step();
+		Assert.Equal((3, 20f), (QualitySettings.Level, QualitySettings.shadowDistance));
+	}
+
+	[Fact]
+	public void InTheEditorTheInspectorSettingsWinAndAFoundWalkingStickIsInHand ()
+	{
+		AchievementData.Instance.WALKING_STICK = true;
+		GlobalData.Instance.StartedACheckpoint = true;
+		RayCastingAndPicking picking = null;
+		WalkingStickPuzzle stick = null;
+		PlayerAnimations body = null;
+		MeshRenderer hand = null;
+		Host.Build(() => {
+			GameObject game = new GameObject("__Game Logic");
+			game.AddComponent<PropsItemScriptAndPhysicsPropagator>().enabled = false;
+			game.AddComponent<Postprocessor>();
+			(picking = Add<RayCastingAndPicking>("__Player Logic")).enabled = false;
+			Add<Camera>("Cutscene Camera");
+			(stick = Add<WalkingStickPuzzle>("WalkingStickPuzzle")).enabled = false;
+			(body = Add<PlayerAnimations>("Fisherman_Modified_02_ExportTest2@injured_walk_1")).enabled = false;
+			(hand = Add<MeshRenderer>("WalkingStickHand")).enabled = false;
+			new GameObject("WalkingStickGround");
+			GameSettings settings = game.AddComponent<GameSettings>();
+			settings.Language = Language.GERMAN;
+		});
+		Host.Step();
+		Assert.Equal((false, false, Language.GERMAN), (GlobalData.Instance.SoundSFXOn, GlobalData.Instance.MusicOn, GlobalData.Instance.Language));
+		Assert.True(stick.WalkingStickFound && body.PlayerHasWalkingStick && hand.enabled);
+		Assert.Null(Find("WalkingStickGround"));
+		Assert.False(picking.RigidBodyDraggingEnabled);
+	}
+
+	[Fact]
+	public void FarAssetsAndLightsAreCulledAndTheClipPlanesTakeTheirDefaults ()
+	{
+		GlobalData.Instance.ObjectClippingDistance = GlobalData.Instance.TerrainClippingDistance = 0;
+		MeshRenderer near = null, mid = null, far = null, log = null;
+		Light lamp = null, farLamp = null;
+		LoadIsland(() => {
+			Vector3 p = Find("Player").transform.position;
+			System.Func<string, float, MeshRenderer> asset = (name, x) => {
+				MeshRenderer r = Add<MeshRenderer>(name);
+				r.gameObject.tag = "placedterrainassets";
+				r.transform.position = p + new Vector3(x, 0f, 0f);
+				r.gameObject.AddComponent<BoxCollider>();
+				return r;
+			};
+			near = asset("stone_large_02", 3f);
+			mid = asset("Barrel3", 7f);
+			far = asset("Barrel", 20f);
+			log = asset("log2", -3f);
+			System.Func<float, Light> light = x => {
+				Light l = Add<Light>("Lamp");
+				l.gameObject.tag = "OptimisedLights";
+				l.transform.position = p + new Vector3(x, 0f, 0f);
+				return l;
+			};
+			lamp = light(10f);
+			farLamp = light(40f);
+			OptimisePlacedTerrainAssets optimise = Add<OptimisePlacedTerrainAssets>("Optimiser");
+			optimise.PlayerTrans = Find("Player").transform;
+			optimise.cam = Camera.main;
+			optimise.ObjectCulling = optimise.ClipPlaneCulling = optimise.LightCulling = true;
+		});
+		Host.Step(2);
+		Assert.Equal((55f, 150f), (Camera.main.layerCullDistances[10], Camera.main.layerCullDistances[11]));
+		Assert.False(log.castShadows || log.receiveShadows);
+		Assert.True(near.enabled && near.collider.enabled && mid.enabled && lamp.enabled);
+		Assert.False(mid.collider.enabled || far.enabled || far.collider.enabled || farLamp.enabled);
+	}
+
+	// G12 Collectibles -----------------------------------------------------------------------------
+
+	[Fact]
+	public void APostcardTakesOverTheViewTurnsTwiceAndGivesControlBack ()
+	{
+		Postcard card = null;
+		LoadIsland(() => {
+			MeshRenderer face = Add<MeshRenderer>("Secret1_Postcard_Anim");
+			face.materials = new[] { Host.Material("Front"), Host.Material("Back") };
+			card = face.gameObject.AddComponent<Postcard>();
+		});
+		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
+		CharacterMotor motor = Find("Player").GetComponent<CharacterMotor>();
+		MouseLook look = Find("Camera").GetComponent<MouseLook>();
+		card.RayCastingAndPickingScript = picking;
+		card.CharacterMotorScript = motor;
+		card.MouseLook1 = Find("Player").GetComponent<MouseLook>();
+		card.MouseLook2 = look;
+		card.CrosshairFaderTextureBool = Find("Information Pointer").GetComponent<FadeTexture_Bool>();
+		Host.Run(0.6f);
+		card.ShowAnim = true;
+		Host.Run(0.5f);
+		Assert.True(card.MR.enabled && card.CrosshairFaderTextureBool.CameraTrackPlaying);
+		Assert.False(picking.CanWeExamineAnObject || motor.canControl || look.enabled);
+		Assert.InRange(card.Mat1.color.a, 0.45f, 0.55f);
+		Host.Run(7.2f);
+		Turned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
+		Host.Run(7.9f);
+		Assert.True(picking.CanWeExamineAnObject && motor.canControl && look.enabled);
+		Host.Run(1.1f);
+		Assert.True(card == null);
+	}
+
+	[Fact]
+	public void PickingUpTheSixthCandleCompletesTheSet ()
+	{
+		AchievementData found = AchievementData.Instance;
+		found.CANDLE1_FOUND = found.CANDLE2_FOUND = found.CANDLE3_FOUND = found.CANDLE4_FOUND = found.CANDLE5_FOUND = true;
+		LoadIsland(() => {
+			Find("HeatFanPuzzle").AddComponent<HeatFan_Puzzle>();
+			GameObject candle = Prop("Candle6", 0f, 0f, 1.2f, true);
+			GameObject shaft = new GameObject("CandleShaft");
+			shaft.transform.parent = candle.transform;
+			shaft.AddComponent<MeshRenderer>();
+		});
+		Program.ClickOn("Candle6");
+		Assert.True(found.HEATFAN && Find("HeatFanPuzzle").GetComponent<HeatFan_Puzzle>().IsCandle6_Found);
+		Assert.Equal(6, found.HOW_MANY_CANDLES_FOUND);
+		Host.Run(1f);
+		Assert.Contains(Localization.getAchievement20(), Host.ScreenTexts());
+	}
 }
