@@ -836,4 +836,117 @@ public class InGameTests : GameTest
 		Host.Run(1f);
 		Assert.Contains(Localization.getAchievement20(), Host.ScreenTexts());
 	}
+
+	// G13 Operate props ----------------------------------------------------------------------------
+
+	[Fact]
+	public void TheirFlagsOpenTheChestDrawerHintBoxAndStove ()
+	{
+		ChestMechanism chest = null;
+		DrawerOpen drawer = null;
+		BridgeHintBox_Puzzle box = null;
+		StoveMechanism stove = null;
+		Host.Build(() => {
+			chest = Add<ChestMechanism>("Chest");
+			chest.gameObject.AddComponent<AudioSource>();
+			chest.DrawSlide = Host.Clip("DrawSlide", 1f);
+			Part("ChestDoor", chest);
+			Part("Chest_Left_Draw", chest);
+			Part("Chest_Right_Draw", chest);
+			drawer = Add<DrawerOpen>("Drawer");
+			drawer.gameObject.AddComponent<AudioSource>().clip = Host.Clip("DrawerSlide", 1f);
+			box = Add<BridgeHintBox_Puzzle>("BridgeHint_Box");
+			box.LeftLid = Part("BridgeHint_Box_LeftDoor", box);
+			box.LeftLid.AddComponent<AudioSource>();
+			stove = Add<StoveMechanism>("OldStove");
+			stove.gameObject.AddComponent<AudioSource>();
+			Part("OldStoveDoor", stove);
+		});
+		Host.Step();
+		chest.OpenLeftDraw = chest.OpenDoor = drawer.DrawerOpenBool = box.RaiseTheLeftLid = stove.OpenDoor = true;
+		Host.Step();
+		Assert.Equal("DrawSlide", chest.audio.clip.name);
+		Assert.True(chest.audio.isPlaying && drawer.audio.isPlaying);
+		Host.Run(1.9f);
+		Assert.False(chest.LeftDrawOpen);
+		Host.Run(1.2f);
+		Assert.True(chest.LeftDrawOpen && chest.DoorOpen && box.LidLeftUp && stove.DoorOpen);
+		Assert.Equal(0.26f, chest.transform.Find("Chest_Left_Draw").localPosition.z, 3);
+		Assert.Equal(0.5f, drawer.transform.position.z, 3);
+		Turned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
+		Host.Run(2f);
+		Turned(Quaternion.Euler(0f, 93.6f, 0f), chest.transform.Find("ChestDoor").rotation);
+		Turned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
+
+		drawer.DrawerOpenBool = false;
+		Host.Run(1.1f);
+		Assert.Equal(0f, drawer.transform.position.z, 3);
+		Assert.Equal(2, drawer.audio.Plays);
+	}
+
+	[Fact]
+	public void TheTelevisionPlaysItsChannelsAndSwitchesItselfOffAfterThreeMinutes ()
+	{
+		TVWorking tv = null;
+		Renderer screen = null;
+		Host.Build(() => {
+			tv = Add<TVWorking>("TVSet");
+			Part("TVDial", tv);
+			screen = Part("TV", tv).AddComponent<MeshRenderer>();
+			tv.MovieMaterial = Host.Material("Movie");
+			tv.NaoiseMaterial = Host.Material("Naoise");
+			tv.TaiPanMovieTexture = Host.Movie("TaiPan", 60f);
+			tv.NaoiseMovieTexture = Host.Movie("Naoise", 60f);
+			tv.PlainTexture = Host.Texture("Plain");
+			tv.Setting1Texture = Host.Texture("Channel1");
+		});
+		Host.Step();
+		tv.On = true;
+		tv.Setting = 3;
+		Host.Step();
+		Assert.Same(tv.MovieMaterial, screen.material);
+		Assert.True(tv.TaiPanMovieTexture.isPlaying && tv.TaiPanMovieTexture.loop);
+
+		tv.Setting = 1;
+		Host.Step();
+		Assert.Same(tv.ScreenMaterial, screen.material);
+		Assert.Same(tv.Setting1Texture, tv.ScreenMaterial.GetTexture("_StaticTex"));
+		Assert.False(tv.TaiPanMovieTexture.isPlaying);
+
+		tv.Setting = 3;
+		Host.Run(180f);
+		Assert.False(tv.On || tv.TaiPanMovieTexture.isPlaying);
+		Assert.Same(tv.ScreenMaterial, screen.material);
+		Assert.Same(tv.PlainTexture, tv.ScreenMaterial.GetTexture("_StaticTex"));
+	}
+
+	[Fact]
+	public void ABuildingLightComesOnAtItsSwitchAndTheDockLightStartsOn ()
+	{
+		BuildingLights dock = null, hall = null;
+		System.Func<string, BuildingLights> building = name => {
+			BuildingLights b = Add<BuildingLights>(name);
+			b.BulbAndCord = Part("BulbAndCord", b).AddComponent<MeshRenderer>().gameObject;
+			b.Switch = Part("BuildingLights_Switch", b).gameObject;
+			b.BuildingLight = Part("Bulb", b).AddComponent<Light>();
+			b.BulbMaterial = Host.Material("Bulb");
+			b.BulbIntensity = 1.5f;
+			return b;
+		};
+		Host.Build(() => {
+			dock = building("BuildingLightDock");
+			hall = building("BuildingLight");
+		});
+		Host.Run(3f);
+		Assert.True(dock.BuildingLight.enabled);
+		Assert.InRange(dock.BuildingLight.intensity, 1.45f, 1.5f);
+		Turned(new Quaternion(-0.2f, -0.4f, -0.1f, 0.9f), dock.Switch.transform.rotation);
+		Assert.False(hall.BuildingLight.enabled);
+		Turned(new Quaternion(0f, -0.4f, 0f, 0.9f), hall.Switch.transform.rotation);
+
+		hall.LightON = true;
+		Host.Run(3f);
+		Assert.True(hall.BuildingLight.enabled);
+		Assert.InRange(hall.BuildingLight.intensity, 1.45f, 1.5f);
+	}
 }

@@ -76,7 +76,10 @@ public class TVWorking : MonoBehaviour
 		{
 			if (On)
 			{
+				transform.FindChild("TV").gameObject.renderer.material = ScreenMaterial;
 				ScreenMaterial.SetTexture("_StaticTex", Setting1Texture);
+				TaiPanMovieTexture.Stop();
+				NaoiseMovieTexture.Stop();
 			}
 			else
 			{
