@@ -42,8 +42,7 @@ public class PickingTests : GameTest
 	{
 		Wood_Shed_Puzzle shed = null;
 		LoadIsland(() => {
-			Collectable("Wood Shed Keys", -30f);
-			shed = GameObject.Find("WoodShedPuzzle").AddComponent<Wood_Shed_Puzzle>();
+			shed = GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>();
 			shed.Door = Near("Old Shed 01_Door", 30f);
 		});
 		Host.Step();
