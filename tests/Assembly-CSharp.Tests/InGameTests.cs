@@ -15,12 +15,20 @@ public class InGameTests : GameTest
 		Near(expected * Vector3.up, actual * Vector3.up);
 	}
 
-	// A prop with its Item, at this offset from the player's camera
-	static GameObject Prop (string name, float x, float y, float z, bool collectable = false)
+	// A part within reach, in its own direction from the player's eye, under its mechanism if it has one
+	static GameObject Reach (string name, float angle, Component parent = null)
 	{
 		GameObject go = new GameObject(name);
-		go.transform.position = Find("Camera").transform.position + new Vector3(x, y, z);
+		go.transform.position = Find("Camera").transform.position + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
+		if (parent != null) go.transform.parent = parent.transform;
 		go.AddComponent<BoxCollider>().size = new Vector3(0.25f, 0.25f, 0.25f);
+		return go;
+	}
+
+	// A prop with its Item, within reach
+	static GameObject Prop (string name, float angle, bool collectable = false, Component parent = null)
+	{
+		GameObject go = Reach(name, angle, parent);
 		go.AddComponent<MeshRenderer>();
 		Item item = go.AddComponent<Item>();
 		item.OriginalMaterial = go.renderer.material = Host.Material(name);
@@ -220,9 +228,7 @@ public class InGameTests : GameTest
 	{
 		TurnTriTop top = null;
 		LoadIsland(() => {
-			GameObject go = new GameObject("TriAngle_Top2");
-			go.transform.position = Find("Camera").transform.position + new Vector3(0f, 0f, 1.2f);
-			go.AddComponent<BoxCollider>();
+			GameObject go = Reach("TriAngle_Top2", 0f);
 			go.AddComponent<AudioSource>();
 			top = go.AddComponent<TurnTriTop>();
 			top.Pivot = go;
@@ -289,7 +295,7 @@ public class InGameTests : GameTest
 	public void TheRightButtonDragsALooseBodyOnOneSpringAndLetsItGo ()
 	{
 		Rigidbody barrel = null;
-		LoadIsland(() => barrel = Prop("Barrel", 0f, 0f, 1.5f).AddComponent<Rigidbody>());
+		LoadIsland(() => barrel = Prop("Barrel", 0f).AddComponent<Rigidbody>());
 		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
 		Aim("Barrel");
 		Host.MouseDown(1);
@@ -298,7 +304,7 @@ public class InGameTests : GameTest
 		Assert.Same(barrel, joint.connectedBody);
 		Assert.True(joint.gameObject.GetComponent<Rigidbody>().isKinematic);
 		Assert.Equal((50f, 5f, 0.2f, 10f), (joint.spring, joint.damper, joint.maxDistance, barrel.drag));
-		Near(picking.Ray.GetPoint(1.375f), joint.transform.position);
+		Near(picking.Ray.GetPoint(1.075f), joint.transform.position);
 		Assert.Single(Engine.Coroutines, c => c.owner == picking && !c.done && c.routine.GetType().Name.Contains("DragMyObject"));
 
 		Host.MouseUp(1);
@@ -340,7 +346,7 @@ public class InGameTests : GameTest
 	[Fact]
 	public void TheInventoryKeysStepThroughTheItemsWithinTheirCount ()
 	{
-		LoadIsland(() => Prop("Safe_Combination", 0f, 0f, 1.2f, true));
+		LoadIsland(() => Prop("Safe_Combination", 0f, true));
 		Program.ClickOn("Wood Shed Keys");
 		Program.ClickOn("Safe_Combination");
 		Host.Run(0.5f);
@@ -787,112 +793,128 @@ public class InGameTests : GameTest
 
 	// G12 Collectibles -----------------------------------------------------------------------------
 
+	// A secret's postcard within reach, joined to the player's scripts as the Island joins it
+	static Postcard PostcardAt (string name, float angle)
+	{
+		MeshRenderer face = Reach(name, angle).AddComponent<MeshRenderer>();
+		face.materials = new[] { Host.Material("Front"), Host.Material("Back") };
+		Postcard card = face.gameObject.AddComponent<Postcard>();
+		card.RayCastingAndPickingScript = Logic<RayCastingAndPicking>();
+		card.CharacterMotorScript = Find("Player").GetComponent<CharacterMotor>();
+		card.MouseLook1 = Find("Player").GetComponent<MouseLook>();
+		card.MouseLook2 = Find("Camera").GetComponent<MouseLook>();
+		card.CrosshairFaderTextureBool = Find("Information Pointer").GetComponent<FadeTexture_Bool>();
+		return card;
+	}
+
 	[Fact]
-	public void APostcardTakesOverTheViewTurnsTwiceAndGivesControlBack ()
+	public void ClickingAPostcardTakesOverTheViewTurnsItTwiceAndGivesControlBack ()
 	{
 		Postcard card = null;
-		LoadIsland(() => {
-			MeshRenderer face = Add<MeshRenderer>("Secret1_Postcard_Anim");
-			face.materials = new[] { Host.Material("Front"), Host.Material("Back") };
-			card = face.gameObject.AddComponent<Postcard>();
-		});
+		LoadIsland(() => card = PostcardAt("Secret1_Postcard", 0f));
 		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
-		CharacterMotor motor = Find("Player").GetComponent<CharacterMotor>();
-		MouseLook look = Find("Camera").GetComponent<MouseLook>();
-		card.RayCastingAndPickingScript = picking;
-		card.CharacterMotorScript = motor;
-		card.MouseLook1 = Find("Player").GetComponent<MouseLook>();
-		card.MouseLook2 = look;
-		card.CrosshairFaderTextureBool = Find("Information Pointer").GetComponent<FadeTexture_Bool>();
+		CharacterMotor motor = card.CharacterMotorScript;
 		Host.Run(0.6f);
-		card.ShowAnim = true;
+		Program.ClickOn("Secret1_Postcard");
 		Host.Run(0.5f);
+		Assert.True(AchievementData.Instance.SECRET1_FOUND);
+		Assert.Contains(Localization.getStBrigidsCrossFound_Part1() + " 1 " + Localization.getStBrigidsCrossFound_Part2() + " 5 " + Localization.getSecretsFoune_Part3(), Host.ScreenTexts());
 		Assert.True(card.MR.enabled && card.CrosshairFaderTextureBool.CameraTrackPlaying);
-		Assert.False(picking.CanWeExamineAnObject || motor.canControl || look.enabled);
+		Assert.False(picking.CanWeExamineAnObject || motor.canControl || card.MouseLook2.enabled);
 		Assert.InRange(card.Mat1.color.a, 0.45f, 0.55f);
 		Host.Run(7.2f);
 		Turned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
 		Host.Run(7.9f);
-		Assert.True(picking.CanWeExamineAnObject && motor.canControl && look.enabled);
+		Assert.True(picking.CanWeExamineAnObject && motor.canControl && card.MouseLook2.enabled);
 		Host.Run(1.1f);
 		Assert.True(card == null);
 	}
 
 	[Fact]
-	public void PickingUpTheSixthCandleCompletesTheSet ()
+	public void TheLastSecretCrossGraveAndCandleCompleteTheirSetsAndSaySo ()
 	{
 		AchievementData found = AchievementData.Instance;
-		found.CANDLE1_FOUND = found.CANDLE2_FOUND = found.CANDLE3_FOUND = found.CANDLE4_FOUND = found.CANDLE5_FOUND = true;
+		for (int i = 1; i <= 21; i++) {
+			foreach (string set in i <= 4 ? new[] { "CROSS", "SECRET", "GRAVE", "CANDLE" } : i == 5 ? new[] { "CROSS", "CANDLE" } : new[] { "CROSS" })
+				typeof(AchievementData).GetField(set + i + "_FOUND").SetValue(found, true);
+		}
 		LoadIsland(() => {
 			Find("HeatFanPuzzle").AddComponent<HeatFan_Puzzle>();
-			GameObject candle = Prop("Candle6", 0f, 0f, 1.2f, true);
-			GameObject shaft = new GameObject("CandleShaft");
-			shaft.transform.parent = candle.transform;
-			shaft.AddComponent<MeshRenderer>();
+			PostcardAt("Secret5_Postcard", -60f);
+			Reach("StBrigidCross_22", -30f);
+			Prop("McLaughlinGrave5", 30f);
+			Part("CandleShaft", Prop("Candle6", 60f, true).transform).AddComponent<MeshRenderer>();
 		});
-		Program.ClickOn("Candle6");
-		Assert.True(found.HEATFAN && Find("HeatFanPuzzle").GetComponent<HeatFan_Puzzle>().IsCandle6_Found);
-		Assert.Equal(6, found.HOW_MANY_CANDLES_FOUND);
-		Host.Run(1f);
-		Assert.Contains(Localization.getAchievement20(), Host.ScreenTexts());
+		Host.Run(0.6f);
+		foreach (var (name, achievement) in new[] { ("StBrigidCross_22", Localization.getAchievement19()), ("McLaughlinGrave5", Localization.getAchievement9()),
+			("Candle6", Localization.getAchievement20()), ("Secret5_Postcard", Localization.getAchievement21()) }) {
+			Program.ClickOn(name);
+			Host.Run(0.3f);
+			Assert.Contains(achievement, Host.ScreenTexts());
+		}
+		Assert.True(found.SECRETS && found.STBRIDGETS_CROSSES && found.MCLAUGHLINS_GRAVES && found.HEATFAN);
+		Assert.Equal((5, 22, 5, 6), (found.HOW_MANY_SECRETS_FOUND, found.HOW_MANY_CROSSES_FOUND, found.HOW_MANY_GRAVES_FOUND, found.HOW_MANY_CANDLES_FOUND));
+		Assert.Null(Find("StBrigidCross_22"));
 	}
 
 	// G13 Operate props ----------------------------------------------------------------------------
 
 	[Fact]
-	public void TheirFlagsOpenTheChestDrawerHintBoxAndStove ()
+	public void ClicksOpenTheChestDrawerHintBoxAndStove ()
 	{
 		ChestMechanism chest = null;
 		DrawerOpen drawer = null;
 		BridgeHintBox_Puzzle box = null;
 		StoveMechanism stove = null;
-		Host.Build(() => {
+		LoadIsland(() => {
 			chest = Add<ChestMechanism>("Chest");
 			chest.gameObject.AddComponent<AudioSource>();
 			chest.DrawSlide = Host.Clip("DrawSlide", 1f);
-			Part("ChestDoor", chest);
-			Part("Chest_Left_Draw", chest);
-			Part("Chest_Right_Draw", chest);
-			drawer = Add<DrawerOpen>("Drawer");
+			Reach("ChestDoor", -60f, chest);
+			Reach("Chest_Left_Draw", -40f, chest);
+			Reach("Chest_Right_Draw", -20f, chest);
+			drawer = Prop("Drawer", 20f).AddComponent<DrawerOpen>();
 			drawer.gameObject.AddComponent<AudioSource>().clip = Host.Clip("DrawerSlide", 1f);
 			box = Add<BridgeHintBox_Puzzle>("BridgeHint_Box");
-			box.LeftLid = Part("BridgeHint_Box_LeftDoor", box);
+			box.LeftLid = Reach("BridgeHint_Box_LeftDoor", 40f, box);
 			box.LeftLid.AddComponent<AudioSource>();
 			stove = Add<StoveMechanism>("OldStove");
 			stove.gameObject.AddComponent<AudioSource>();
-			Part("OldStoveDoor", stove);
+			Reach("OldStoveDoor", 60f, stove);
 		});
 		Host.Step();
-		chest.OpenLeftDraw = chest.OpenDoor = drawer.DrawerOpenBool = box.RaiseTheLeftLid = stove.OpenDoor = true;
-		Host.Step();
+		Transform leftDraw = chest.transform.Find("Chest_Left_Draw"), door = chest.transform.Find("ChestDoor");
+		Vector3 drawerAt = drawer.transform.position, leftDrawAt = leftDraw.position;
+		foreach (string part in new[] { "ChestDoor", "Chest_Left_Draw", "Drawer", "BridgeHint_Box_LeftDoor", "OldStoveDoor" }) Program.ClickOn(part);
 		Assert.Equal("DrawSlide", chest.audio.clip.name);
 		Assert.True(chest.audio.isPlaying && drawer.audio.isPlaying);
-		Host.Run(1.9f);
+		Host.Run(1.6f);
 		Assert.False(chest.LeftDrawOpen);
-		Host.Run(1.2f);
+		Host.Run(1.5f);
 		Assert.True(chest.LeftDrawOpen && chest.DoorOpen && box.LidLeftUp && stove.DoorOpen);
-		Assert.Equal(0.26f, chest.transform.Find("Chest_Left_Draw").localPosition.z, 3);
-		Assert.Equal(0.5f, drawer.transform.position.z, 3);
+		Near(leftDrawAt + leftDraw.rotation * new Vector3(0f, 0f, 0.26f), leftDraw.position);
+		Near(drawerAt + drawer.transform.rotation * new Vector3(0f, 0f, 0.5f), drawer.transform.position);
 		Turned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
 		Host.Run(2f);
-		Turned(Quaternion.Euler(0f, 93.6f, 0f), chest.transform.Find("ChestDoor").rotation);
+		Turned(Quaternion.Euler(0f, 93.6f, 0f), door.rotation);
 		Turned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
 
-		drawer.DrawerOpenBool = false;
+		Program.ClickOn("Drawer");
 		Host.Run(1.1f);
-		Assert.Equal(0f, drawer.transform.position.z, 3);
+		Near(drawerAt, drawer.transform.position);
 		Assert.Equal(2, drawer.audio.Plays);
 	}
 
 	[Fact]
-	public void TheTelevisionPlaysItsChannelsAndSwitchesItselfOffAfterThreeMinutes ()
+	public void TheTelevisionsSwitchAndDialPlayItsChannelsAndItSwitchesOffAfterThreeMinutes ()
 	{
 		TVWorking tv = null;
 		Renderer screen = null;
-		Host.Build(() => {
+		LoadIsland(() => {
 			tv = Add<TVWorking>("TVSet");
-			Part("TVDial", tv);
-			screen = Part("TV", tv).AddComponent<MeshRenderer>();
+			Prop("TVSwitch", -30f, false, tv);
+			Prop("TVDial", 0f, false, tv);
+			screen = Reach("TV", 30f, tv).AddComponent<MeshRenderer>();
 			tv.MovieMaterial = Host.Material("Movie");
 			tv.NaoiseMaterial = Host.Material("Naoise");
 			tv.TaiPanMovieTexture = Host.Movie("TaiPan", 60f);
@@ -901,41 +923,39 @@ public class InGameTests : GameTest
 			tv.Setting1Texture = Host.Texture("Channel1");
 		});
 		Host.Step();
-		tv.On = true;
-		tv.Setting = 3;
-		Host.Step();
+		foreach (string part in new[] { "TVSwitch", "TVDial", "TVDial" }) Program.ClickOn(part);
+		Assert.Equal(3, tv.Setting);
 		Assert.Same(tv.MovieMaterial, screen.material);
 		Assert.True(tv.TaiPanMovieTexture.isPlaying && tv.TaiPanMovieTexture.loop);
-
-		tv.Setting = 1;
-		Host.Step();
-		Assert.Same(tv.ScreenMaterial, screen.material);
-		Assert.Same(tv.Setting1Texture, tv.ScreenMaterial.GetTexture("_StaticTex"));
-		Assert.False(tv.TaiPanMovieTexture.isPlaying);
-
-		tv.Setting = 3;
 		Host.Run(180f);
 		Assert.False(tv.On || tv.TaiPanMovieTexture.isPlaying);
 		Assert.Same(tv.ScreenMaterial, screen.material);
 		Assert.Same(tv.PlainTexture, tv.ScreenMaterial.GetTexture("_StaticTex"));
+
+		foreach (string part in new[] { "TVSwitch", "TVDial", "TVDial" }) Program.ClickOn(part);
+		Assert.Equal(1, tv.Setting);
+		Assert.Same(tv.ScreenMaterial, screen.material);
+		Assert.Same(tv.Setting1Texture, tv.ScreenMaterial.GetTexture("_StaticTex"));
+		Assert.False(tv.TaiPanMovieTexture.isPlaying);
 	}
 
 	[Fact]
-	public void ABuildingLightComesOnAtItsSwitchAndTheDockLightStartsOn ()
+	public void ABuildingLightsSwitchTurnsItOnOnceASecondAndTheDockLightStartsOn ()
 	{
 		BuildingLights dock = null, hall = null;
-		System.Func<string, BuildingLights> building = name => {
+		System.Func<string, float, BuildingLights> building = (name, angle) => {
 			BuildingLights b = Add<BuildingLights>(name);
-			b.BulbAndCord = Part("BulbAndCord", b).AddComponent<MeshRenderer>().gameObject;
-			b.Switch = Part("BuildingLights_Switch", b).gameObject;
-			b.BuildingLight = Part("Bulb", b).AddComponent<Light>();
+			b.BulbAndCord = Reach("BulbAndCord", angle + 90f, b);
+			b.BulbAndCord.AddComponent<MeshRenderer>();
+			b.Switch = Reach("BuildingLights_Switch", angle, b);
+			b.BuildingLight = Reach("Bulb", angle + 90f, b).AddComponent<Light>();
 			b.BulbMaterial = Host.Material("Bulb");
 			b.BulbIntensity = 1.5f;
 			return b;
 		};
-		Host.Build(() => {
-			dock = building("BuildingLightDock");
-			hall = building("BuildingLight");
+		LoadIsland(() => {
+			hall = building("BuildingLight", 0f);
+			dock = building("BuildingLightDock", 180f);
 		});
 		Host.Run(3f);
 		Assert.True(dock.BuildingLight.enabled);
@@ -944,9 +964,12 @@ public class InGameTests : GameTest
 		Assert.False(hall.BuildingLight.enabled);
 		Turned(new Quaternion(0f, -0.4f, 0f, 0.9f), hall.Switch.transform.rotation);
 
-		hall.LightON = true;
+		Program.ClickOn("BuildingLights_Switch");
+		Program.ClickOn("BuildingLights_Switch");
 		Host.Run(3f);
-		Assert.True(hall.BuildingLight.enabled);
+		Assert.True(hall.LightON && hall.BuildingLight.enabled);
 		Assert.InRange(hall.BuildingLight.intensity, 1.45f, 1.5f);
+		Program.ClickOn("BuildingLights_Switch");
+		Assert.False(hall.LightON);
 	}
 }
