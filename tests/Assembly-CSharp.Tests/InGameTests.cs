@@ -663,14 +663,21 @@ public class InGameTests : GameTest
 	}
 
 	[Fact]
-	public void InSpanishTheMenuTrimsItsExitLabelAndQuitEndsTheGameOnceConfirmed ()
+	public void InSpanishTheMenuTrimsItsExitLabelAndThePadsQuitEndsTheGameOnceConfirmed ()
 	{
 		GlobalData.Instance.Language = Language.SPANISH;
 		LoadIsland();
-		Host.Tap(KeyCode.Escape);
+		Host.Run(1f);
+		Host.Tap(KeyCode.Joystick1Button7);
 		string exit = Localization.getExit_To_Main_Menu();
 		Assert.Equal(exit.Substring(1, exit.Length - 2), Find("Exit to Main Menu").guiText.text);
-		Program.ClickOn("Quit");
+		for (int i = 0; i < 2; i++) {
+			Host.SetAxis("DPAD UD", -1f);
+			Host.Step();
+			Host.SetAxis("DPAD UD", 0f);
+			Host.Step();
+		}
+		Host.Tap(KeyCode.Joystick1Button0);
 		Assert.False(Find("Resume Game").guiText.enabled);
 		Program.ClickOn("ConfirmationButton");
 		Assert.True(Host.QuitRequested);
