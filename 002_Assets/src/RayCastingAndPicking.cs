@@ -20,6 +20,11 @@ public partial class RayCastingAndPicking: MonoBehaviour
             //remove the outline
             if (_foundObjectOld != null)
             {
+                if (_foundObjectOld.name.Equals("TriAngle_Top1") || _foundObjectOld.name.Equals("TriAngle_Top2") || _foundObjectOld.name.Equals("TriAngle_Top3"))
+                {
+                    _foundObjectOld.GetComponent<TurnTriTop>().IsHandOverWoodenTop = false;
+                    fko.ShowTexture = false;
+                }
                 if (_foundObjectOld.name.Equals("ValveHandle")|| _foundObjectOld.name.Equals("Spinner1")|| _foundObjectOld.name.Equals("Spinner2")|| _foundObjectOld.name.Equals("Spinner3")|| _foundObjectOld.name.Equals("Spinner4")|| _foundObjectOld.name.Equals("Wood Shed Keys")|| _foundObjectOld.name.Equals("Generator Jerry Can")|| _foundObjectOld.name.Equals("Generator Jerry Can 2")|| _foundObjectOld.name.Equals("Generator Jerry Can 3")|| _foundObjectOld.name.Equals("Generator Jerry Can 4")|| _foundObjectOld.name.Equals("VinylRecord Complete")|| _foundObjectOld.name.Equals("SundialShadowCatcher")|| _foundObjectOld.name.Equals("Sextant")|| _foundObjectOld.name.Equals("WalkingStickGround")|| _foundObjectOld.name.Equals("Wooden_Lift_Handle")|| _foundObjectOld.name.Equals("Drawer")|| _foundObjectOld.name.Equals("Bridge2_Handle")|| _foundObjectOld.name.Equals("McLaughlinGrave1")|| _foundObjectOld.name.Equals("McLaughlinGrave2")|| _foundObjectOld.name.Equals("McLaughlinGrave3")|| _foundObjectOld.name.Equals("McLaughlinGrave4")|| _foundObjectOld.name.Equals("McLaughlinGrave5")|| _foundObjectOld.name.Equals("PuzzleGatePieces_1")|| _foundObjectOld.name.Equals("PuzzleGatePieces_2")|| _foundObjectOld.name.Equals("PuzzleGatePieces_3")|| _foundObjectOld.name.Equals("PuzzleGatePieces_4")|| _foundObjectOld.name.Equals("PuzzleGatePlinth_Top")|| _foundObjectOld.name.Equals("BrokenOar") || _foundObjectOld.name.Equals("WoodenLifterThread")|| _foundObjectOld.name.Equals("WoodenLifterTop") || _foundObjectOld.name.Equals("Candle1") || _foundObjectOld.name.Equals("Candle2") || _foundObjectOld.name.Equals("Candle3") || _foundObjectOld.name.Equals("Candle4") || _foundObjectOld.name.Equals("Candle5") || _foundObjectOld.name.Equals("Candle6")||_foundObjectOld.name.Equals("Safe_Combination")||_foundObjectOld.name.Equals("Safe_Handle") ||_foundObjectOld.name.Equals("Crank_Small") ||_foundObjectOld.name.Equals("TVSwitch")||_foundObjectOld.name.Equals("TVDial") ||_foundObjectOld.name.Equals("CogPuzzle_Cog1") ||_foundObjectOld.name.Equals("CogPuzzle_Cog2") || _foundObjectOld.name.Equals("CogPuzzle_Cog3") ||_foundObjectOld.name.Equals("Key1") ||_foundObjectOld.name.Equals("Key2") ||_foundObjectOld.name.Equals("Key3") || _foundObjectOld.name.Equals("gramaphoneOn")|| _foundObjectOld.name.Equals("gramaphoneWinder")||_foundObjectOld.name.Equals("tallfence_lock_parta")||_foundObjectOld.name.Equals("TriAngle_Handle"))
                 {
                     if (_foundObjectOld.name.Equals("Sextant"))
@@ -185,7 +190,7 @@ public partial class RayCastingAndPicking: MonoBehaviour
     /// </summary>
     void ProcessDraggingRigidBodies()
     {
-        if (_inGameMouseScript.RButtonPressed && Hit.rigidbody != null)
+        if (_inGameMouseScript.RButtonPressed && Hit.rigidbody != null && (!springJoint || !springJoint.connectedBody))
         {
             if(!springJoint)
             {
