@@ -17,7 +17,7 @@ public class Tip4_Localised : MonoBehaviour
 			{
 				texture = Resources.Load("German/Tip4") as Texture;
 			}
-			material.SetTexture("_MainTex", texture);
+			if(texture != null) material.SetTexture("_MainTex", texture);
 		}
 	}
 }

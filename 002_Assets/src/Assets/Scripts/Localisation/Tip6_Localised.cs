@@ -17,7 +17,7 @@ public class Tip6_Localised : MonoBehaviour
 			{
 				texture = Resources.Load("German/Tip6_Compass") as Texture;
 			}
-			material.SetTexture("_MainTex", texture);
+			if(texture != null) material.SetTexture("_MainTex", texture);
 		}
 	}
 }
