@@ -1,50 +1,406 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
 using UnityEngine;
 using Xunit;
 
+// The island's ambient lights, props, sounds and weather, each on an object of the Island level.
 public class AmbientTests : GameTest
 {
+	// What a state did, frame by frame, for the given time: "+0.5 -2.0 ..." (on/off and for how long).
+	static string Pattern (Func<bool> state, float seconds)
+	{
+		StringBuilder pattern = new StringBuilder();
+		bool last = state();
+		int frames = 0;
+		for (float t = 0; t < seconds; t += Time.deltaTime) {
+			Host.Step();
+			frames++;
+			if (state() == last) continue;
+			pattern.Append((last ? "+" : "-") + (frames * 0.02f).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture) + " ");
+			last = state();
+			frames = 0;
+		}
+		return pattern.ToString();
+	}
+
+	// How far an object has turned from where it started, in degrees.
+	static float Turn (Transform t) { return 2f * (float)Math.Acos(Math.Min(1f, Math.Abs(t.localRotation.w))) * 180f / (float)Math.PI; }
+
 	[Fact]
 	public void LightFlasherIsOnForTimeOnThenOffForTimeOff ()
 	{
-		GameObject lamp = new GameObject("Lamp");
-		lamp.AddComponent<Light>();
 		LightFlasher flasher = null;
-		Host.Build(() => {
-			flasher = lamp.AddComponent<LightFlasher>();
+		LoadIsland(() => {
+			flasher = Add<Light>("Lamp").gameObject.AddComponent<LightFlasher>();
 			flasher.TimeOn = 1;
 			flasher.TimeOff = 2;
 		});
-		Host.Step();
-		Assert.True(lamp.light.enabled);
-		Host.Run(0.9f);
-		Assert.True(lamp.light.enabled);
-		Host.Run(0.2f);
-		Assert.False(lamp.light.enabled);
-		Host.Run(1.7f);
-		Assert.False(lamp.light.enabled);
-		Host.Run(0.3f);
-		Assert.True(lamp.light.enabled);
+		Assert.StartsWith("+1.0 -2.0 +1.0 -2.0 ", Pattern(() => flasher.light.enabled, 6.2f));
 	}
 
 	[Fact]
 	public void LightFlickerKeepsTheIntensityBetweenLowAndHighAndLowFlickerCapsIt ()
 	{
-		Light light = Add<Light>("Flicker");
-		LightFlicker flicker = light.gameObject.AddComponent<LightFlicker>();
-		flicker.LowIntensity = 0.3f;
-		flicker.HighIntensity = 0.9f;
-		flicker.FlickerTime = 0.0;
+		LightFlicker flicker = null;
+		LoadIsland(() => {
+			flicker = Add<Light>("Flicker").gameObject.AddComponent<LightFlicker>();
+			flicker.LowIntensity = 0.3f;
+			flicker.HighIntensity = 0.9f;
+			flicker.FlickerTime = 0.0;
+		});
 		bool sawHigh = false;
 		for (int i = 0; i < 50; i++) {
 			Host.Step();
-			Assert.InRange(light.intensity, 0.3f, 0.9f);
-			sawHigh |= light.intensity > 0.5f;
+			Assert.InRange(flicker.light.intensity, 0.3f, 0.9f);
+			sawHigh |= flicker.light.intensity > 0.5f;
 		}
 		Assert.True(sawHigh);
 		flicker.LowFlicker = true;
 		for (int i = 0; i < 50; i++) {
 			Host.Step();
-			Assert.True(light.intensity <= 0.5f);
+			Assert.True(flicker.light.intensity <= 0.5f);
 		}
+	}
+
+	[Fact]
+	public void TheLighthouseSignalsSOSThenPausesFourSeconds ()
+	{
+		Light lamp = null;
+		LoadIsland(() => {
+			lamp = Add<Light>("Lighthouse Lamp");
+			lamp.enabled = false;
+			lamp.gameObject.AddComponent<SOSLight>();
+		});
+		Assert.Matches(@"^-0\.[01] \+0\.5 -0\.5 \+0\.5 -0\.5 \+0\.5 -2\.5 \+1\.5 -0\.5 \+1\.5 -0\.5 \+1\.5 -2\.5 \+0\.5 -0\.5 \+0\.5 -0\.5 \+0\.5 -4\.[56] ",
+			Pattern(() => lamp.enabled, 21f));
+	}
+
+	[Fact]
+	public void TheBuoyLightShinesSelfIlluminatedForTwoSecondsThenIsDarkForTwo ()
+	{
+		BuoyStandardFlash buoy = null;
+		LoadIsland(() => {
+			buoy = Add<Light>("Buoy Light").gameObject.AddComponent<BuoyStandardFlash>();
+			buoy.LightMat = Host.Material("Buoy Lamp");
+			buoy.LightOnMat = Color.red;
+			buoy.LightOffMat = Color.black;
+		});
+		Assert.Matches(@" \+2\.0 -2\.[01] \+2\.0 ", Pattern(() => buoy.light.enabled, 6.4f));
+		Host.RunUntil(() => buoy.light.enabled, 4f);
+		Assert.Equal(new Color(0.69f, 0.69f, 0.69f), buoy.light.color);
+		Assert.Equal("Self-Illumin/Diffuse", buoy.LightMat.shader.name);
+		Assert.Equal(Color.red, buoy.LightMat.color);
+		Host.RunUntil(() => !buoy.light.enabled, 4f);
+		Assert.Equal("Diffuse", buoy.LightMat.shader.name);
+		Assert.Equal(Color.black, buoy.LightMat.color);
+	}
+
+	[Fact]
+	public void TheTipPaperGlowsUpToThreeTenthsAndBackAtHalfAUnitASecond ()
+	{
+		TipPaperFlashing tip = null;
+		Material front = null;
+		LoadIsland(() => {
+			GameObject paper = new GameObject("Paper");
+			front = paper.AddComponent<MeshRenderer>().material;
+			tip = new GameObject("Tip").AddComponent<TipPaperFlashing>();
+			paper.transform.parent = tip.transform;
+			tip.BackMat = Host.Material("Back");
+		});
+		Host.Run(0.3f);
+		Assert.Equal(0.15f, front.GetColor("_Emission").r, 2);
+		float peak = 0f;
+		for (int i = 0; i < 30; i++, Host.Step()) peak = Math.Max(peak, front.GetColor("_Emission").r);
+		Assert.InRange(peak, 0.3f, 0.311f);
+		float low = 1f;
+		for (int i = 0; i < 20; i++, Host.Step()) low = Math.Min(low, front.GetColor("_Emission").r);
+		Assert.InRange(low, -0.011f, 0.011f);
+		Assert.Equal(front.GetColor("_Emission"), tip.BackMat.GetColor("_Emission"));
+	}
+
+	[Fact]
+	public void TheCandleWaversAroundTwiceItsColour ()
+	{
+		Light candle = null;
+		LoadIsland(() => {
+			candle = Add<Light>("Candle");
+			candle.color = new Color(0.5f, 0.4f, 0.2f);
+			candle.gameObject.AddComponent<CandleLight>();
+		});
+		float low = 9f, high = 0f;
+		for (int i = 0; i < 50; i++) {
+			Host.Step();
+			float k = candle.color.r / 0.5f;
+			Assert.InRange(k, 1.9f, 2.1f);
+			Assert.Equal(0.4f * k, candle.color.g, 4);
+			low = Math.Min(low, k);
+			high = Math.Max(high, k);
+		}
+		Assert.True(high - low > 0.15f);
+	}
+
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void TheBuoyBobsUpAndDownAndTiltsAndLowBuoyancyHalvesBoth (bool low)
+	{
+		Bouyancy_iTween buoy = null;
+		LoadIsland(() => {
+			buoy = new GameObject("Buoy").AddComponent<Bouyancy_iTween>();
+			buoy.BouyancyLow = low;
+		});
+		float rise = 0f, sink = 0f, tilt = 0f, k = low ? 0.5f : 1f;
+		for (int i = 0; i < 115; i++, Host.Step()) {
+			rise = Math.Max(rise, buoy.transform.position.y);
+			sink = Math.Min(sink, buoy.transform.position.y);
+			tilt = Math.Max(tilt, buoy.transform.eulerAngles.x);
+		}
+		Assert.InRange(rise, 0.1f * k, 0.2f * k);
+		Assert.InRange(sink, -1e-4f, 0f);
+		Assert.InRange(tilt, 5f * k, 10f * k);
+	}
+
+	[Fact]
+	public void TheLampAndTheCaseLidSwingOutByARandomAmountAndBack ()
+	{
+		LampSwinger lamp = null;
+		CaseLidHangPivot lid = null;
+		LoadIsland(() => {
+			lamp = new GameObject("Lamp").AddComponent<LampSwinger>();
+			lamp.SwingTranslateAmount = 0.02f;
+			lamp.TranslateY = true;
+			lid = new GameObject("Case Lid").AddComponent<CaseLidHangPivot>();
+			lid.SwingAmount = 0.05f;
+			lid.SwingTime = 1f;
+		});
+		float lampSwing = 0f, lampRise = 0f, lidSwing = 0f, lidBack = 99f;
+		for (int i = 0; i < 125; i++, Host.Step()) {
+			lampSwing = Math.Max(lampSwing, Turn(lamp.transform));
+			lampRise = Math.Max(lampRise, lamp.transform.position.y);
+			lidSwing = Math.Max(lidSwing, Turn(lid.transform));
+			if (i > 60) lidBack = Math.Min(lidBack, Turn(lid.transform));
+		}
+		Assert.InRange(lampSwing, 0.1f, 7.2f);
+		Assert.InRange(lampRise, 0.001f, 0.02f);
+		Assert.InRange(lidSwing, 9f, 18f);
+		Assert.InRange(lidBack, 0f, 0.5f);
+	}
+
+	[Fact]
+	public void APowerLineSwaysOnlyWhileItsRendererShows ()
+	{
+		PowerLineRotator line = null;
+		LoadIsland(() => {
+			line = Add<MeshRenderer>("Power Line").gameObject.AddComponent<PowerLineRotator>();
+			line.renderer.enabled = false;
+			line.MaxAmount = 0.15f;
+		});
+		Host.Run(2f);
+		Assert.Equal(0f, Turn(line.transform));
+		line.renderer.enabled = true;
+		float sway = 0f;
+		for (int i = 0; i < 115; i++, Host.Step()) sway = Math.Max(sway, Turn(line.transform));
+		Assert.InRange(sway, 36f, 54f);
+	}
+
+	[Fact]
+	public void BirdsFlapAtARandomSpeedThatChangesEveryFewSeconds ()
+	{
+		Animation bird = null;
+		LoadIsland(() => {
+			bird = Add<Animation>("Gull");
+			bird.clip = new AnimationClip { name = "Fly" };
+			bird.gameObject.AddComponent<BirdAnimationSpeedSetter>();
+		});
+		Host.Step();
+		Assert.InRange(bird["Fly"].speed, 1.5f, 3f);
+		List<float> speeds = new List<float>();
+		for (int i = 0; i < 450; i++, Host.Step())
+			if (bird["Fly"].speed != (speeds.Count > 0 ? speeds[speeds.Count - 1] : 0f)) speeds.Add(bird["Fly"].speed);
+		Assert.InRange(speeds.Count - 1, 2, 4);
+		for (int i = 1; i < speeds.Count; i++) Assert.InRange(speeds[i], 1.25f, 2.5f);
+	}
+
+	[Fact]
+	public void ThePlayerBreathesOutAMistThenInThenRestsFiveToThirtySeconds ()
+	{
+		Breath breath = null;
+		LoadIsland(() => {
+			breath = Add<ParticleEmitter>("Breath").gameObject.AddComponent<Breath>();
+			breath.AudioSource = breath.gameObject.AddComponent<AudioSource>();
+			breath.ExhaleClip = Host.Clip("Exhale", 1f);
+			breath.InhaleClip = Host.Clip("Inhale", 1f);
+			breath.BreathTime = 1f;
+			breath.TimeBetweenBreaths = 3f;
+			breath.InGameKeysScript = GameObject.Find("__Player Logic").GetComponent<InGameKeys>();
+		});
+		Host.Step();
+		ParticleEmitter mist = breath.particleEmitter;
+		Assert.Equal(new[] { breath.ExhaleClip }, breath.AudioSource.OneShots);
+		Assert.True(mist.emit);
+		Assert.Equal(new Vector3(-1f, 0.2f, 0f), mist.localVelocity);
+		Host.Run(1.05f);
+		Assert.False(mist.emit);
+		Host.Run(1.85f);
+		Assert.Single(breath.AudioSource.OneShots);
+		Host.Run(0.2f);
+		Assert.Equal(new[] { breath.ExhaleClip, breath.InhaleClip }, breath.AudioSource.OneShots);
+		Host.Press(KeyCode.W);
+		Host.Run(5.8f);
+		Assert.False(mist.emit);
+		Assert.True(Host.RunUntil(() => mist.emit, 25.2f));
+		Assert.Equal(3, breath.AudioSource.OneShots.Count);
+		Assert.Equal(-1f - 0.5f * breath.InGameKeysScript.Velocity, mist.localVelocity.x);
+		Assert.True(mist.localVelocity.x < -2f);
+	}
+
+	[Theory]
+	[InlineData(true)]
+	[InlineData(false)]
+	public void TheBuoyBellChimesEveryOneAndAHalfToThreeRingsWhenSoundIsOn (bool sfx)
+	{
+		GlobalData.Instance.SoundSFXOn = sfx;
+		AudioSource bell = null;
+		LoadIsland(() => {
+			bell = Add<AudioSource>("Buoy Bell");
+			bell.clip = Host.Clip("Bell", 1f);
+			bell.gameObject.AddComponent<BuoyBelll>();
+		});
+		List<float> chimes = new List<float>();
+		for (int i = 0; i < 400; i++, Host.Step())
+			if (bell.OneShots.Count > chimes.Count) chimes.Add(Time.time);
+		Assert.Equal(sfx, chimes.Count > 0);
+		for (int i = 1; i < chimes.Count; i++) Assert.InRange(chimes[i] - chimes[i - 1], 1.5f, 3.03f);
+	}
+
+	[Fact]
+	public void WaterSplashesWithinSeventeenMetresOfThePlayerOrThirtyFiveForLongOnes ()
+	{
+		WaterSplashes[] splashes = new WaterSplashes[4];
+		LoadIsland(() => {
+			GameObject splash = Host.Prefab("Splash");
+			splash.AddComponent<ParticleEmitter>();
+			Vector3 player = GameObject.Find("Player").transform.position;
+			float[] metres = { 10f, 25f, 25f, 40f };
+			for (int i = 0; i < 4; i++) {
+				splashes[i] = Add<AudioSource>("Rocks " + i).gameObject.AddComponent<WaterSplashes>();
+				splashes[i].transform.position = player + new Vector3(metres[i], 0f, 0f);
+				splashes[i].LongDistance = i > 1;
+				splashes[i].SplashPrefab = splash;
+			}
+		});
+		Host.Step();
+		Assert.Equal(new[] { 1, 0, 1, 0 }, Array.ConvertAll(splashes, s => s.audio.Plays));
+		ParticleEmitter[] made = (ParticleEmitter[])UnityEngine.Object.FindObjectsOfType(typeof(ParticleEmitter));
+		Assert.Equal(new[] { splashes[0].transform.position, splashes[2].transform.position }, Array.ConvertAll(made, m => m.transform.position));
+		Host.Run(4.9f);
+		Assert.Equal(1, splashes[0].audio.Plays);
+		Host.Run(10.2f);
+		Assert.True(splashes[0].audio.Plays >= 2);
+	}
+
+	[Fact]
+	public void GroundFogTintsItselfAndPuffsFiftyParticles ()
+	{
+		GroundFog fog = null;
+		LoadIsland(() => {
+			fog = Add<MeshRenderer>("Ground Fog").gameObject.AddComponent<GroundFog>();
+			fog.gameObject.AddComponent<ParticleEmitter>();
+		});
+		Host.Step();
+		Assert.Equal(new Color(0.212f, 0.07f, 0.07f, 0.04f), fog.renderer.material.GetColor("_TintColor"));
+		Assert.Equal(50, fog.particleEmitter.Emitted);
+	}
+
+	[Fact]
+	public void TheMovieSurfacePlaysItsMovieOverAndOver ()
+	{
+		MovieTexture movie = Host.Movie("Sea", 2f);
+		MeshRenderer screen = null;
+		LoadIsland(() => {
+			screen = Add<MeshRenderer>("Screen");
+			screen.gameObject.AddComponent<PlayMovie>().MovTexture = movie;
+		});
+		Host.Step();
+		Assert.Same(movie, screen.material.mainTexture);
+		Host.Run(5f);
+		Assert.True(movie.isPlaying);
+	}
+
+	class FogSeen : MonoBehaviour
+	{
+		public bool Fog = true;
+		void OnPreRender () { Fog = RenderSettings.fog; }
+	}
+
+	[Fact]
+	public void FogPerCameraClearsTheFogOnlyWhileItsCameraRenders ()
+	{
+		RenderSettings.fog = true;
+		FogSeen map = null, player = null;
+		LoadIsland(() => {
+			GameObject camera = new GameObject("Map Camera");
+			camera.AddComponent<Camera>();
+			camera.AddComponent<FogPerCamera>();
+			map = camera.AddComponent<FogSeen>();
+			player = GameObject.Find("Camera").AddComponent<FogSeen>();
+		});
+		Host.Step();
+		Assert.False(map.Fog);
+		Assert.True(player.Fog);
+		Assert.True(RenderSettings.fog);
+	}
+
+	[Fact]
+	public void TheFlashFadesOutOverAFifthOfASecondFromATenthThenGoes ()
+	{
+		GUITexture flash = null;
+		LoadIsland(() => {
+			flash = Add<GUITexture>("Flash");
+			flash.color = Color.white;
+			flash.gameObject.AddComponent<FadeImageAndDelete>();
+		});
+		Host.Run(0.1f);
+		Assert.Equal(1f, flash.color.a);
+		float alpha = 1f;
+		while (flash != null && Time.time < 0.4f) {
+			Assert.True(flash.color.a <= alpha);
+			alpha = flash.color.a;
+			Host.Step();
+		}
+		Assert.True(flash == null);
+		Assert.InRange(alpha, 0f, 0.15f);
+	}
+
+	[Fact]
+	public void LeavingThePrologueStopsItsGeneratorAndSwitchesItsLightsOff ()
+	{
+		Generator generator = null;
+		Light[] lamps = new Light[3];
+		LoadIsland(() => {
+			generator = new GameObject("Old Generator").AddComponent<Generator>();
+			generator.Body = new GameObject("Body");
+			generator.HandlePivot = new GameObject("Handle");
+			for (int i = 0; i < 3; i++) {
+				lamps[i] = Add<Light>("Lamp " + i);
+				lamps[i].gameObject.AddComponent<LightFlicker>();
+				lamps[i].gameObject.tag = i < 2 ? "PrologueLights" : "Untagged";
+			}
+			GameObject exit = new GameObject("Prologue Exit");
+			exit.transform.position = GameObject.Find("Player").transform.position + new Vector3(0f, 0f, 6f);
+			exit.AddComponent<BoxCollider>().isTrigger = true;
+			exit.AddComponent<DisablePrologueLights>().GeneratorScript = generator;
+		});
+		Host.Run(0.6f);
+		generator.Running = true;
+		Host.Press(KeyCode.W);
+		Host.Run(0.5f);
+		Assert.True(generator.Running);
+		Host.Run(0.5f);
+		Assert.False(generator.Running);
+		Assert.Equal(new[] { false, false, true }, Array.ConvertAll(lamps, l => l.enabled));
+		Assert.Equal(new[] { false, false, true }, Array.ConvertAll(lamps, l => l.GetComponent<LightFlicker>().enabled));
 	}
 }

@@ -5,6 +5,7 @@ public class FadeImageAndDelete : MonoBehaviour
 {
 	private float _timer;
 	private bool _fade;
+	private bool _started;
 
 	private void Start () 
 	{
@@ -16,9 +17,10 @@ public class FadeImageAndDelete : MonoBehaviour
 	{
 		_timer += Time.deltaTime;
 
-		if (_timer >= 0.1f)
+		if (_timer >= 0.1f && !_started)
 		{
 			_fade = true;
+			_started = true;
 		}
 
 		if (_fade)
