@@ -14,11 +14,11 @@ public class AmbientTests : GameTest
 		StringBuilder pattern = new StringBuilder();
 		bool last = state();
 		int frames = 0;
-		for (float t = 0; t < seconds; t += Time.deltaTime) {
+		for (float t = 0; t < seconds; t += Host.FrameTime) {
 			Host.Step();
 			frames++;
 			if (state() == last) continue;
-			pattern.Append((last ? "+" : "-") + (frames * 0.02f).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture) + " ");
+			pattern.Append((last ? "+" : "-") + (frames * Host.FrameTime).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture) + " ");
 			last = state();
 			frames = 0;
 		}
@@ -402,5 +402,131 @@ public class AmbientTests : GameTest
 		Assert.False(generator.Running);
 		Assert.Equal(new[] { false, false, true }, Array.ConvertAll(lamps, l => l.enabled));
 		Assert.Equal(new[] { false, false, true }, Array.ConvertAll(lamps, l => l.GetComponent<LightFlicker>().enabled));
+	}
+
+	// The Island's UniStorm weather system, wired as its prefab is: sky, moon and clouds, rain, wind and
+	// their sounds, the props the weather moves, and the player's camera with its fog and sun shafts.
+	static UniStormWeatherSystem Weather (float dayLength)
+	{
+		UniStormWeatherSystem weather = null;
+		LoadIsland(() => {
+			GameObject storm = new GameObject("UniStorm");
+			storm.AddComponent<Light>();
+			storm.AddComponent<UniStorm>();
+			weather = storm.AddComponent<UniStormWeatherSystem>();
+			foreach (FieldInfo f in typeof(UniStormWeatherSystem).GetFields()) {
+				GameObject part = new GameObject(f.Name);
+				if (f.FieldType == typeof(GameObject)) {
+					part.AddComponent<MeshRenderer>();
+					part.AddComponent<ParticleEmitter>();
+					part.AddComponent<AudioSource>();
+					f.SetValue(weather, part);
+				}
+				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(weather, part.AddComponent(f.FieldType));
+			}
+			weather.AudioSourcesNotNarrationScript = GameObject.Find("__Audio Events").GetComponent<AudioSourcesNotNarration>();
+			weather.cameraThing = GameObject.Find("Camera");
+			weather.cameraThing.AddComponent<GlobalFog>();
+			weather.cameraThing.AddComponent<SunShafts>();
+			weather.moonPhases = new[] { Host.Material("New Moon"), Host.Material("Half Moon"), Host.Material("Full Moon") };
+			weather.dayLength = dayLength;
+		});
+		return weather;
+	}
+
+	[Fact]
+	public void ADayOfTenSecondsTurnsTheSunLightsTheSkyAndIsCounted ()
+	{
+		UniStormWeatherSystem weather = Weather(10f);
+		weather.NightAmbientLight = new Color(0.1f, 0.1f, 0.3f);
+		Host.Step();
+		Assert.Equal(weather.NightAmbientLight, RenderSettings.ambientLight);
+		Host.Run(2.5f);
+		Assert.Equal(0.25f, weather.startTime, 2);
+		Vector3 sunward = weather.sun.transform.rotation * Vector3.forward;
+		Assert.True(Vector3.Distance(Vector3.forward, sunward) < 0.03f, sunward.ToString());
+		Assert.Equal(0.45f, weather.sun.intensity, 2);
+		Assert.Equal(Time.time * 0.4f, weather.heavyClouds.renderer.sharedMaterial.mainTextureOffset.y, 4);
+		Assert.Equal(Time.time * 0.4f, weather.starSphere.renderer.sharedMaterial.mainTextureOffset.x, 4);
+		Assert.Same(weather.moonPhases[0], weather.moonObject.renderer.sharedMaterial);
+		Host.Run(7.6f);
+		Assert.Equal(1, weather.dayCounter);
+		Assert.InRange(weather.startTime, 0f, 0.02f);
+		Assert.Same(weather.moonPhases[1], weather.moonObject.renderer.sharedMaterial);
+		Assert.Empty(Host.Exceptions);
+	}
+
+	[Fact]
+	public void ThirtyDaysMakeAMonthAndTwelveMonthsAYear ()
+	{
+		UniStormWeatherSystem weather = Weather(1f);
+		weather.dayCounter = 29;
+		weather.monthCounter = 11;
+		Host.Run(1.1f);
+		Assert.Equal(new[] { 0, 0, 1 }, new[] { weather.dayCounter, weather.monthCounter, weather.yearCounter });
+	}
+
+	[Fact]
+	public void WithoutMoonPhasesTheClockStandsStill ()
+	{
+		UniStormWeatherSystem weather = Weather(1f);
+		weather.moonPhases = new Material[0];
+		Host.Run(2f);
+		Assert.Equal(0f, weather.startTime);
+		Assert.Equal(0, weather.dayCounter);
+		Assert.Equal(0f, weather.weatherForecaster);
+	}
+
+	[Fact]
+	public void AStormBringsRainWindAndFogAndClearWeatherTakesThemAway ()
+	{
+		UniStormWeatherSystem weather = Weather(1000f);
+		weather.maxStormRainIntensity = 10f;
+		GlobalFog fog = weather.cameraThing.GetComponent<GlobalFog>();
+		fog.globalDensity = 0.005f;
+		fog.startDistance = 50.5f;
+		weather.weatherForecaster = 3;
+		Host.Run(1f);
+		ParticleEmitter rain = weather.rain.particleEmitter;
+		Assert.InRange(rain.minEmission, 10f, 10.5f);
+		Assert.Equal(rain.minEmission, rain.maxEmission);
+		Func<bool[]> linked = () => new[] { weather.DrippingRainParticlesScript.EnableDrippingParticles, weather.ShedDoorScript.IsItRaining,
+			weather.ShedDoorScript2.IsItRaining, weather.FlagMovementScript.Windy, weather.FlagMovementScript2.Windy,
+			weather.FlagMovementScript3.Windy, weather.GetComponent<UniStorm>().enabled };
+		Assert.DoesNotContain(false, linked());
+		Assert.InRange(fog.globalDensity, 0.00505f, 0.01f);
+		Assert.Equal(50f, fog.startDistance);
+		fog.globalDensity = 0.0041f;
+		fog.startDistance = 59.5f;
+		weather.weatherForecaster = 4;
+		Host.Run(1f);
+		Assert.InRange(rain.maxEmission, -2f, 0f);
+		Assert.DoesNotContain(true, linked());
+		Assert.Equal(0.004f, fog.globalDensity);
+		Assert.Equal(60f, fog.startDistance);
+	}
+
+	[Fact]
+	public void LightRainStopsAtItsOwnIntensityWithAQuieterRainSound ()
+	{
+		UniStormWeatherSystem weather = Weather(1000f);
+		weather.maxLightRainIntensity = 4f;
+		weather.rainSound.audio.volume = 0.35f;
+		weather.weatherForecaster = 2;
+		Host.Run(1f);
+		Assert.InRange(weather.rain.particleEmitter.minEmission, 4f, 4.2f);
+		Assert.Equal(0.3f, weather.rainSound.audio.volume);
+		Assert.False(weather.GetComponent<UniStorm>().enabled);
+	}
+
+	[Fact]
+	public void TheWeatherTurnsAtRandomToOneOfEightKinds ()
+	{
+		UniStormWeatherSystem weather = Weather(0.1f);
+		List<float> kinds = new List<float>();
+		for (int i = 0; i < 100; i++, Host.Step())
+			if (!kinds.Contains(weather.weatherForecaster)) kinds.Add(weather.weatherForecaster);
+		Assert.True(kinds.Count > 3);
+		Assert.All(kinds.GetRange(1, kinds.Count - 1), kind => Assert.InRange(kind, 1f, 8f));
 	}
 }
