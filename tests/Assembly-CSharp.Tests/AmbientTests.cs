@@ -389,11 +389,12 @@ public class AmbientTests : GameTest
 				lamps[i].gameObject.tag = i < 2 ? "PrologueLights" : "Untagged";
 			}
 			GameObject exit = new GameObject("Prologue Exit");
-			exit.transform.position = GameObject.Find("Player").transform.position + new Vector3(0f, 0f, 6f);
 			exit.AddComponent<BoxCollider>().isTrigger = true;
 			exit.AddComponent<DisablePrologueLights>().GeneratorScript = generator;
 		});
 		Host.Run(0.6f);
+		Transform player = GameObject.Find("Player").transform;
+		GameObject.Find("Prologue Exit").transform.position = player.position + player.rotation * new Vector3(0f, 0f, 6f);
 		generator.Running = true;
 		Host.Press(KeyCode.W);
 		Host.Run(0.5f);
