@@ -2,7 +2,8 @@
 // make, written from those calls. Each call adds an iTween component to its target, which the frame
 // loop runs over the given time (scaled game time) with the easing applied; its last frame leaves the
 // target exactly where the call asked. A second call of the same method on the same object stops the
-// first where it is, and the new one goes on from there. A tween runs only while its object is active.
+// first where it is, and the new one goes on from there; a call identical to the running one (as a
+// script's Update makes each frame) is dropped. A tween runs only while its object is active.
 // Hashtable keys: time (default 1 s), easetype (default linear), x/y/z, position, color, r/g/b/a, space.
 // MoveBy and RotateBy work in Space.Self unless "space" is Space.World; RotateBy amounts are full turns,
 // RotateTo angles are degrees; MoveTo and RotateTo are in world space. FadeTo and ColorTo change the
@@ -30,6 +31,7 @@ public class iTween : MonoBehaviour
 	}
 
 	string _method;
+	string _call;
 	float _time;
 	float _elapsed;
 	EaseType _ease;
@@ -38,12 +40,12 @@ public class iTween : MonoBehaviour
 
 	public static void FadeTo (GameObject target, float alpha, float time)
 	{
-		Launch(target, "FadeTo", time, EaseType.linear, () => Colours(target, c => new Color(c.r, c.g, c.b, alpha), true));
+		Launch(target, "FadeTo", time, EaseType.linear, () => Colours(target, c => new Color(c.r, c.g, c.b, alpha), true), alpha);
 	}
 
 	public static void ColorTo (GameObject target, Color color, float time)
 	{
-		Launch(target, "ColorTo", time, EaseType.linear, () => Colours(target, c => color, false));
+		Launch(target, "ColorTo", time, EaseType.linear, () => Colours(target, c => color, false), color);
 	}
 
 	public static void ColorTo (GameObject target, Hashtable args)
@@ -51,31 +53,31 @@ public class iTween : MonoBehaviour
 		Color? color = args.Contains("color") ? (Color)args["color"] : (Color?)null;
 		float? r = Opt(args, "r"), g = Opt(args, "g"), b = Opt(args, "b"), a = Opt(args, "a");
 		Launch(target, "ColorTo", Seconds(args), EaseOf(args), () => Colours(target,
-			c => color ?? new Color(r ?? c.r, g ?? c.g, b ?? c.b, a ?? c.a), false));
+			c => color ?? new Color(r ?? c.r, g ?? c.g, b ?? c.b, a ?? c.a), false), color, r, g, b, a);
 	}
 
 	public static void MoveBy (GameObject target, Vector3 amount, float time)
 	{
-		Launch(target, "MoveBy", time, EaseType.linear, () => By(target.transform, amount, Space.Self, false));
+		Launch(target, "MoveBy", time, EaseType.linear, () => By(target.transform, amount, Space.Self, false), amount);
 	}
 
 	public static void MoveBy (GameObject target, Hashtable args)
 	{
 		Vector3 amount = new Vector3(Opt(args, "x") ?? 0f, Opt(args, "y") ?? 0f, Opt(args, "z") ?? 0f);
 		Space space = SpaceOf(args);
-		Launch(target, "MoveBy", Seconds(args), EaseOf(args), () => By(target.transform, amount, space, false));
+		Launch(target, "MoveBy", Seconds(args), EaseOf(args), () => By(target.transform, amount, space, false), amount, space);
 	}
 
 	public static void RotateBy (GameObject target, Vector3 amount, float time)
 	{
-		Launch(target, "RotateBy", time, EaseType.linear, () => By(target.transform, amount * 360f, Space.Self, true));
+		Launch(target, "RotateBy", time, EaseType.linear, () => By(target.transform, amount * 360f, Space.Self, true), amount);
 	}
 
 	public static void RotateBy (GameObject target, Hashtable args)
 	{
 		Vector3 amount = new Vector3(Opt(args, "x") ?? 0f, Opt(args, "y") ?? 0f, Opt(args, "z") ?? 0f) * 360f;
 		Space space = SpaceOf(args);
-		Launch(target, "RotateBy", Seconds(args), EaseOf(args), () => By(target.transform, amount, space, true));
+		Launch(target, "RotateBy", Seconds(args), EaseOf(args), () => By(target.transform, amount, space, true), amount, space);
 	}
 
 	public static void MoveTo (GameObject target, Hashtable args)
@@ -87,7 +89,7 @@ public class iTween : MonoBehaviour
 			Vector3 from = t.position;
 			Vector3 to = position ?? new Vector3(x ?? from.x, y ?? from.y, z ?? from.z);
 			return e => t.position = e == 1f ? to : from + (to - from) * e;
-		});
+		}, position, x, y, z);
 	}
 
 	public static void RotateTo (GameObject target, Hashtable args)
@@ -99,7 +101,7 @@ public class iTween : MonoBehaviour
 			Vector3 to = new Vector3(x ?? from.x, y ?? from.y, z ?? from.z);
 			Vector3 turn = new Vector3(Shortest(to.x - from.x), Shortest(to.y - from.y), Shortest(to.z - from.z));
 			return e => t.rotation = Quaternion.Euler(e == 1f ? to : from + turn * e);
-		});
+		}, x, y, z);
 	}
 
 	// Shakes the object about where it was, less and less, and puts it back there at the end.
@@ -112,7 +114,7 @@ public class iTween : MonoBehaviour
 				float left = 1f - e;
 				t.localPosition = home + new Vector3(UnityEngine.Random.Range(-amount.x, amount.x), UnityEngine.Random.Range(-amount.y, amount.y), UnityEngine.Random.Range(-amount.z, amount.z)) * left;
 			};
-		});
+		}, amount);
 	}
 
 	// Moves current towards target by a share of the gap that grows with speed and the frame's time.
@@ -122,12 +124,17 @@ public class iTween : MonoBehaviour
 		return current + (target - current) * (share < 1f ? share : 1f);
 	}
 
-	static void Launch (GameObject target, string method, float time, EaseType ease, Func<Action<float>> begin)
+	static void Launch (GameObject target, string method, float time, EaseType ease, Func<Action<float>> begin, params object[] call)
 	{
-		foreach (iTween running in target.GetComponents<iTween>())
-			if (running._method == method) running.Stop();
+		string described = method + ":" + time + ":" + ease + ":" + string.Join(":", call);
+		foreach (iTween running in target.GetComponents<iTween>()) {
+			if (running._method != method || running._begin == null) continue;
+			if (running._call == described) return;
+			running.Stop();
+		}
 		iTween tween = target.AddComponent<iTween>();
 		tween._method = method;
+		tween._call = described;
 		tween._time = time;
 		tween._ease = ease;
 		tween._begin = begin;
