@@ -21,6 +21,7 @@ public class NarrationExcerpt01 : MonoBehaviour
 
     public float FadeOutTime = 10f;
     private bool _fadeOut = false;
+    private bool _fadeOutStarted = false;
     private float _timer = 0;
     public bool TriggerNarrationSubtitles = false;
 
@@ -128,7 +129,7 @@ public class NarrationExcerpt01 : MonoBehaviour
         if (GlobalData.Instance.SubTitlesOn && TriggerNarrationSubtitles)
         {
             _timer += Time.deltaTime;
-            if (_timer > FadeOutTime) _fadeOut = true;
+            if (_timer > FadeOutTime && !_fadeOutStarted) _fadeOut = _fadeOutStarted = true;
             if (_fadeIn) StartCoroutine(fadeIn());
             if (_fadeInBackground)
             {

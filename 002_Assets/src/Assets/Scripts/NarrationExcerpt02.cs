@@ -22,6 +22,7 @@ public class NarrationExcerpt02 : MonoBehaviour
 
     public float FadeOutTime = 10f;
     private bool _fadeOut = false;
+    private bool _fadeOutStarted = false;
     private float _timer = 0;
     private bool _fadeOutMusic = false;
     private bool _fadeInMusic = false;
@@ -188,7 +189,7 @@ public class NarrationExcerpt02 : MonoBehaviour
         if (GlobalData.Instance.SubTitlesOn && TriggerNarrationSubtitles)
         {
             _timer += Time.deltaTime;
-            if (_timer > FadeOutTime) _fadeOut = true;
+            if (_timer > FadeOutTime && !_fadeOutStarted) _fadeOut = _fadeOutStarted = true;
             if (_fadeIn) StartCoroutine(fadeIn());
             if (_fadeInBackground)
             {

@@ -15,6 +15,7 @@ public class NarrationExcerpt09 : MonoBehaviour
     public int BackgroundWidth = 370;
     private bool _fadeIn = true;
     private bool _fadeOut;
+    private bool _fadeOutStarted;
     float _timer;
     public float BackgroundFadeSecs = 20.0f;
     bool _fadeOutMusic;
@@ -146,9 +147,9 @@ public class NarrationExcerpt09 : MonoBehaviour
         if (GlobalData.Instance.SubTitlesOn == true && TriggerNarrationSubtitles == true)
         {
             _timer += Time.deltaTime;
-            if (_timer > FadeOutTime)
+            if (_timer > FadeOutTime && !_fadeOutStarted)
             {
-                _fadeOut = true;
+                _fadeOut = _fadeOutStarted = true;
                 
             }
             if (_fadeIn == true)

@@ -15,6 +15,7 @@ public class NarrationExcerpt12 : MonoBehaviour
     public int BackgroundWidth = 370;
     private bool _fadeIn = true;
     private bool _fadeOut;
+    private bool _fadeOutStarted;
     float _timer;
     public float BackgroundFadeSecs = 20.0f;
     bool _fadeOutMusic;
@@ -173,9 +174,9 @@ public class NarrationExcerpt12 : MonoBehaviour
         if (GlobalData.Instance.SubTitlesOn == true && TriggerNarrationSubtitles == true)
         {
             _timer += Time.deltaTime;
-            if (_timer > FadeOutTime)
+            if (_timer > FadeOutTime && !_fadeOutStarted)
             {
-                _fadeOut = true;
+                _fadeOut = _fadeOutStarted = true;
                 
             }
             if (_fadeIn == true)

@@ -20,6 +20,7 @@ public class NarrationExcerpt04 : MonoBehaviour
     public GameObject[] Text = null; // index is line#
     public GameObject Background = null;
     private bool _fadeOut = false;
+    private bool _fadeOutStarted = false;
     private bool _fadeIn = true;
     private bool _fadeInBackground = true;
     public float SpacingOffset = 18.0f; // text spacing in pixels
@@ -220,9 +221,9 @@ public class NarrationExcerpt04 : MonoBehaviour
             {
                 _timer += Time.deltaTime;
                 // timer to disable text
-                if (_timer > FadeOutTime)
+                if (_timer > FadeOutTime && !_fadeOutStarted)
                 {
-                    _fadeOut = true;
+                    _fadeOut = _fadeOutStarted = true;
                 }
 
 

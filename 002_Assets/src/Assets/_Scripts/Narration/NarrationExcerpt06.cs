@@ -9,6 +9,7 @@ public class NarrationExcerpt06: MonoBehaviour
 		public GameObject[] Text;
 		public GameObject Background;
 		bool _fadeOut;
+		bool _fadeOutStarted;
 		private float _timer;
 		
 		private bool _fadeOutMusic;
@@ -157,9 +158,9 @@ public class NarrationExcerpt06: MonoBehaviour
 						if (TriggerNarrationSubtitles == true)
 						{
 								_timer += Time.deltaTime;
-								if (_timer > FadeOutTime)
+								if (_timer > FadeOutTime && !_fadeOutStarted)
 								{
-										_fadeOut = true;
+										_fadeOut = _fadeOutStarted = true;
 								}
 								
 								if (_fadeIn == true)

@@ -11,6 +11,7 @@ public class NarrationExcerpt08 : MonoBehaviour
     public GameObject Background;
 
     private bool _fadeOut;
+    private bool _fadeOutStarted;
     private float _timer;
 
     private bool _fadeIn = true;
@@ -158,9 +159,9 @@ public class NarrationExcerpt08 : MonoBehaviour
         if (GlobalData.Instance.SubTitlesOn && TriggerNarrationSubtitles)
         {
             _timer += Time.deltaTime;
-            if (_timer > FadeOutTime)
+            if (_timer > FadeOutTime && !_fadeOutStarted)
             {
-                _fadeOut = true;
+                _fadeOut = _fadeOutStarted = true;
             }
 
             if (_fadeIn)
