@@ -43,6 +43,7 @@ public static partial class Scenes
 		Obj("RightHand", 0.3f, 0.4f, 0.3f, body);
 		GameObject cutsceneCamera = Obj("Cutscene Camera");
 		cutsceneCamera.AddComponent<Camera>().enabled = false;
+		cutsceneCamera.AddComponent<AudioListener>().enabled = false;
 
 		// The HUD
 		GameObject hud = Obj("HUD");
@@ -58,6 +59,10 @@ public static partial class Scenes
 		inventoryCamera.AddComponent<Camera>();
 		GUIText inventoryLabel = Label("InventoryLabel", 0.5f, 0.2f, "", hud);
 		FadeGuiTexture_Bool inventoryFader = Script<FadeGuiTexture_Bool>(inventoryLabel.gameObject);
+		GUITexture bars = Picture("WidescreenBars", 0.5f, 0.5f, 1920, 1080, hud);
+		bars.color = new Color(0.5f, 0.5f, 0.5f, 0f);
+		bars.enabled = false;
+		Script<FadeGuiTexture_FullControl>(bars.gameObject).BackgroundTex = bars;
 
 		// The logic objects
 		GameObject playerLogic = Obj("__Player Logic");
@@ -102,6 +107,7 @@ public static partial class Scenes
 		GameObject audioEvents = Obj("__Audio Events");
 		Script<AudioSourcesNotNarration>(audioEvents);
 		Script<InGameMusic>(audioEvents);
+		audioEvents.AddComponent<AudioSource>();
 
 		// The pause menu
 		GameObject pause = Obj("Pause Menu");
@@ -120,6 +126,26 @@ public static partial class Scenes
 		menu.audioSource1 = player.audio;
 		menu.audioSource2 = cameraGo.audio;
 		picking._leaveTheIslandText_NEW = menu;
+
+		// The camera-track shots that the level's triggers hand to the cutscene camera
+		SlowTrack slowTrack = Script<SlowTrack>(cutsceneCamera);
+		slowTrack.CutSceneCamera = cutsceneCamera.camera;
+		slowTrack.PlayerCamera = camera;
+		slowTrack.MouseLook1 = bodyLook;
+		slowTrack.MouseLook2 = headLook;
+		slowTrack.enabled = false;
+		SlowtrackTOobject trackToObject = Script<SlowtrackTOobject>(cutsceneCamera);
+		trackToObject.CutSceneCamera = cutsceneCamera.camera;
+		trackToObject.PlayerCamera = camera;
+		trackToObject.MouseLook1 = bodyLook;
+		trackToObject.MouseLook2 = headLook;
+		trackToObject.enabled = false;
+		VariTrackTOBoyBlindFoxes variTrack = Script<VariTrackTOBoyBlindFoxes>(cutsceneCamera);
+		variTrack.CutSceneCamera = cutsceneCamera.camera;
+		variTrack.PlayerCamera = camera;
+		variTrack.MouseLook1 = bodyLook;
+		variTrack.MouseLook2 = headLook;
+		variTrack.enabled = false;
 	}
 
 	// The examine caption: an English and an Irish line that fade in and out.

@@ -35,6 +35,41 @@ public class NarrationTests : GameTest
 		if (f != null) f.SetValue(target, value);
 	}
 
+	// Sets a cutscene's references as the scene sets them: the player's and the cutscene camera, the
+	// player's scripts, and a new object for each part of its own (GUI textures start hidden).
+	static T Wire<T> (T script) where T : Component
+	{
+		foreach (FieldInfo f in script.GetType().GetFields()) {
+			Type t = f.FieldType;
+			if (t.IsValueType || f.GetValue(script) != null) continue;
+			object value = null;
+			if (t == typeof(Camera)) value = GameObject.Find(f.Name.StartsWith("Player") ? "Camera" : "Cutscene Camera").camera;
+			else if (t == typeof(MouseLook)) value = GameObject.Find(f.Name.EndsWith("1") ? "Player" : "Camera").GetComponent<MouseLook>();
+			else if (t == typeof(GameObject)) value = new GameObject(f.Name);
+			else if (t == typeof(AudioClip)) value = Host.Clip(f.Name, 1f);
+			else if (typeof(Texture).IsAssignableFrom(t)) value = Host.Texture(f.Name);
+			else if (t.Assembly != typeof(Component).Assembly && t != typeof(USSequencer)) value = UnityEngine.Object.FindObjectsOfType(t).FirstOrDefault();
+			if (value == null && typeof(Component).IsAssignableFrom(t)) value = new GameObject(f.Name).AddComponent(t);
+			GUITexture picture = value as GUITexture;
+			if (picture != null) {
+				picture.color = new Color(1f, 1f, 1f, 0f);
+				picture.enabled = false;
+			}
+			if (value != null) f.SetValue(script, value);
+		}
+		return script;
+	}
+
+	static T Cutscene<T> (string name) where T : Component
+	{
+		T cutscene = null;
+		LoadIsland(() => cutscene = Wire(Trigger(name).AddComponent<T>()));
+		Host.Step();
+		return cutscene;
+	}
+
+	static float Alpha (Component c) { return c.GetComponent<GUITexture>().color.a; }
+
 	static AudioSource Music ()
 	{
 		AudioSource music = Add<AudioSource>("Music");
@@ -255,5 +290,218 @@ public class NarrationTests : GameTest
 		Assert.False(trigger == null);
 		Host.Run(0.2f);
 		Assert.True(trigger == null);
+	}
+
+	[Fact]
+	public void TheCaveCutsceneTakesTheCameraForTwoMinutesThenTheFishermanRemembers ()
+	{
+		Cave_Cutscene cave = Cutscene<Cave_Cutscene>("Cave_CutScene");
+		cave.OriginalLevelMusic.volume = 1f;
+		cave.CaveMusic.volume = 0f;
+		Camera playerCam = cave.PlayerCam, cutsceneCam = cave.CutsceneCam;
+		GameObject bars = GameObject.Find("WidescreenBars");
+		Enter(cave.gameObject);
+		Host.Step();
+
+		Assert.True(cave.LeaveThisIslandScript.CutSceneOn);
+		Assert.True(cave.CrosshairFaderTextureBool.CameraTrackPlaying);
+		Assert.False(cave.CharacterMotorScript.canControl);
+		Assert.False(cave.RayCastingAndPickingScript.ShowCursorGUI);
+		Assert.False(cave.RayCastingAndPickingScript.CanWeExamineAnObject);
+		Assert.False(cave.MouseLook1.enabled || cave.MouseLook2.enabled || cave.CoughingScript.enabled);
+		Assert.Equal(1, cave.CaveMusic.Plays);
+		Assert.True(cave.seq.IsPlaying);
+		Host.Run(0.12f);
+		Assert.True(cutsceneCam.enabled);
+		Assert.False(playerCam.enabled);
+		Host.Run(2f);
+		Assert.Equal(0.5f, Alpha(bars.transform));
+		Assert.Equal(0f, cave.OriginalLevelMusic.volume);
+		Assert.Equal(0.9f, cave.CaveMusic.volume);
+
+		Host.Run(118.1f);
+		Assert.True(playerCam.enabled);
+		Assert.False(cutsceneCam.enabled);
+		Host.Run(4.6f);
+		Assert.Equal(0f, Alpha(bars.transform));
+		Assert.Equal(0.5f, Alpha(cave.IMustRemember2Texture));
+		Assert.Equal("Caption_1_1920", cave.IMustRemember2Texture.texture.name);
+		Assert.Equal(1, cave.VOSource.Plays);
+		Host.Run(3.1f);
+		Assert.True(cave.IMustRemember2Texture == null);
+		Assert.Equal(0.5f, Alpha(cave.IMustRemember1Texture));
+		Host.Run(8.4f);
+		Assert.True(cave.CharacterMotorScript.canControl);
+		Assert.True(cave.MouseLook1.enabled && cave.MouseLook2.enabled && cave.CoughingScript.enabled);
+		Assert.False(cave.LeaveThisIslandScript.CutSceneOn);
+		Assert.True(cave.CaveMusic == null);
+		Host.Run(10.3f);
+		Assert.True(cave == null);
+		Assert.Empty(Host.Exceptions);
+	}
+
+	[Fact]
+	public void InAnotherLanguageTheCaveCaptionsComeFromResourcesAndNoVoicePlays ()
+	{
+		GlobalData.Instance.Language = Language.FRENCH;
+		Host.SetScreen(1280, 720);
+		Cave_Cutscene cave = Cutscene<Cave_Cutscene>("Cave_CutScene");
+		Assert.Equal("INeedToRemember2_1280", cave.IMustRemember1Texture.texture.name);
+		Assert.Equal("INeedToRemember1_1280", cave.IMustRemember2Texture.texture.name);
+		Enter(cave.gameObject);
+		Host.Run(125f);
+		Assert.Equal(0.5f, Alpha(cave.IMustRemember2Texture));
+		Assert.Equal(0, cave.VOSource.Plays);
+	}
+
+	// The player walks into a camera-track trigger: the cutscene camera's SlowTrack takes its shot
+	// (behind the tracked object, moving in on it) with the bars and the violin, then hands back.
+	[Fact]
+	public void ACameraTrackTriggerHandsItsShotToTheCutsceneCamera ()
+	{
+		CameraTrackTrigger trigger = null;
+		LoadIsland(() => {
+			trigger = Trigger("CameraTrackTrigger").AddComponent<CameraTrackTrigger>();
+			trigger.ObjectToTrack = new GameObject("Lighthouse");
+			trigger.ObjectToTrack.transform.position = new Vector3(50f, 10f, 20f);
+			trigger.ObjectToTrack.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+			trigger.DistanceBehind = -12f;
+			trigger.AdditionalDistance = -4f;
+			trigger.Height = 2f;
+			trigger.Duration = 6f;
+		});
+		Host.Step();
+		GameObject cutsceneCamera = GameObject.Find("Cutscene Camera");
+		SlowTrack track = cutsceneCamera.GetComponent<SlowTrack>();
+		Enter(trigger.gameObject);
+		Assert.True(trigger == null);
+		Assert.True(track.enabled && track.TrackObject);
+		Assert.Equal(6f, track.Duration);
+		Host.Step();
+		Assert.False(track.CharacterMotorScript.canControl);
+		Assert.True(track.LeaveThisIslandScript.CutSceneOn);
+		Host.Run(0.14f);
+		Assert.True(cutsceneCamera.camera.enabled);
+		Assert.False(track.PlayerCamera.enabled);
+		Assert.Equal("ViolinSolo", GameObject.Find("__Audio Events").audio.OneShots.Single().name);
+		Assert.True(Vector3.Distance(new Vector3(38f, 12f, 20f), cutsceneCamera.transform.position) < 0.1f);
+		Host.Run(3f);
+		Assert.Equal(0.5f, Alpha(GameObject.Find("WidescreenBars").transform));
+		Host.Run(3f);
+		Assert.True(Vector3.Distance(new Vector3(46f, 12f, 20f), cutsceneCamera.transform.position) < 0.01f);
+		Assert.True(track.PlayerCamera.enabled);
+		Assert.False(cutsceneCamera.camera.enabled);
+		Assert.True(track.CharacterMotorScript.canControl && track.MouseLook1.enabled && track.MouseLook2.enabled);
+		Assert.False(track.LeaveThisIslandScript.CutSceneOn);
+		Assert.False(track.enabled);
+		Host.Run(1f);
+		Assert.Equal(0f, Alpha(GameObject.Find("WidescreenBars").transform));
+	}
+
+	// The track-to-object triggers: the cutscene camera looks from the tracked object towards the
+	// destination. The general one removes both and stays for the next entry; the one at Blind Fox's
+	// Tongue blurs the view, goes, and starts the boy when the shot is over.
+	[Theory]
+	[InlineData(typeof(CameraTrackToObject_GENERAL))]
+	[InlineData(typeof(CameraTrackToObject))]
+	public void ATrackToAnObjectLooksAtItsDestination (Type type)
+	{
+		Component trigger = null;
+		GameObject from = null, to = null;
+		Animation boy = null;
+		LoadIsland(() => {
+			trigger = Trigger(type.Name).AddComponent(type);
+			from = new GameObject("TrackFrom");
+			to = new GameObject("TrackTo");
+			to.transform.position = new Vector3(20f, 5f, 30f);
+			Set(trigger, "ObjectToTrack", from);
+			Set(trigger, "DestinationObject", to);
+			Set(trigger, "Duration", 4f);
+			Set(trigger, "PauseAtEnd", 2f);
+			Set(trigger, "PostProcEffects", true);
+			Set(trigger, "RadialBlurPulses", 3);
+			boy = Add<Animation>("Boy_BlindFoxs");
+			boy.clip = new AnimationClip { name = "Boy_Walk" };
+			GameObject.Find("Cutscene Camera").GetComponent<VariTrackTOBoyBlindFoxes>().boyBlindFoxsAnimation = boy.gameObject.AddComponent<Boy_BlindFoxs>();
+		});
+		Host.Step();
+		bool blindFoxs = type == typeof(CameraTrackToObject);
+		Camera cutsceneCam = GameObject.Find("Cutscene Camera").camera;
+		Postprocessor post = GameObject.Find("__Game Logic").GetComponent<Postprocessor>();
+		Enter(trigger.gameObject);
+		Host.Run(0.14f);
+		Assert.True(cutsceneCam.enabled);
+		Vector3 towards = (new Vector3(20f, 5f, 30f) - cutsceneCam.transform.position).normalized;
+		Assert.True(Vector3.Dot(cutsceneCam.transform.rotation * Vector3.forward, towards) > 0.999f);
+		Host.Step();
+		Assert.Equal(!blindFoxs, from == null && to == null);
+		Assert.Equal(blindFoxs, post.RunRadialBlur);
+		Assert.Equal(blindFoxs ? 3 : 0, post.RadialBlurPulses);
+		Host.Run(6.2f);
+		Assert.False(cutsceneCam.enabled);
+		Assert.True(GameObject.Find("Camera").camera.enabled);
+		Assert.Equal(blindFoxs, trigger == null);
+		Assert.Equal(blindFoxs ? "Boy_Walk" : null, boy.Playing);
+	}
+
+	// The boy plays by the barrel for twenty seconds, then shows himself from the player's eyes in
+	// three places, in a radial blur, and vanishes.
+	[Fact]
+	public void TheChildCutsceneShowsTheBoyThenTakesHimAway ()
+	{
+		Child01_Cutscene child = null;
+		LoadIsland(() => {
+			child = Trigger("Child01_CutScene").AddComponent<Child01_Cutscene>();
+			child.Boy = new GameObject("Boy01_v02_Animation_01");
+			child.boyAnimation = child.Boy.AddComponent<Animation>();
+			Wire(child);
+		});
+		Host.Step();
+		Enter(child.gameObject);
+		Host.Run(0.14f);
+		Assert.True(child.CutsceneCam.enabled);
+		Assert.Equal("Barrel", child.boyAnimation.Playing);
+		Assert.Equal("SoundClip", child.SoundSource.OneShots.Single().name);
+		Assert.False(child.CharacterMotorScript.canControl);
+		Host.Run(20f);
+		Assert.Equal(new Vector3(104.4f, 5.845f, -82.5f), child.Boy.transform.position);
+		Assert.Equal(60f, child.Boy.transform.eulerAngles.y, 3);
+		Assert.Equal("Boy01_Idle_Beathing", child.boyAnimation.Playing);
+		Assert.True(child.PlayerCam.enabled);
+		Assert.False(child.PostprocessorScript.RunRadialBlur);
+		Host.Run(4f);
+		Assert.True(child.PostprocessorScript.RunRadialBlur);
+		Assert.Equal(82f, child.Boy.transform.eulerAngles.y, 3);
+		Host.Run(5f);
+		Assert.True(child.Boy == null);
+		Assert.True(child.CharacterMotorScript.canControl);
+		Assert.False(child.LeaveThisIslandScript.CutSceneOn);
+	}
+
+	// At Brennan's Folly the fisherman is hidden while the cutscene camera plays its two minutes.
+	[Fact]
+	public void BrennansFollyCutsceneHidesTheFishermanWhileItPlays ()
+	{
+		BrennansFolly_Cutscene folly = null;
+		LoadIsland(() => {
+			folly = Wire(Trigger("BrennansFolly_CutScene").AddComponent<BrennansFolly_Cutscene>());
+			folly.OriginalLevelMusic.volume = 1f;
+		});
+		Host.Step();
+		Enter(folly.gameObject);
+		Host.Run(0.14f);
+		Assert.False(folly.FishermanMeshRenderer.enabled);
+		Assert.True(folly.CutsceneCam.enabled);
+		Assert.Equal(1, folly.CaveMusic.Plays);
+		Host.Run(120.1f);
+		Assert.True(folly.PlayerCam.enabled);
+		Assert.True(folly.CameraFadeTexture.enabled);
+		Host.Run(7f);
+		Assert.True(folly.FishermanMeshRenderer.enabled);
+		Assert.True(folly.CharacterMotorScript.canControl);
+		Assert.Equal(0f, folly.CameraFadeTexture.color.a);
+		Host.Run(10f);
+		Assert.True(folly == null);
+		Assert.Empty(Host.Exceptions);
 	}
 }
