@@ -504,4 +504,80 @@ public class NarrationTests : GameTest
 		Assert.True(folly == null);
 		Assert.Empty(Host.Exceptions);
 	}
+
+	static FinalBrennansFolly_Cutscene FinalCutscene ()
+	{
+		FinalBrennansFolly_Cutscene final = null;
+		LoadIsland(() => {
+			new GameObject("WaterSplash").tag = "WaterSplash";
+			final = Wire(GameObject.Find("FinalFlythrough_CutScene").AddComponent<FinalBrennansFolly_Cutscene>());
+		});
+		Host.Step();
+		return final;
+	}
+
+	// The ending: the flythrough over the island with the letter to Rachel and the cards; any key
+	// after 80 s of the closing views clears the game's progress, saves the statistics and goes back
+	// to the intro. PlayCutScene is set by the click on "DearRachelPaper", which RayCastingAndPicking
+	// does not have in this tree yet (issue 6): the test sets it.
+	[Fact]
+	public void TheEndingFliesOverTheIslandAndAKeyReturnsToTheIntro ()
+	{
+		GlobalData.Instance.CheckPoint16_Started = true;
+		GlobalData.Instance.Journal.Add(new JournalEntry { Uid = 1, EnglishText = "Dear Rachel" });
+		Item.staticNumber = 12;
+		StatisticsData.Instance.TimePlayingSeconds_Local = 50;
+		FinalBrennansFolly_Cutscene final = FinalCutscene();
+		GameObject splash = GameObject.Find("WaterSplash");
+		final.PlayCutScene = true;
+		Host.Step();
+		Assert.True(final.LeaveThisIslandScript.CutSceneOn);
+		Assert.False(final.CharacterMotorScript.canControl);
+		Assert.True(final.CoughingScript == null && splash == null);
+		Host.Run(4.1f);
+		Assert.Equal(1, final.FinalMusic.Plays);
+		Assert.True(final.CutsceneCam.enabled && final.CutsceneCam.GetComponent<AudioListener>().enabled);
+		Assert.False(final.PlayerCam.enabled || final.PlayerCam.GetComponent<AudioListener>().enabled);
+		Assert.Same(final.CutsceneCam.transform, final.RainSystem.transform.parent);
+		Assert.Same(final.CutsceneCam.transform, final.OptimisePlacedTerrainAssetsScript.PlayerTrans);
+		Assert.Equal(350, final.OptimisePlacedTerrainAssetsScript.CheckNo);
+		Host.Run(27f);
+		Assert.Equal(1, final.DearRachelVO.Plays);
+		Assert.Equal(0.325f, Alpha(final.DearRachelLetterTexture));
+		Host.Run(107.2f);
+		Assert.True(final.DearRachelLetterTexture == null);
+		Assert.Equal(1, final.MySonIsDeadVO.Plays);
+		Assert.Equal(450, final.OptimisePlacedTerrainAssetsScript.CheckNo);
+		Host.Run(59.1f);
+		Assert.True(final.PlayFinalCameraRotationPositions);
+		Assert.Equal(new Vector3(161.185f, 4.895f, -249.13f), final.CutsceneCam.transform.position);
+		Host.Run(20f);
+		Assert.Equal(new Vector3(139.73f, 8.37f, -68.5f), final.CutsceneCam.transform.position);
+		Assert.Equal(1, final.CycleMusic.Plays);
+		Host.Press(KeyCode.Space);
+		float pressed = Time.time;
+		Assert.True(Host.RunUntil(() => Application.loadedLevelName == "IntroLogos", 61f));
+		Assert.Equal(60f, Time.time - pressed, 0);
+		Assert.Empty(GlobalData.Instance.Journal);
+		Assert.Equal(0, Item.staticNumber);
+		Assert.False(GlobalData.Instance.CheckPoint16_Started);
+		Assert.Equal(50, PlayerPrefs.GetInt("TimePlayingSeconds1"));
+		Assert.Empty(Host.Exceptions);
+	}
+
+	// Without a key the ending goes back to the intro after 300 s of closing views; a demo keeps no statistics.
+	[Theory]
+	[InlineData(false, 50)]
+	[InlineData(true, 0)]
+	public void AfterFiveMinutesOfClosingViewsTheEndingReturnsByItself (bool demo, int saved)
+	{
+		GlobalData.Instance.ThisBuildIsADemo = demo;
+		StatisticsData.Instance.TimePlayingSeconds_Local = 50;
+		FinalBrennansFolly_Cutscene final = FinalCutscene();
+		final.PlayFinalCameraRotationPositions = true;
+		final.QuitTimer = 299.99f;
+		Host.Step(2);
+		Assert.Equal("IntroLogos", Application.loadedLevelName);
+		Assert.Equal(saved, PlayerPrefs.GetInt("TimePlayingSeconds1"));
+	}
 }
