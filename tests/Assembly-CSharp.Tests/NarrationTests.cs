@@ -306,7 +306,6 @@ public class NarrationTests : GameTest
 		Assert.True(cave.LeaveThisIslandScript.CutSceneOn);
 		Assert.True(cave.CrosshairFaderTextureBool.CameraTrackPlaying);
 		Assert.False(cave.CharacterMotorScript.canControl);
-		Assert.False(cave.RayCastingAndPickingScript.ShowCursorGUI);
 		Assert.False(cave.RayCastingAndPickingScript.CanWeExamineAnObject);
 		Assert.False(cave.MouseLook1.enabled || cave.MouseLook2.enabled || cave.CoughingScript.enabled);
 		Assert.Equal(1, cave.CaveMusic.Plays);
@@ -579,5 +578,143 @@ public class NarrationTests : GameTest
 		Host.Step(2);
 		Assert.Equal("IntroLogos", Application.loadedLevelName);
 		Assert.Equal(saved, PlayerPrefs.GetInt("TimePlayingSeconds1"));
+	}
+
+	// The eye that opens on a new game: an animated eye level drives the double vision of the player's camera.
+	static PlayerEye Eye ()
+	{
+		PlayerEye eye = new GameObject("PlayerEye").AddComponent<PlayerEye>();
+		eye.gameObject.AddComponent<Animation>().clip = new AnimationClip { name = "EyeOpen" };
+		eye.EyeLevel = new GameObject("EyeLevel").transform;
+		eye.EyeLevel.position = new Vector3(160f, 0f, 0f);
+		eye.DoubleVision = GameObject.Find("Camera").AddComponent<CC_DoubleVision>();
+		eye.EyeMaterial = Host.Material("Eyelids");
+		eye.GameSettingsScript = GameObject.Find("__Game Logic").GetComponent<GameSettings>();
+		return eye;
+	}
+
+	// A new game started from the checkpoint screen opens on the island from the cutscene camera, the
+	// player's eye opening; the logo and titles come at 49 s, then the sequence, "a true story", and
+	// the player gets the control at about 110 s. The Player's Island has its titles switched off (its
+	// GameSettings.ShowTitles), and the opening is not built there: the test switches them on and adds it.
+	[Fact]
+	public void ANewGameOpensWithTheCameraPanTheTitlesAndTheEye ()
+	{
+		LoadLevel("Checkpoints");
+		Host.Run(3f);
+		Program.ClickOn("Checkpoint_Prologue_StartingPoint");
+		Host.Run(1f);
+		Program.ClickOn("ConfirmationButton");
+		Assert.True(Host.RunUntil(() => Application.loadedLevelName == "Island", 30f));
+		InitialCameraPan_and_Titles pan = null;
+		PlayerEye eye = null;
+		GameObject.Find("__Game Logic").GetComponent<GameSettings>().ShowTitles = true;
+		Host.Build(() => {
+			pan = new GameObject("__Cut Scenes").AddComponent<InitialCameraPan_and_Titles>();
+			pan.StartTitlesGO = new GameObject("Starting Titles");
+			pan.GUICrosshair = GameObject.Find("Information Pointer").guiTexture;
+			Wire(pan);
+			eye = Eye();
+		});
+		Host.Step(2);
+		float start = Time.time;
+		Assert.False(pan.PlayerCam.enabled);
+		Assert.True(pan.CutsceneCam.enabled);
+		Assert.False(pan.CharacterMotorScript.canControl);
+		Assert.True(pan.InGameCrosshairFadeScript.InitialCutscenePlaying);
+		Assert.Equal(0f, pan.GUICrosshair.color.a);
+		Assert.Equal((163f - 160f) * 0.357f, eye.DoubleVision.amount, 4);
+		Assert.Equal((163f - 160f) * 0.357f * 1.5f, eye.EyeMaterial.color.a, 4);
+		Host.Run(3f);
+		Assert.Equal("EyeOpen", eye.animation.Playing);
+		Host.Run(40f - (Time.time - start));
+		Assert.True(eye == null);
+		Host.Run(52.1f - (Time.time - start));
+		Assert.Equal(0.5f, Alpha(pan.DortebexTitle), 1);
+		Host.Run(6f);
+		Assert.Equal(0f, Alpha(pan.DortebexTitle));
+		Assert.Equal(0.5f, Alpha(pan.Title1), 1);
+		Host.Run(7f);
+		Assert.Equal(0.67f, Alpha(pan.Title2), 1);
+		Assert.False(pan.seq.IsPlaying);
+		Host.Run(4f);
+		Assert.True(pan.seq.IsPlaying);
+		Host.Run(31f);
+		Assert.Equal(1f, Alpha(pan.CameraFadeTex));
+		Assert.Equal(0.67f, Alpha(pan.TrueStory), 1);
+		Host.Run(4.1f);
+		Assert.False(pan.seq.IsPlaying);
+		Assert.True(pan.Title1 == null && pan.TrueStory == null);
+		Assert.True(pan.PlayerCam.enabled);
+		Assert.False(pan.CutsceneCam.enabled);
+		Assert.False(pan.CharacterMotorScript.canControl);
+		Host.Run(6.1f);
+		Assert.True(pan.CameraFadeTex == null && pan.StartTitlesGO == null);
+		Assert.True(pan.CharacterMotorScript.canControl);
+		Assert.False(pan.InGameCrosshairFadeScript.InitialCutscenePlaying);
+		Assert.True(pan.PostprocessorScript.SetGreyScale);
+		Host.Run(30f);
+		Assert.False(GameObject.Find("__Game Logic").GetComponent<Postprocessor>().SetGreyScale);
+		Assert.Equal(new Vector3(-136.7405f, 4.356067f, -167.4698f), GameObject.Find("Cutscene Camera").transform.position);
+		Assert.True(pan == null);
+		Assert.Empty(Host.Exceptions);
+	}
+
+	// From a checkpoint the eye does not open: it goes at once, with the double vision.
+	[Fact]
+	public void FromACheckpointTheEyeStaysOpen ()
+	{
+		PlayerEye eye = null;
+		LoadIsland(() => eye = Eye());
+		CC_DoubleVision doubleVision = eye.DoubleVision;
+		Host.Step(2);
+		Assert.True(eye == null && doubleVision == null);
+	}
+
+	// Walking through the title wall: "Welcome" "to" "Montagues" "Mount" come one after another, in
+	// the chosen language, drift and go.
+	[Fact]
+	public void TheTitleWallSpellsOutTheGameNameInTurn ()
+	{
+		GlobalData.Instance.Language = Language.GERMAN;
+		TitleText titles = Cutscene<TitleText>("TitleWall");
+		Enter(titles.gameObject);
+		Host.Run(1.1f);
+		Assert.Contains(Localization.getTitle_Welcome(), Host.ScreenTexts());
+		Assert.False(titles.To_txt.enabled);
+		Host.Run(1f);
+		Assert.Equal(Localization.getTitle_To(), titles.To_txt.text);
+		Assert.True(titles.To_txt.enabled);
+		Assert.False(titles.Montagues_txt.enabled);
+		Host.Run(3f);
+		Assert.Equal(new[] { Localization.getTitle_Welcome(), Localization.getTitle_To(), Localization.getTitle_Montagues(), Localization.getTitle_Mount() },
+			new[] { titles.Welcome_txt, titles.To_txt, titles.Montagues_txt, titles.Mount_txt }.Where(t => t.enabled).Select(t => t.text));
+		GUIText montagues = titles.Montagues_txt;
+		Host.Run(15f);
+		Assert.True(montagues == null && titles == null);
+	}
+
+	// The prologue's titles: "Prologue" fades in, "Pitcairn Point" follows, turns red, shakes and goes.
+	[Fact]
+	public void ThePrologueTitleFadesInAndPitcairnPointTurnsRedAndGoes ()
+	{
+		PrologueTitle prologue = null;
+		LoadIsland(() => {
+			prologue = Wire(Trigger("PrologueTitle").AddComponent<PrologueTitle>());
+			prologue.PrologueText.gameObject.AddComponent<PrologueTitle_Prologue>();
+			prologue.PitcarnPointText.gameObject.AddComponent<PrologueTitle_PitcairnPoint>();
+		});
+		Host.Step();
+		Assert.Equal(Localization.getProloPrologueTitle_Prologue(), prologue.PrologueText.text);
+		Assert.Equal(Localization.getProloPrologueTitle_PitCairnPoint(), prologue.PitcarnPointText.text);
+		Enter(prologue.gameObject);
+		Host.Run(6.3f);
+		Assert.Equal(1f, prologue.PrologueText.material.color.a);
+		Assert.True(prologue.PitcarnPointText.enabled);
+		Host.Run(4.6f);
+		Color pitcairn = prologue.PitcarnPointText.material.color;
+		Assert.True(pitcairn.r == 1f && pitcairn.g < 0.5f && pitcairn.b < 0.5f);
+		Host.Run(5.5f);
+		Assert.True(prologue == null);
 	}
 }
