@@ -717,4 +717,112 @@ public class NarrationTests : GameTest
 		Host.Run(5.5f);
 		Assert.True(prologue == null);
 	}
+
+	static MentalHealthCaption01Trigger CaptionTrigger (string caption)
+	{
+		MentalHealthCaption01Trigger trigger = null;
+		LoadIsland(() => {
+			GameObject prefab = Host.Prefab("MentalHealthCaption");
+			prefab.AddComponent<GUITexture>().color = new Color(0.5f, 0.5f, 0.5f, 0f);
+			MentalHealthCaption01 script = prefab.AddComponent<MentalHealthCaption01>();
+			script.Caption1920 = Host.Texture(caption + "_1920", 1920, 1080);
+			script.Caption1280 = Host.Texture(caption + "_1280", 1280, 720);
+			trigger = Trigger("MentalHealthCaption01Trigger").AddComponent<MentalHealthCaption01Trigger>();
+			trigger.MentalHealth01Prefab = prefab;
+			trigger.OpacityTime = 6f;
+		});
+		Host.Step();
+		return trigger;
+	}
+
+	// Walking into a mental-health caption's trigger: the caption covers the screen, fades in, holds
+	// the player still for its time, fades out and goes.
+	[Fact]
+	public void AMentalHealthCaptionHoldsThePlayerWhileItShows ()
+	{
+		MentalHealthCaption01Trigger trigger = CaptionTrigger("MentalHealthCaption_01");
+		CharacterMotor motor = Player.GetComponent<CharacterMotor>();
+		Enter(trigger.gameObject);
+		Assert.True(trigger == null);
+		GameObject caption = GameObject.Find("MentalHealth01");
+		Assert.Equal(6f, caption.GetComponent<MentalHealthCaption01>().OpacityTime);
+		Host.Step();
+		Assert.Equal("MentalHealthCaption_01_1920", caption.guiTexture.texture.name);
+		Assert.Equal(new Rect(-960, -540, 1920, 1080), caption.guiTexture.pixelInset);
+		Host.Run(2.15f);
+		Assert.Equal(0.5f, caption.guiTexture.color.a);
+		Assert.False(motor.canControl);
+		Host.Run(5.9f);
+		Assert.False(motor.canControl);
+		Host.Run(0.2f);
+		Assert.True(motor.canControl);
+		Host.Run(3f);
+		Assert.Equal(0f, caption.guiTexture.color.a);
+		Host.Run(1f);
+		Assert.True(caption == null);
+	}
+
+	// In another language the caption comes from Resources, at the size that fits the screen.
+	[Fact]
+	public void InAnotherLanguageTheMentalHealthCaptionLoadsFromResources ()
+	{
+		GlobalData.Instance.Language = Language.POLISH;
+		Host.SetScreen(1280, 720);
+		MentalHealthCaption01Trigger trigger = CaptionTrigger("MentalHealthCaption_03");
+		Texture scene = trigger.MentalHealth01Prefab.GetComponent<MentalHealthCaption01>().Caption1280;
+		Enter(trigger.gameObject);
+		Host.Step();
+		Texture shown = GameObject.Find("MentalHealth01").guiTexture.texture;
+		Assert.Equal("MentalHealthCaption_03_1280", shown.name);
+		Assert.NotSame(scene, shown);
+	}
+
+	// The story's apparitions: the boy on Fisherman's Beach turns, the lighthouse boy dissolves as the
+	// player comes near, the raven on Brennan's bench flies off, and the world turns grey.
+	[Fact]
+	public void TheScriptedApparitionsReactToThePlayer ()
+	{
+		Boy_FishermansBeachTrigger beach = null;
+		LighthouseBoyDisolveAndDestroy lighthouse = null;
+		BrennansRavenTrigger raven = null;
+		GreyScaleChanger grey = null;
+		LoadIsland(() => {
+			beach = Trigger("Boy_FishermansBeachTrigger", 100f).AddComponent<Boy_FishermansBeachTrigger>();
+			beach.BoyScript = Add<Animation>("Boy01_FishermansBeach").gameObject.AddComponent<Boy01_FishermansBeach>();
+			beach.BoyScript.animation.clip = new AnimationClip { name = "Boy01_RightTurn" };
+			lighthouse = new GameObject("LighthouseBoy").AddComponent<LighthouseBoyDisolveAndDestroy>();
+			lighthouse.BoysRenderer = Add<SkinnedMeshRenderer>("Boy01_Lighthouse");
+			lighthouse.BoysRenderer.transform.position = new Vector3(200f, 0f, 0f);
+			lighthouse.DisolveStartDist = 4f;
+			lighthouse.AlphaMulitplier = 0.2f;
+			raven = Trigger("BrennansRavenTrigger", 300f).AddComponent<BrennansRavenTrigger>();
+			Add<Animation>("Raven").clip = new AnimationClip { name = "Raven_TakeOff" };
+			GameObject.Find("Raven").AddComponent<Raven_BrennansBenchFlight>();
+			grey = Trigger("GreyScaleChanger", 400f).AddComponent<GreyScaleChanger>();
+			grey.GreyScale = true;
+			grey.postprocScript = GameObject.Find("__Game Logic").GetComponent<Postprocessor>();
+		});
+		Host.Step(2);
+		Enter(beach.gameObject);
+		Host.Step();
+		Assert.True(beach == null);
+		Assert.Equal("Boy01_RightTurn", GameObject.Find("Boy01_FishermansBeach").animation.Playing);
+
+		Material boy = lighthouse.BoysRenderer.material;
+		Player.transform.position = new Vector3(210f, 0f, 0f);
+		Host.Step();
+		Assert.Equal(16f / 100f * 0.2f, boy.GetFloat("_Cutoff"), 5);
+		Player.transform.position = new Vector3(203f, 0f, 0f);
+		Host.Step();
+		Assert.True(lighthouse == null);
+
+		Enter(raven.gameObject);
+		Host.Step();
+		Assert.Equal("Raven_TakeOff", GameObject.Find("Raven").animation.Playing);
+
+		Assert.False(grey.postprocScript.SetGreyScale);
+		Enter(grey.gameObject);
+		Assert.True(grey.postprocScript.SetGreyScale);
+		Assert.Empty(Host.Exceptions);
+	}
 }
