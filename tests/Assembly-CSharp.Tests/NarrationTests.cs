@@ -109,6 +109,8 @@ public class NarrationTests : GameTest
 		return (string)typeof(Localization).GetMethod(method).Invoke(null, null);
 	}
 
+	// The player walks into the excerpt; 01 has no trigger, and nothing in the game sets the flag it
+	// waits for (TriggerNarrationSubtitles): the test sets it.
 	static MonoBehaviour LoadExcerpt (Type type, int lines, AudioClip englishVoice = null)
 	{
 		MonoBehaviour excerpt = null;
@@ -165,7 +167,7 @@ public class NarrationTests : GameTest
 
 	// In English the scene's clip plays; every line fades in to yellow in turn, fades out after
 	// FadeOutTime and destroys itself; the excerpt goes when the voice is over (01, which has none,
-	// when its background has faded).
+	// when its background has faded). The fade-out starts once, not every frame after (S37).
 	[Theory]
 	[InlineData(typeof(NarrationExcerpt01), 11)]
 	[InlineData(typeof(NarrationExcerpt02), 13)]
