@@ -511,27 +511,28 @@ public class NarrationTests : GameTest
 		FinalBrennansFolly_Cutscene final = null;
 		LoadIsland(() => {
 			new GameObject("WaterSplash").tag = "WaterSplash";
+			GameObject paper = new GameObject("DearRachelPaper");
+			paper.transform.position = new Vector3(157.89f, 6.97f, -52.47f);
+			paper.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;
 			final = Wire(GameObject.Find("FinalFlythrough_CutScene").AddComponent<FinalBrennansFolly_Cutscene>());
 		});
 		Host.Step();
 		return final;
 	}
 
-	// The ending: the flythrough over the island with the letter to Rachel and the cards; any key
-	// after 80 s of the closing views clears the game's progress, saves the statistics and goes back
-	// to the intro. PlayCutScene is set by the click on "DearRachelPaper", which RayCastingAndPicking
-	// does not have in this tree yet (issue 6): the test sets it.
+	// The ending, from the player's click on the letter to Rachel: the flythrough over the island with
+	// the letter and the cards; any key after 80 s of the closing views clears the game's progress,
+	// saves the statistics and goes back to the intro.
 	[Fact]
 	public void TheEndingFliesOverTheIslandAndAKeyReturnsToTheIntro ()
 	{
+		FinalBrennansFolly_Cutscene final = FinalCutscene();
 		GlobalData.Instance.CheckPoint16_Started = true;
 		GlobalData.Instance.Journal.Add(new JournalEntry { Uid = 1, EnglishText = "Dear Rachel" });
 		Item.staticNumber = 12;
 		StatisticsData.Instance.TimePlayingSeconds_Local = 50;
-		FinalBrennansFolly_Cutscene final = FinalCutscene();
 		GameObject splash = GameObject.Find("WaterSplash");
-		final.PlayCutScene = true;
-		Host.Step();
+		Program.ClickOn("DearRachelPaper");
 		Assert.True(final.LeaveThisIslandScript.CutSceneOn);
 		Assert.False(final.CharacterMotorScript.canControl);
 		Assert.True(final.CoughingScript == null && splash == null);

@@ -590,8 +590,7 @@ public class PuzzlesLateTests : GameTest
 		SlowTrack track = null;
 		LoadIsland(() => {
 			RayCastingAndPicking picking = Picking;
-			new GameObject("WidescreenBars").AddComponent<FadeGuiTexture_FullControl>().BackgroundTex = new GameObject("Bars").AddComponent<GUITexture>();
-			track = GameObject.Find("Cutscene Camera").AddComponent<SlowTrack>();
+			track = GameObject.Find("Cutscene Camera").GetComponent<SlowTrack>();
 			track.CutSceneCamera = track.camera;
 			track.PlayerCamera = picking.Camera;
 			track.MouseLook1 = picking.MouseLook1;
