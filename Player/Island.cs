@@ -54,6 +54,7 @@ public static partial class Scenes
 		compass.CompassClockDialMat.AddComponent<MeshRenderer>();
 		GameObject cutsceneCamera = Obj("Cutscene Camera");
 		cutsceneCamera.AddComponent<Camera>().enabled = false;
+		cutsceneCamera.AddComponent<AudioListener>().enabled = false;
 
 		// The HUD
 		GameObject hud = Obj("HUD");
@@ -71,6 +72,10 @@ public static partial class Scenes
 		FadeGuiTexture_Bool inventoryFader = Script<FadeGuiTexture_Bool>(inventoryLabel.gameObject);
 		WorldFeedbackText placeName = Script<WorldFeedbackText>(Label("World Feedback Text", 0.5f, 0.75f, "", hud).gameObject);
 		placeName.IrishGUIText = Label("World Feedback Text Irish", 0.5f, 0.7f, "", hud);
+		GUITexture bars = Picture("WidescreenBars", 0.5f, 0.5f, 1920, 1080, hud);
+		bars.color = new Color(0.5f, 0.5f, 0.5f, 0f);
+		bars.enabled = false;
+		Script<FadeGuiTexture_FullControl>(bars.gameObject).BackgroundTex = bars;
 
 		// The logic objects
 		GameObject playerLogic = Obj("__Player Logic");
@@ -125,6 +130,7 @@ public static partial class Scenes
 		GameObject audioEvents = Obj("__Audio Events");
 		Script<AudioSourcesNotNarration>(audioEvents);
 		Script<InGameMusic>(audioEvents);
+		audioEvents.AddComponent<AudioSource>();
 
 		// The pause menu
 		GameObject pause = Obj("Pause Menu");
@@ -143,6 +149,26 @@ public static partial class Scenes
 		menu.audioSource1 = player.audio;
 		menu.audioSource2 = cameraGo.audio;
 		picking._leaveTheIslandText_NEW = menu;
+
+		// The camera-track shots that the level's triggers hand to the cutscene camera
+		SlowTrack slowTrack = Script<SlowTrack>(cutsceneCamera);
+		slowTrack.CutSceneCamera = cutsceneCamera.camera;
+		slowTrack.PlayerCamera = camera;
+		slowTrack.MouseLook1 = bodyLook;
+		slowTrack.MouseLook2 = headLook;
+		slowTrack.enabled = false;
+		SlowtrackTOobject trackToObject = Script<SlowtrackTOobject>(cutsceneCamera);
+		trackToObject.CutSceneCamera = cutsceneCamera.camera;
+		trackToObject.PlayerCamera = camera;
+		trackToObject.MouseLook1 = bodyLook;
+		trackToObject.MouseLook2 = headLook;
+		trackToObject.enabled = false;
+		VariTrackTOBoyBlindFoxes variTrack = Script<VariTrackTOBoyBlindFoxes>(cutsceneCamera);
+		variTrack.CutSceneCamera = cutsceneCamera.camera;
+		variTrack.PlayerCamera = camera;
+		variTrack.MouseLook1 = bodyLook;
+		variTrack.MouseLook2 = headLook;
+		variTrack.enabled = false;
 
 		// What a replay of a checkpoint looks up besides the puzzles: the swing, the flock of birds and the
 		// places it flies to, and the checkpoint 11 trigger on Mulligan's Slope, where a replay of checkpoint 11
