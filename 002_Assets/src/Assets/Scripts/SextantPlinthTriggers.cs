@@ -21,6 +21,7 @@ public class SextantPlinthTriggers : MonoBehaviour
 	
 	void OnTriggerExit(Collider other)
 	{
+		if (!other.name.Equals ("Player")) return;
 		_sextantAPuzzleScript.PlinthCollider = null;
 		_sextantAPuzzleScript.OnPlinth = false;
 	}
