@@ -60,6 +60,25 @@ public class PuzzlesMiddleTests : GameTest
 		Host.Run(0.1f);
 	}
 
+	// Turns the circular handler: a click each time its pill points down, until it is done.
+	static void Wind ()
+	{
+		CirclularHandler handler = (CirclularHandler)Object.FindObjectsOfType(typeof(CirclularHandler)).Single();
+		Transform pill = handler.PillGo.transform;
+		while (!handler.PuzzleComplete) {
+			Assert.True(Host.RunUntil(() => pill.eulerAngles.x < 70f, 5f));
+			Assert.True(Host.RunUntil(() => pill.eulerAngles.x >= 70f && pill.eulerAngles.x <= 90f, 5f));
+			Host.Tap(KeyCode.Mouse0);
+		}
+		Host.Step();
+	}
+
+	static void Aim (Vector3 target)
+	{
+		Camera.main.transform.LookAt(target);
+		Host.Step();
+	}
+
 	static void AssertRan ()
 	{
 		Assert.Empty(Host.Exceptions);
@@ -209,6 +228,187 @@ public class PuzzlesMiddleTests : GameTest
 		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems8.xml")) && GlobalData.Instance.CheckPoint8_Saved);
 		Host.Run(5.1f);
 		Assert.InRange(cave.BridgeGateGO.transform.eulerAngles.y, 269f, 271f);
+		AssertRan();
+	}
+
+	// Z13, Z14: generator 2, its street lamp and the four puzzle gates it lights
+	static Generator_Puzzle2 Generator2 ()
+	{
+		Generator_Puzzle2 generator = GameObject.Find("GeneratorPuzzle2").AddComponent<Generator_Puzzle2>();
+		generator.Generator = Near("Old Generator 2", 0f);
+		generator.GeneratorScript = generator.Generator.AddComponent<Generator>();
+		generator.GeneratorScript.Body = generator.GeneratorScript.HandlePivot = new GameObject("Generator2_Handle");
+		generator.EngineRunningSound = generator.Generator.AddComponent<AudioSource>();
+		generator.EngineRunningSound.clip = Host.Clip("EngineRunning", 5f);
+		generator.EngineRunningSound.loop = true;
+		generator.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
+		Collectable("Generator Jerry Can 2", 40f);
+		GameObject lamp = new GameObject("StreetLamp");
+		lamp.tag = "EnvironmentLamps2";
+		lamp.AddComponent<MeshRenderer>().sharedMaterials = new[] { Host.Material("Pole"), Host.Material("Bulb") };
+		lamp.AddComponent<SpinnerLights>().BulbLight = lamp.AddComponent<Light>();
+		for (int i = 1; i <= 4; i++) {
+			PuzzleGate_Gate gate = Add<PuzzleGate_Gate>("PuzzleGate_Frame" + i);
+			gate.Light = gate.gameObject.AddComponent<Light>();
+			gate.Gate = new GameObject("PuzzleGate_Gate" + i);
+			gate.LightMaterial = Host.Material("PuzzleGate_Light" + i);
+			gate.SoundSource = gate.gameObject.AddComponent<AudioSource>();
+		}
+		return generator;
+	}
+
+	static void StartGenerator2 ()
+	{
+		Program.ClickOn("Generator Jerry Can 2");
+		Program.ClickOn("Old Generator 2");
+		Wind();
+		Host.Run(5f);
+	}
+
+	[Fact]
+	public void Generator2WoundUpLightsTheLampAndThePuzzleGatesAndSavesCheckpoint9 ()
+	{
+		Generator_Puzzle2 generator = null;
+		LoadIsland(() => {
+			GlobalData.Instance.CheckPoint0_Started = true;
+			generator = Generator2();
+		});
+		Host.Step();
+
+		Program.ClickOn("Old Generator 2");
+		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
+		Assert.Empty(Object.FindObjectsOfType(typeof(CirclularHandler)));
+		StartGenerator2();
+
+		Assert.True(generator.PuzzleComplete && generator.GeneratorScript.Running);
+		Assert.True(generator.EngineRunningSound.isPlaying);
+		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems9.xml")) && GlobalData.Instance.CheckPoint9_Saved);
+		Assert.True(GameObject.Find("StreetLamp").light.enabled);
+		PuzzleGate_Gate gate4 = GameObject.Find("PuzzleGate_Frame4").GetComponent<PuzzleGate_Gate>();
+		Assert.True(gate4.Light.enabled);
+		Assert.Equal(Color.red, gate4.LightMaterial.color);
+		AssertRan();
+	}
+
+	[Fact]
+	public void TheFourOrnateStonesOnThePoweredPlinthOpenTheFourGatesAndSaveCheckpoint10 ()
+	{
+		PuzzleGatePuzzle gates = null;
+		LoadIsland(() => {
+			GlobalData.Instance.CheckPoint0_Started = true;
+			Generator2();
+			gates = GameObject.Find("PuzzleGates").AddComponent<PuzzleGatePuzzle>();
+			gates.PlinthTop = Near("PuzzleGatePlinth_Top", -40f);
+			gates.PlinthTop.AddComponent<Item>();
+			gates.PlinthTop.GetComponent<BoxCollider>().size = Vector3.one * 0.5f;
+			for (int i = 1; i <= 4; i++) typeof(PuzzleGatePuzzle).GetField("Piece" + i).SetValue(gates, Collectable("PuzzleGatePieces_" + i, -80f - 20f * i));
+			gates.Gate1 = GameObject.Find("PuzzleGate_Frame1").GetComponent<PuzzleGate_Gate>();
+			gates.Gate2 = GameObject.Find("PuzzleGate_Frame2").GetComponent<PuzzleGate_Gate>();
+			gates.Gate3 = GameObject.Find("PuzzleGate_Frame3").GetComponent<PuzzleGate_Gate>();
+			gates.Gate4 = GameObject.Find("PuzzleGate_Frame4").GetComponent<PuzzleGate_Gate>();
+			gates.SoundSource = gates.gameObject.AddComponent<AudioSource>();
+			gates.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
+			gates.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+		});
+		Host.Step();
+
+		Program.ClickOn("PuzzleGatePlinth_Top");
+		Assert.Equal(Localization.getPuzzle_PuzzleGates_NoElec(), Feedback);
+		for (int i = 1; i <= 4; i++) Program.ClickOn("PuzzleGatePieces_" + i);
+		StartGenerator2();
+		Program.ClickOn("PuzzleGatePlinth_Top");
+		Host.Run(12.5f);
+		Assert.Null(gates.Piece1.collider);
+		Assert.True(gates.Gate1.OpenGate && !gates.Gate2.OpenGate);
+		for (int i = 2; i <= 4; i++) Program.ClickOn("PuzzleGatePlinth_Top");
+		Assert.True(Host.RunUntil(() => gates.PuzzleComplete, 40f));
+		Host.Run(0.5f);
+
+		Assert.Equal(Localization.getAchievement18(), Feedback);
+		Assert.True(AchievementData.Instance.SO_MANY_GATES);
+		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems10.xml")) && GlobalData.Instance.CheckPoint10_Saved);
+		Host.Run(10f);
+		Assert.InRange(gates.Gate4.Gate.transform.eulerAngles.y, 273f, 274f);
+		Assert.Equal(Color.green, gates.Gate4.Light.color);
+		Assert.InRange((gates.PlinthTop.transform.eulerAngles.y + 0.5f) % 360f, 0f, 1f);
+		AssertRan();
+	}
+
+	// Z15: three plates one after another ahead of the player, each with its wooden top beside it
+	static TriPuzzle Tri ()
+	{
+		TriPuzzle tri = Add<TriPuzzle>("TriPuzzle");
+		tri.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+		tri.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
+		tri.Gate = new GameObject("TriPuzzle_Gate");
+		tri.Plinth1PuzzleAngle = 60f;
+		tri.Plinth2PuzzleAngle = 90f;
+		tri.Plinth3PuzzleAngle = 30f;
+		tri.AngleTolerance = 3f;
+		for (int i = 1; i <= 3; i++) {
+			TriPuzzlePlayerTrigger plate = Plate<TriPuzzlePlayerTrigger>("FootPlate" + i, 2f * i - 0.5f);
+			plate.gameObject.AddComponent<MeshRenderer>();
+			GameObject top = At("TriAngle_Top" + i, Eye + new Vector3(0.9f, 0f, 2f * i - 0.5f));
+			top.AddComponent<AudioSource>().clip = Host.Clip("TriTopCreak", 1f);
+			plate.TurnTriTopScript = top.AddComponent<TurnTriTop>();
+			plate.TurnTriTopScript.Pivot = top;
+			plate.TurnTriTopScript.RotationSpeed = 45f;
+			typeof(TriPuzzle).GetField("PlinthTop" + i).SetValue(tri, top);
+		}
+		return tri;
+	}
+
+	static TurnTriTop Top (int i) { return GameObject.Find("TriAngle_Top" + i).GetComponent<TurnTriTop>(); }
+
+	[Fact]
+	public void TheThreeWoodenTopsTurnedFromTheirPlatesOpenTheGateAndSaveCheckpoint12 ()
+	{
+		TriPuzzle tri = null;
+		GameObject gate = null;
+		LoadIsland(() => {
+			GlobalData.Instance.CheckPoint0_Started = true;
+			tri = Tri();
+			gate = tri.Gate;
+		});
+		Host.Step();
+
+		Program.ClickOn("TriAngle_Top1");
+		Assert.Equal(Localization.getTriTop_NotWorking(), Feedback);
+		for (int i = 1; i <= 3; i++) {
+			WalkUntil(() => Top(i).PlayerOnPlate);
+			Aim(Top(i).transform.position);
+			Host.Press(KeyCode.RightArrow);
+			Assert.True(Host.RunUntil(() => (bool)typeof(TriPuzzle).GetField("Plinth" + i + "Aligned").GetValue(tri), 5f));
+			Host.Release(KeyCode.RightArrow);
+			if (i == 2) Assert.False(Top(1).PlayerOnPlate || Top(1).IsHandOverWoodenTop);
+		}
+		Host.Run(0.5f);
+		Assert.Equal(Localization.getPuzzle_TriPuzzle_Complete(), Feedback);
+		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems12.xml")) && GlobalData.Instance.CheckPoint12_Saved);
+		Host.Run(7f);
+
+		Assert.InRange(gate.transform.eulerAngles.y, 287f, 289f);
+		Assert.Null(GameObject.Find("TriPuzzle"));
+		AssertRan();
+	}
+
+	[Fact]
+	public void ATopHeldTurningStopsWhenThePlayerLooksAwayAndItsKeyHintGoes ()
+	{
+		LoadIsland(() => Tri());
+		Host.Step();
+		WalkUntil(() => Top(1).PlayerOnPlate);
+		Aim(Top(1).transform.position);
+		Host.Press(KeyCode.RightArrow);
+		Host.Run(0.5f);
+		Assert.True(GameObject.Find("KeyboardOverlay").GetComponent<FadeKeyboardOverlay>().ShowTexture);
+
+		Aim(Eye + new Vector3(0f, 5f, 1f));
+		float angle = Top(1).transform.eulerAngles.y;
+		Host.Run(1f);
+
+		Assert.Equal(angle, Top(1).transform.eulerAngles.y);
+		Assert.False(GameObject.Find("KeyboardOverlay").GetComponent<FadeKeyboardOverlay>().ShowTexture);
 		AssertRan();
 	}
 }

@@ -40,6 +40,11 @@ public class TurnTriTop : MonoBehaviour
 			TurnTopClockwise = _inGameKeysScript.Key_RightArrow_Pressed;
 			TurnTopAntiClockwise = _inGameKeysScript.Key_LeftArrow_Pressed;
 		}
+		else
+		{
+			TurnTopClockwise = false;
+			TurnTopAntiClockwise = false;
+		}
 		
 		if (TurnTopClockwise) 
 		{
