@@ -81,7 +81,7 @@ public class PuzzlesMiddleTests : GameTest
 
 	static void AssertRan ()
 	{
-		Assert.Empty(Host.Exceptions);
+		Assert.True(Host.Exceptions.Count == 0, string.Join("\n", Host.Exceptions));
 	}
 
 	// Z10
@@ -409,6 +409,87 @@ public class PuzzlesMiddleTests : GameTest
 
 		Assert.Equal(angle, Top(1).transform.eulerAngles.y);
 		Assert.False(GameObject.Find("KeyboardOverlay").GetComponent<FadeKeyboardOverlay>().ShowTexture);
+		AssertRan();
+	}
+
+	// Z16
+	[Fact]
+	public void TheRecordOnTheTurntableWoundUpPlaysWhenSwitchedOn ()
+	{
+		Gramaphone_A_Puzzle gramophone = null;
+		AudioSource music = null;
+		LoadIsland(() => {
+			gramophone = GameObject.Find("GramaphonePuzzle").AddComponent<Gramaphone_A_Puzzle>();
+			gramophone.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+			GameObject body = Near("gramaphoneBody", 0f);
+			body.AddComponent<GramaphoneRecord>();
+			music = body.AddComponent<AudioSource>();
+			music.clip = Host.Clip("Gramophone", 60f);
+			Near("gramaphoneTurnTable", 20f);
+			Near("gramaphoneWinder", -20f).AddComponent<Item>();
+			Near("gramaphoneOn", -40f).AddComponent<Item>();
+			Collectable("VinylRecord Complete", 60f);
+		});
+		Host.Step();
+
+		Program.ClickOn("gramaphoneOn");
+		Assert.Equal(Localization.getGramaphone_Needs_Winding(), Feedback);
+		Program.ClickOn("VinylRecord Complete");
+		Program.ClickOn("gramaphoneTurnTable");
+		Assert.True(gramophone.IsVinylRecordInPlace);
+		Program.ClickOn("gramaphoneWinder");
+		Wind();
+		Assert.True(gramophone.ReadyToPlay && !gramophone.IsGramaphoneWoundUp);
+		Assert.False(music.isPlaying);
+		Program.ClickOn("gramaphoneOn");
+		Host.Run(0.5f);
+
+		Assert.True(music.isPlaying);
+		Assert.True(AchievementData.Instance.SWEET_MUSIC);
+		Assert.Equal(Localization.getAchievement8(), Feedback);
+		AssertRan();
+	}
+
+	// Z17
+	[Fact]
+	public void TheDockGeneratorStartedFlickersItsSpotlights ()
+	{
+		Generator_Puzzle3 generator = null;
+		DockGenerator dock = null;
+		LoadIsland(() => {
+			generator = GameObject.Find("GeneratorPuzzle3").AddComponent<Generator_Puzzle3>();
+			generator.Generator = Near("Old Generator 3", 0f);
+			generator.EngineRunningSound = generator.Generator.AddComponent<AudioSource>();
+			generator.EngineRunningSound.clip = Host.Clip("EngineRunning", 60f);
+			dock = generator.GeneratorScript = Add<DockGenerator>("DockGenerator");
+			dock.Body = dock.HandlePivot = new GameObject("DockGenerator_Handle");
+			dock.SpotLights = Enumerable.Range(1, 4).Select(i => Add<Light>("DockSpot" + i)).ToArray();
+			dock.SpotLightBeams = Enumerable.Range(1, 4).Select(i => Add<MeshRenderer>("DockBeam" + i).gameObject).ToArray();
+			dock.minLightIntensity = 0.5f;
+			dock.flare = new Flare();
+			GameObject.Find("GeneratorPuzzle2").AddComponent<Generator_Puzzle2>();
+			Collectable("Generator Jerry Can 2", 40f);
+			Collectable("Generator Jerry Can 3", -40f);
+		});
+		Host.Step();
+		Assert.True(dock.SpotLights.All(l => !l.enabled && l.intensity == 0f));
+		Assert.Equal(0f, dock.SpotLightBeams[0].renderer.material.color.a);
+
+		Program.ClickOn("Generator Jerry Can 2");
+		Program.ClickOn("Old Generator 3");
+		Assert.Equal(Localization.getThis_Is_Not_The_Right_Object(), Feedback);
+		Program.ClickOn("Generator Jerry Can 3");
+		Program.ClickOn("Old Generator 3");
+		Wind();
+		Host.Run(2f);
+
+		Assert.True(generator.PuzzleComplete && dock.Running && generator.EngineRunningSound.isPlaying);
+		Assert.Null(generator.Generator.collider);
+		Assert.Contains("Generator 3 started", Host.Log);
+		Assert.True(dock.SpotLights.All(l => l.enabled));
+		Assert.InRange(dock.SpotLights[0].intensity, 0.5f, 1.5f);
+		Assert.Equal(dock.SpotLights[3].intensity * 0.66f, dock.SpotLightBeams[3].renderer.material.color.a, 3);
+		Assert.Null(dock.SpotLights[1].flare);
 		AssertRan();
 	}
 }
