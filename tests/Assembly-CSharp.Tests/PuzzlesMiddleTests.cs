@@ -94,8 +94,8 @@ public class PuzzlesMiddleTests : GameTest
 		sextant.PuzzleFeedbackTextPrefab = FeedbackPrefab;
 		Plate<SextantPlinthTriggers>("SextantPlinth", 1.5f);
 		GameObject found = Collectable("Sextant", -40f);
-		Near("Sextant Body", -40f, found);
-		Near("Sextant Pointer", -40f, found);
+		foreach (string part in new[] { "Sextant Body", "Sextant Pointer" })
+			new GameObject(part).AddComponent<MeshRenderer>().transform.parent = found.transform;
 		return sextant;
 	}
 
@@ -360,13 +360,17 @@ public class PuzzlesMiddleTests : GameTest
 
 	static TurnTriTop Top (int i) { return GameObject.Find("TriAngle_Top" + i).GetComponent<TurnTriTop>(); }
 
-	[Fact]
-	public void TheThreeWoodenTopsTurnedFromTheirPlatesOpenTheGateAndSaveCheckpoint12 ()
+	// In the demo build each top aligned says so, and nothing is saved.
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void TheThreeWoodenTopsTurnedFromTheirPlatesOpenTheGateAndSaveCheckpoint12 (bool demo)
 	{
 		TriPuzzle tri = null;
 		GameObject gate = null;
 		LoadIsland(() => {
-			GlobalData.Instance.CheckPoint0_Started = true;
+			GlobalData.Instance.CheckPoint0_Started = !demo;
+			GlobalData.Instance.ThisBuildIsADemo = demo;
 			tri = Tri();
 			gate = tri.Gate;
 		});
@@ -380,11 +384,13 @@ public class PuzzlesMiddleTests : GameTest
 			Host.Press(KeyCode.RightArrow);
 			Assert.True(Host.RunUntil(() => (bool)typeof(TriPuzzle).GetField("Plinth" + i + "Aligned").GetValue(tri), 5f));
 			Host.Release(KeyCode.RightArrow);
+			Host.Run(0.2f);
 			if (i == 2) Assert.False(Top(1).PlayerOnPlate || Top(1).IsHandOverWoodenTop);
+			if (demo && i < 3) Assert.Equal(Localization.getPuzzle_TriPuzzle_DEMOTEXT(), Feedback);
 		}
 		Host.Run(0.5f);
-		Assert.Equal(Localization.getPuzzle_TriPuzzle_Complete(), Feedback);
-		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems12.xml")) && GlobalData.Instance.CheckPoint12_Saved);
+		Assert.Contains(Localization.getPuzzle_TriPuzzle_Complete(), Host.ScreenTexts());
+		Assert.Equal(!demo, File.Exists(Path.Combine(DataPath, "GameItems12.xml")) && GlobalData.Instance.CheckPoint12_Saved);
 		Host.Run(7f);
 
 		Assert.InRange(gate.transform.eulerAngles.y, 287f, 289f);
