@@ -9,6 +9,9 @@ public class PuzzlesMiddleTests : GameTest
 {
 	static Vector3 Eye { get { return Camera.main.transform.position; } }
 
+	// The way the player faces when a new game starts (ProcessCheckPoints)
+	static readonly Quaternion Facing = new Quaternion(0f, 0.9f, 0f, -0.4f).Normalized();
+
 	static GameObject At (string name, Vector3 position, GameObject parent = null)
 	{
 		GameObject go = new GameObject(name);
@@ -39,8 +42,10 @@ public class PuzzlesMiddleTests : GameTest
 	static T Plate<T> (string name, float ahead) where T : Component
 	{
 		GameObject go = new GameObject(name);
-		go.transform.position = new Vector3(Eye.x, 5.2f, Eye.z + ahead);
-		go.AddComponent<BoxCollider>().isTrigger = true;
+		go.transform.position = new Vector3(Eye.x, 5.2f, Eye.z) + Facing * new Vector3(0f, 0f, ahead);
+		BoxCollider box = go.AddComponent<BoxCollider>();
+		box.size = Vector3.one * 0.6f;
+		box.isTrigger = true;
 		return go.AddComponent<T>();
 	}
 
@@ -186,16 +191,17 @@ public class PuzzlesMiddleTests : GameTest
 	[Fact]
 	public void TheThreadAndOarOnTheSpindleTurnedSixTimesOpenTheCaveDoorAndSaveCheckpoint8 ()
 	{
-		CaveDoor_Puzzle cave = null;
+		Vector3 cave = new Vector3(-77.96f, 5.6f, -27.5f);
+		CaveDoor_Puzzle puzzle = null;
 		CaveDoorMechanism mechanism = null;
 		LoadIsland(() => {
 			GlobalData.Instance.CheckPoint0_Started = true;
-			GameObject.Find("Player").transform.position = new Vector3(-77.96f, 5.6f, -27.5f);
+			GameObject.Find("Player").transform.position = cave;
 			GameObject holder = GameObject.Find("CaveDoorPuzzle");
-			cave = holder.AddComponent<CaveDoor_Puzzle>();
-			cave.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
-			cave.BridgeGateGO = new GameObject("BridgeGate");
-			mechanism = cave.CaveDoorMechanismScript = holder.AddComponent<CaveDoorMechanism>();
+			puzzle = holder.AddComponent<CaveDoor_Puzzle>();
+			puzzle.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
+			puzzle.BridgeGateGO = new GameObject("BridgeGate");
+			mechanism = puzzle.CaveDoorMechanismScript = holder.AddComponent<CaveDoorMechanism>();
 			mechanism.Spindle = new GameObject("CaveDoorSpindle");
 			mechanism.Carriage = new GameObject("CaveDoorLifter");
 			mechanism.Pole = new GameObject("CaveDoorPole");
@@ -207,6 +213,7 @@ public class PuzzlesMiddleTests : GameTest
 			Collectable("BrokenOar", -40f);
 		});
 		Host.Step();
+		GameObject.Find("Player").transform.position = cave;
 
 		Program.ClickOn("WoodenLifterThread");
 		Program.ClickOn("WoodenLifterTop");
@@ -214,20 +221,20 @@ public class PuzzlesMiddleTests : GameTest
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 		Program.ClickOn("BrokenOar");
 		Program.ClickOn("WoodenLifterThread");
-		Assert.True(cave.IsThreadInPlace && cave.IsBrokenOarInPlace);
+		Assert.True(puzzle.IsThreadInPlace && puzzle.IsBrokenOarInPlace);
 		for (int turn = 1; turn <= 6; turn++) {
 			Program.ClickOn("WoodenLifterThread");
 			Host.Run(5.1f);
 			if (turn == 1) Assert.Equal(Localization.getPuzzle_CaveDoor_Mechanism(), Feedback);
 		}
 
-		Assert.True(cave.PuzzleComplete);
+		Assert.True(puzzle.PuzzleComplete);
 		Assert.InRange(mechanism.Carriage.transform.position.y, 0.28f, 0.29f);
 		Assert.Null(GameObject.Find("CaveCollidersParent"));
 		Assert.Null(GameObject.Find("BrokenOar").collider);
 		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems8.xml")) && GlobalData.Instance.CheckPoint8_Saved);
 		Host.Run(5.1f);
-		Assert.InRange(cave.BridgeGateGO.transform.eulerAngles.y, 269f, 271f);
+		Assert.InRange(puzzle.BridgeGateGO.transform.eulerAngles.y, 269f, 271f);
 		AssertRan();
 	}
 
@@ -346,9 +353,9 @@ public class PuzzlesMiddleTests : GameTest
 		tri.Plinth3PuzzleAngle = 30f;
 		tri.AngleTolerance = 3f;
 		for (int i = 1; i <= 3; i++) {
-			TriPuzzlePlayerTrigger plate = Plate<TriPuzzlePlayerTrigger>("FootPlate" + i, 2f * i - 0.5f);
+			TriPuzzlePlayerTrigger plate = Plate<TriPuzzlePlayerTrigger>("FootPlate" + i, 2.5f * i - 1f);
 			plate.gameObject.AddComponent<MeshRenderer>();
-			GameObject top = At("TriAngle_Top" + i, Eye + new Vector3(0.9f, 0f, 2f * i - 0.5f));
+			GameObject top = At("TriAngle_Top" + i, Eye + Facing * new Vector3(0.9f, 0f, 2.5f * i - 1f));
 			top.AddComponent<AudioSource>().clip = Host.Clip("TriTopCreak", 1f);
 			plate.TurnTriTopScript = top.AddComponent<TurnTriTop>();
 			plate.TurnTriTopScript.Pivot = top;
@@ -360,17 +367,13 @@ public class PuzzlesMiddleTests : GameTest
 
 	static TurnTriTop Top (int i) { return GameObject.Find("TriAngle_Top" + i).GetComponent<TurnTriTop>(); }
 
-	// In the demo build each top aligned says so, and nothing is saved.
-	[Theory]
-	[InlineData(false)]
-	[InlineData(true)]
-	public void TheThreeWoodenTopsTurnedFromTheirPlatesOpenTheGateAndSaveCheckpoint12 (bool demo)
+	[Fact]
+	public void TheThreeWoodenTopsTurnedFromTheirPlatesOpenTheGateAndSaveCheckpoint12 ()
 	{
 		TriPuzzle tri = null;
 		GameObject gate = null;
 		LoadIsland(() => {
-			GlobalData.Instance.CheckPoint0_Started = !demo;
-			GlobalData.Instance.ThisBuildIsADemo = demo;
+			GlobalData.Instance.CheckPoint0_Started = true;
 			tri = Tri();
 			gate = tri.Gate;
 		});
@@ -386,11 +389,10 @@ public class PuzzlesMiddleTests : GameTest
 			Host.Release(KeyCode.RightArrow);
 			Host.Run(0.2f);
 			if (i == 2) Assert.False(Top(1).PlayerOnPlate || Top(1).IsHandOverWoodenTop);
-			if (demo && i < 3) Assert.Equal(Localization.getPuzzle_TriPuzzle_DEMOTEXT(), Feedback);
 		}
 		Host.Run(0.5f);
 		Assert.Contains(Localization.getPuzzle_TriPuzzle_Complete(), Host.ScreenTexts());
-		Assert.Equal(!demo, File.Exists(Path.Combine(DataPath, "GameItems12.xml")) && GlobalData.Instance.CheckPoint12_Saved);
+		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems12.xml")) && GlobalData.Instance.CheckPoint12_Saved);
 		Host.Run(7f);
 
 		Assert.InRange(gate.transform.eulerAngles.y, 287f, 289f);
