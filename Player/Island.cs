@@ -27,7 +27,9 @@ public static partial class Scenes
 		MouseLook bodyLook = player.AddComponent<MouseLook>();
 		player.AddComponent<AudioSource>();
 		Script<PlayerInputController>(player);
-		GameObject cameraGo = Obj("Camera", 0f, 0.8f, 0f, player);
+		GameObject cameraPivot = Obj("Camera Pivot", 0f, 0.8f, 0f, player);
+		Script<PlayerCameraHeadMover>(cameraPivot);
+		GameObject cameraGo = Obj("Camera", 0f, 0f, 0f, cameraPivot);
 		cameraGo.tag = "MainCamera";
 		cameraGo.layer = 9;
 		Camera camera = cameraGo.AddComponent<Camera>();
@@ -126,7 +128,20 @@ public static partial class Scenes
 		graphics.GUICamera.gameObject.AddComponent<NoiseAndGrain>();
 		// The checkpoint loader: its Start comes after those of the objects above (the journal's file location,
 		// the inventory, the puzzles on their holders, whose Starts reset flags it sets), in the scene's order
-		Script<ProcessCheckPoints>("__Scene Logic");
+		ProcessCheckPoints loader = Script<ProcessCheckPoints>("__Scene Logic");
+		// the demo build's narrations, where the prologue's stand, with their subtitle lines and backdrop
+		GUITexture narrationBackground = Picture("NarrationBackground", 0.5f, 0f, 370, 215, hud);
+		narrationBackground.color = new Color(0.5f, 0.5f, 0.5f, 0f);
+		narrationBackground.enabled = false;
+		GameObject textLine = Host.Prefab("TextElement");
+		textLine.AddComponent<GUIText>();
+		textLine.AddComponent<TextElement>();
+		NarrationExcerpt02 demoNarration2 = Script<NarrationExcerpt02>(loader.BETAVO2Prefab = Host.Prefab("BetaVO2"));
+		demoNarration2.TextElementPrefab = textLine;
+		demoNarration2.Text = new GameObject[13];
+		NarrationExcerpt03 demoNarration3 = Script<NarrationExcerpt03>(loader.BETAVO3Prefab = Host.Prefab("BetaVO3"));
+		demoNarration3.TextElementPrefab = textLine;
+		demoNarration3.Text = new GameObject[12];
 		GameObject audioEvents = Obj("__Audio Events");
 		Script<AudioSourcesNotNarration>(audioEvents);
 		Script<InGameMusic>(audioEvents);
