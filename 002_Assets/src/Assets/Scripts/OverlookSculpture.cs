@@ -13,6 +13,7 @@ public class OverlookSculpture : MonoBehaviour
 	public float RotateTime = 10f;
 	private bool _changeFOV;
 	private bool _moveSculptureCam;
+	private bool _sculptureRotationStarted;
 	public CharacterMotor CharacterMotorScript;
 	private PuzzleLightController PuzzleLightControllerScript;
 	private readonly Hashtable _sculptRotateHT = new Hashtable();
@@ -52,7 +53,8 @@ public class OverlookSculpture : MonoBehaviour
 		if(LookingThroughSculpture)
 		{
 			CharacterMotorScript.canControl = false;
-			_rotateSculpture = true;
+			if(!_sculptureRotationStarted)
+				_rotateSculpture = true;
 			PlayerCam.enabled = false;
 			OverlookCam.enabled = true;			
 		}
@@ -108,6 +110,7 @@ public class OverlookSculpture : MonoBehaviour
 	{
 		//Stop the sculpture rotating in the update() function
 		_rotateSculpture = false;
+		_sculptureRotationStarted = true;
 		//Rotate our sculpture using the Hash table
 		iTween.RotateBy(SculptureGO, _sculptRotateHT);
 		//wait for the sculpture to rotate

@@ -159,6 +159,7 @@ public class Spinner_Puzzle : MonoBehaviour
 				
 				_puzzleFeedbacktextScript.Txt = Localization.getAchievement7();
 				_puzzleFeedbacktextScript.ShowTextCentre = true;
+			}
 
 				GlobalData.Instance.CheckPoint5_Available = true;
 				
@@ -191,7 +192,6 @@ public class Spinner_Puzzle : MonoBehaviour
 					}
 					
 				}
-			}
 		}
 	}
 

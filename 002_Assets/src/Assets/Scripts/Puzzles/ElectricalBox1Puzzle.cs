@@ -68,7 +68,7 @@ public class ElectricalBox1Puzzle : MonoBehaviour
 
     void Update()
     {
-        if (IsTheElectricityEnabled)
+        if (IsTheElectricityEnabled && !_changeLightColor)
         {
             _color = Color.Lerp(_color, Color.red, Time.deltaTime);
             Material1.color = _color;

@@ -1,0 +1,609 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The prologue's puzzles (Z1-Z9), solved from the player's clicks, keys and time in the Island level
+// from the Player's loader, each with its puzzle script on its holder and its parts within reach.
+public class PuzzlesPrologueTests : GameTest
+{
+	static readonly Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
+
+	// A new game, as the checkpoint screen starts it
+	public PuzzlesPrologueTests () { GlobalData.Instance.CheckPoint0_Started = true; }
+
+	// A part within reach, in its own direction from the player's eye.
+	static GameObject Part (string name, float angle)
+	{
+		GameObject go = new GameObject(name);
+		go.transform.position = Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
+		go.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;
+		go.AddComponent<MeshRenderer>();
+		return go;
+	}
+
+	static GameObject Collectable (string name, float angle)
+	{
+		GameObject go = Part(name, angle);
+		go.tag = "highlightable";
+		go.AddComponent<rotateobject>();
+		Item item = go.AddComponent<Item>();
+		item.OriginalMaterial = item.RimShadedMaterial = Host.Material(name);
+		return go;
+	}
+
+	static T Holder<T> (string name) where T : Component { return GameObject.Find(name).AddComponent<T>(); }
+
+	static AudioSource Sound (GameObject go, float seconds)
+	{
+		AudioSource source = go.AddComponent<AudioSource>();
+		source.clip = Host.Clip(go.name, seconds);
+		return source;
+	}
+
+	static RayCastingAndPicking Picking { get { return GameObject.Find("__Player Logic").GetComponent<RayCastingAndPicking>(); } }
+
+	static GameObject FeedbackPrefab { get { return Picking.PuzzleFeedbackTextPrefab; } }
+
+	// The newest feedback text: two made in one frame both stay, as each destroys only the one before
+	static string Feedback { get { return ((PuzzleFeedbackText)Object.FindObjectsOfType(typeof(PuzzleFeedbackText)).Last()).guiText.text; } }
+
+	static CharacterMotor Motor { get { return GameObject.Find("Player").GetComponent<CharacterMotor>(); } }
+
+	// The "checkpoint reached" banner
+	static GameObject Banner ()
+	{
+		GameObject banner = Host.Prefab("CheckPointReached");
+		banner.AddComponent<GUITexture>();
+		banner.AddComponent<CheckPointReached>();
+		return banner;
+	}
+
+	static bool BannerShown { get { return Object.FindObjectsOfType(typeof(CheckPointReached)).Length > 0; } }
+
+	// Aims, then clicks the other button: while it is down, RayCastingAndPicking keeps the ray it had
+	static void RightClickOn (string name)
+	{
+		Camera.main.transform.LookAt(GameObject.Find(name).transform.position);
+		Host.Step();
+		Host.Click(Screen.width / 2f, Screen.height / 2f, 1);
+	}
+
+	static int Carried { get { return GameObject.Find("__Player Logic").GetComponent<Inventory>().GetTotalItemsNumber(); } }
+
+	static CirclularHandler Handler { get { return (CirclularHandler)Object.FindObjectsOfType(typeof(CirclularHandler)).Single(); } }
+
+	// A click on the handler once its pill has come round, when it points down or elsewhere
+	static void ClickHandler (bool pointingDown)
+	{
+		Transform pill = Handler.PillGo.transform;
+		System.Func<bool> down = () => pill.eulerAngles.x >= 70f && pill.eulerAngles.x <= 90f;
+		Assert.True(Host.RunUntil(() => !down(), 5f));
+		if (pointingDown) Assert.True(Host.RunUntil(down, 5f));
+		Host.Tap(KeyCode.Mouse0);
+	}
+
+	// The player fills the generator from the jerry can and turns its handle round
+	static void StartGenerator ()
+	{
+		Program.ClickOn("Generator Jerry Can");
+		Program.ClickOn("Old Generator");
+		CirclularHandler handler = Handler;
+		for (int i = 0; i < 10 && !handler.PuzzleComplete; i++) ClickHandler(true);
+		Assert.True(handler.PuzzleComplete);
+		Host.Step();
+	}
+
+	// A lamp the generator lights: its glass is the second material
+	static SpinnerLights Lamp (string name)
+	{
+		GameObject go = new GameObject(name);
+		go.AddComponent<MeshRenderer>().sharedMaterials = new[] { Host.Material(name), Host.Material(name + "Glass") };
+		SpinnerLights lamp = go.AddComponent<SpinnerLights>();
+		lamp.BulbLight = new GameObject(name + "Bulb").AddComponent<Light>();
+		return lamp;
+	}
+
+	static PuzzleLightController CompletionLights ()
+	{
+		PuzzleLightController lights = new GameObject("PuzzleCompletionLight").AddComponent<PuzzleLightController>();
+		lights.Light1 = new GameObject("PuzzleLight1").AddComponent<Light>();
+		lights.Light2 = new GameObject("PuzzleLight2").AddComponent<Light>();
+		lights.Light3 = new GameObject("PuzzleLight3").AddComponent<Light>();
+		lights.Material1 = Host.Material("PuzzleLight1");
+		lights.Material2 = Host.Material("PuzzleLight2");
+		lights.Material3 = Host.Material("PuzzleLight3");
+		return lights;
+	}
+
+	static ElectricalBox1Puzzle ElectricalBox ()
+	{
+		ElectricalBox1Puzzle box = Holder<ElectricalBox1Puzzle>("ElectricBox1Puzzle");
+		box.Handle = Part("ElectricalBox1", -60f);
+		box.Gate = Part("ElectricalBox1Gate", -90f);
+		box.HandleAudioSource = Sound(box.Handle, 1f);
+		box.GateAudioSource = Sound(box.Gate, 1f);
+		box.SparksPrefab = Host.Prefab("Sparks");
+		box.Light1 = box.gameObject.AddComponent<Light>();
+		box.Material1 = Host.Material("ElectricalBox1Light");
+		return box;
+	}
+
+	// Generator 1 with its jerry can, and what it powers: the electrical box, two street lamps and the spinner holders
+	static Generator_Puzzle Generator ()
+	{
+		Generator_Puzzle puzzle = Holder<Generator_Puzzle>("GeneratorPuzzle");
+		puzzle.Generator = Part("Old Generator", 0f);
+		puzzle.GeneratorScript = puzzle.Generator.AddComponent<Generator>();
+		puzzle.GeneratorScript.Body = new GameObject("GeneratorBody");
+		puzzle.GeneratorScript.HandlePivot = new GameObject("GeneratorHandle");
+		puzzle.EngineRunningSound = Sound(puzzle.Generator, 5f);
+		puzzle.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+		puzzle.CheckPointReachedPrefab = Banner();
+		Collectable("Generator Jerry Can", 30f);
+		ElectricalBox();
+		Lamp("StreetLamp1").gameObject.tag = "EnvironmentLamps";
+		Lamp("StreetLamp2").gameObject.tag = "EnvironmentLamps";
+		for (int i = 1; i <= 4; i++) Lamp("SpinnerHolder" + i);
+		new GameObject("SpinnerHolderLight").AddComponent<Light>().enabled = false;
+		return puzzle;
+	}
+
+	static OverlookSculpture Overlook ()
+	{
+		OverlookSculpture overlook = Holder<OverlookSculpture>("OverlookPuzzle");
+		overlook.SculptureGO = Part("Sculpture01_Top", 0f);
+		overlook.PlayerCam = GameObject.Find("Camera").camera;
+		overlook.OverlookCam = new GameObject("OverlookCam").AddComponent<Camera>();
+		overlook.OverlookCam.enabled = false;
+		overlook.CharacterMotorScript = Motor;
+		overlook.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+		CompletionLights();
+		return overlook;
+	}
+
+	// The sundial beside the sculpture: its plinth, the gnomon to find, the reset handle and the time shown near it
+	static SundialPuzzle Sundial ()
+	{
+		OverlookSculpture overlook = Overlook();
+		SundialPuzzle sundial = overlook.gameObject.AddComponent<SundialPuzzle>();
+		GameObject plinth = Part("SundialPlinth", -45f);
+		sundial.SundialShadowCatcher = Collectable("SundialShadowCatcher", 45f);
+		sundial.SundialResetter = Part("SundialPlinth_resetHandle", -90f);
+		sundial.SundialTimeText = new GameObject("SundialTimeText").AddComponent<GUIText>();
+		SundialTextFade fade = sundial.SundialTimeText.gameObject.AddComponent<SundialTextFade>();
+		fade.PlayerTransform = GameObject.Find("Player").transform;
+		fade.PlinthTransform = plinth.transform;
+		sundial.OverlookSculptureScript = overlook;
+		sundial.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+		sundial.CheckPointReachedPrefab = Banner();
+		return sundial;
+	}
+
+	// Four barrels to find and four slots for them, behind the player; generator 1 in front
+	static Spinner_Puzzle Spinners (params int[] requirement)
+	{
+		Spinner_Puzzle spinners = Holder<Spinner_Puzzle>("SpinnerPuzzle");
+		spinners.GeneratorPuzzleScript = Generator();
+		GameObject[] barrels = new GameObject[4], slots = new GameObject[4];
+		for (int i = 0; i < 4; i++) {
+			barrels[i] = Collectable("Spinner" + (i + 1), 110f + 20f * i);
+			slots[i] = Part("Slot" + (i + 1), -110f - 20f * i);
+			slots[i].GetComponent<BoxCollider>().size = Vector3.one * 0.2f;
+		}
+		spinners.SpinnerBarrel1 = barrels[0]; spinners.SpinnerBarrel2 = barrels[1];
+		spinners.SpinnerBarrel3 = barrels[2]; spinners.SpinnerBarrel4 = barrels[3];
+		spinners.Slot1 = slots[0]; spinners.Slot2 = slots[1]; spinners.Slot3 = slots[2]; spinners.Slot4 = slots[3];
+		spinners.SpinnerHolder1 = GameObject.Find("SpinnerHolder1"); spinners.SpinnerHolder2 = GameObject.Find("SpinnerHolder2");
+		spinners.SpinnerHolder3 = GameObject.Find("SpinnerHolder3"); spinners.SpinnerHolder4 = GameObject.Find("SpinnerHolder4");
+		spinners.Spinner1Requirement = requirement[0]; spinners.Spinner2Requirement = requirement[1];
+		spinners.Spinner3Requirement = requirement[2]; spinners.Spinner4Requirement = requirement[3];
+		spinners.AirAudioSource = Sound(spinners.gameObject, 3f);
+		spinners.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+		spinners.CheckPointReachedPrefab = Banner();
+		CompletionLights();
+		return spinners;
+	}
+
+	static void TurnSpinner (Spinner_Puzzle spinners, int n, int turns)
+	{
+		for (int i = 0; i < turns; i++) {
+			Program.ClickOn("Spinner" + n);
+			Assert.True(Host.RunUntil(() => spinners.CanWeTurnSpinner, 3f));
+		}
+	}
+
+	static Bridge_A_Puzzle BridgeA ()
+	{
+		Bridge_A_Puzzle bridge = Holder<Bridge_A_Puzzle>("BridgeAPuzzle");
+		bridge.Bridge = new GameObject("BridgeA");
+		bridge.Wheel = Part("BridgeWheel", 60f);
+		bridge.Handle = Collectable("ValveHandle", -30f);
+		Part("ValveHandleBase", 30f);
+		bridge.AudioSource = Sound(bridge.Wheel, 1f);
+		bridge.AirEscapingAudioSource = Sound(bridge.Bridge, 1f);
+		bridge.PipesKnockingClip = Host.Clip("PipesKnocking", 2f);
+		bridge.BridgeSound01 = Host.Clip("BridgeSound01", 5f);
+		bridge.BridgeSound02 = Host.Clip("BridgeSound02", 5f);
+		bridge.InvisibleWallBlocker = new GameObject("InvisibleWallBlocker");
+		bridge.BirdProloguePosition = new GameObject("BirdProloguePosition").transform;
+		bridge.BirdProloguePosition.position = new Vector3(100f, 20f, -40f);
+		bridge.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+		bridge.CheckPointReachedPrefab = Banner();
+		return bridge;
+	}
+
+	void AssertCheckpointSaved (int n)
+	{
+		Assert.True(File.Exists(Path.Combine(DataPath, "JC" + n + ".xml")));
+		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems" + n + ".xml")));
+		Assert.Equal(1, PlayerPrefs.GetInt("CheckPoint" + n + "_Available"));
+		Assert.True(BannerShown);
+	}
+
+	static void AssertRan ()
+	{
+		Assert.Empty(Host.Exceptions);
+	}
+
+	[Fact]
+	public void TheWalkingStickSteadiesThePlayerAndReachesCheckpoint1 ()
+	{
+		WalkingStickPuzzle stick = null;
+		LoadIsland(() => {
+			stick = Holder<WalkingStickPuzzle>("WalkingStickPuzzle");
+			stick.CheckPointReachedPrefab = Banner();
+			stick.PlayerCameraMoverScript = GameObject.Find("Camera").AddComponent<PlayerCameraHeadMover>();
+			stick.CharacterMotorScript = Motor;
+			Part("WalkingStickGround", 0f).AddComponent<Item>();
+		});
+		Host.Step();
+
+		Program.ClickOn("WalkingStickGround");
+
+		Assert.True(stick.WalkingStickFound && GlobalData.Instance.CheckPoint1_Saved);
+		AssertCheckpointSaved(1);
+		Assert.False(stick.PlayerCameraMoverScript.BobEnabled);
+		Assert.Equal(2.13f, Motor.movement.maxForwardSpeed);
+		Assert.Equal(1.395f, Motor.movement.maxSidewaysSpeed);
+		Assert.True(GameObject.Find("WalkingStickHand").renderer.enabled);
+		Assert.Null(GameObject.Find("WalkingStickGround"));
+		AssertRan();
+	}
+
+	[Fact]
+	public void TheShedKeysOpenTheDoorWithItsSoundsAndReachCheckpoint2 ()
+	{
+		Wood_Shed_Puzzle shed = null;
+		GameObject door = null;
+		LoadIsland(() => {
+			shed = Holder<Wood_Shed_Puzzle>("WoodShedPuzzle");
+			shed.CheckPointReachedPrefab = Banner();
+			shed.PuzzleFeedbackTextPrefab = FeedbackPrefab;
+			shed.WoodShedAudioSource = Sound(shed.gameObject, 1f);
+			shed.CreakingDoorClip = Host.Clip("Creak", 2f);
+			shed.Door = door = Part("Old Shed 01_Door", 30f);
+			Collectable("Wood Shed Keys", -30f);
+		});
+		Host.Step();
+
+		Program.ClickOn("Wood Shed Keys");
+		Program.ClickOn("Old Shed 01_Door");
+		Host.Step();
+		Assert.Equal(Localization.getPuzzle_WoodShed_Complete(), Feedback);
+		AssertCheckpointSaved(2);
+		Host.Run(0.2f);
+		Assert.Equal(1, shed.WoodShedAudioSource.Plays);
+		Host.Run(2f);
+		Assert.Equal("Creak", shed.WoodShedAudioSource.clip.name);
+		Assert.Equal(2, shed.WoodShedAudioSource.Plays);
+		Host.Run(3.1f);
+		Assert.Equal(0.32f * 360f, door.transform.eulerAngles.y, 1);
+		Assert.NotNull(door.collider);
+		Host.Run(1f);
+
+		Assert.Null(door.collider);
+		Assert.Null(GameObject.Find("WoodShedPuzzle"));
+		AssertRan();
+	}
+
+	[Fact]
+	public void AHandlerClickOffTheMarkStartsItAgainAndEscapeLetsGo ()
+	{
+		Generator_Puzzle generator = null;
+		LoadIsland(() => generator = Generator());
+		Host.Step();
+		Program.ClickOn("Generator Jerry Can");
+		Program.ClickOn("Old Generator");
+		CirclularHandler handler = Handler;
+		TextMesh count = handler.TextGo.GetComponent<TextMesh>();
+		Assert.False(Motor.canControl);
+
+		ClickHandler(true);
+		Assert.Equal("1 / 5", count.text);
+		Assert.Equal(280f, handler.RotationSpeed);
+		ClickHandler(false);
+		Assert.Equal("0 / 5", count.text);
+		Assert.Equal(200f, handler.RotationSpeed);
+		Host.Tap(KeyCode.Escape);
+
+		Assert.True(Motor.canControl && GameObject.Find("Camera").GetComponent<MouseLook>().enabled);
+		Assert.False(Picking.IsPuzzleHandlerVisible || Picking._checkForCircularHandler);
+		Assert.Equal("", Picking._puzzleHandleName);
+		Assert.False(GameObject.Find("Pause Menu").GetComponent<LeaveThisIsland_NEW>().MenuShowing);
+		Host.Run(4.1f);
+		Assert.True(handler == null);
+		Assert.False(generator.PuzzleComplete);
+		Assert.Equal(1, Carried);
+		AssertRan();
+	}
+
+	// Nothing in the game's code spawns the horizontal handler: it is played as its prefab comes in.
+	[Fact]
+	public void TheHorizontalHandlerCountsClicksAtItsEndsAndGoesWhenDone ()
+	{
+		LoadIsland();
+		Host.Step();
+		HorizontalHandler handler = ((GameObject)Object.Instantiate(Picking.HorizontalPuzzleHandlePrefab)).GetComponent<HorizontalHandler>();
+		Transform pill = handler.PillGo.transform;
+		TextMesh count = handler.TextGo.GetComponent<TextMesh>();
+		System.Func<bool> atAnEnd = () => Mathf.Abs(pill.position.x) >= 0.24f;
+
+		Assert.True(Host.RunUntil(atAnEnd, 5f));
+		Host.Tap(KeyCode.Mouse0);
+		Assert.Equal("1 / 5", count.text);
+		Assert.True(Host.RunUntil(() => !atAnEnd(), 5f));
+		Host.Tap(KeyCode.Mouse0);
+		Assert.Equal("0 / 5", count.text);
+		Assert.Equal(1f, handler.MoveSpeed);
+		for (int i = 0; i < 10 && !handler.PuzzleComplete; i++) {
+			Assert.True(Host.RunUntil(() => !atAnEnd(), 5f));
+			Assert.True(Host.RunUntil(atAnEnd, 5f));
+			Host.Tap(KeyCode.Mouse0);
+		}
+
+		Assert.Equal(Localization.getComplete(), count.text);
+		Host.Run(4.1f);
+		Assert.True(handler == null);
+		AssertRan();
+	}
+
+	[Fact]
+	public void TheGeneratorStartsPowersTheBoxAndLightsTheLampsAtCheckpoint3 ()
+	{
+		Generator_Puzzle generator = null;
+		LoadIsland(() => generator = Generator());
+		Host.Step();
+		Program.ClickOn("Old Generator");
+		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
+
+		StartGenerator();
+		Host.Step();
+		Assert.True(generator.PuzzleComplete && generator.GeneratorScript.Running);
+		Assert.True(GameObject.Find("ElectricBox1Puzzle").GetComponent<ElectricalBox1Puzzle>().IsTheElectricityEnabled);
+		Assert.Equal(Localization.getThe_Old_Engine_Grinds_Into_Life(), Feedback);
+		Assert.Equal(1, generator.EngineRunningSound.Plays);
+		AssertCheckpointSaved(3);
+		Assert.Null(generator.Generator.collider);
+		Assert.False(GameObject.Find("StreetLamp1").GetComponent<SpinnerLights>().BulbLight.enabled);
+		Host.Run(3.1f);
+
+		foreach (string lamp in new[] { "StreetLamp1", "StreetLamp2", "SpinnerHolder1", "SpinnerHolder4" }) {
+			GameObject go = GameObject.Find(lamp);
+			Assert.Equal(new Color(1f, 1f, 0.8f), go.renderer.sharedMaterials[1].color);
+			Assert.Equal(1.5f, go.GetComponent<SpinnerLights>().BulbLight.intensity);
+		}
+		Assert.True(GameObject.Find("SpinnerHolderLight").light.enabled);
+		Assert.True(generator.GeneratorScript.HandlePivot.transform.eulerAngles != Vector3.zero);
+		AssertRan();
+	}
+
+	[Fact]
+	public void TheBoxLeverWorksOnlyWithPowerAndThenOpensTheGate ()
+	{
+		ElectricalBox1Puzzle box = null;
+		LoadIsland(() => {
+			Generator();
+			box = GameObject.Find("ElectricBox1Puzzle").GetComponent<ElectricalBox1Puzzle>();
+		});
+		Host.Step();
+		Program.ClickOn("ElectricalBox1");
+		Assert.Equal(Localization.getPuzzle_ElectricalBox_NoElec(), Feedback);
+		Host.Run(2f);
+		Assert.Equal(180f, box.Handle.transform.eulerAngles.z, 1);
+		Host.Run(2f);
+		Assert.Equal(0f, box.Handle.transform.eulerAngles.z, 1);
+		Program.ClickOn("ElectricalBox1Gate");
+		Assert.Equal(Localization.getThe_Gate_Wont_Open(), Feedback);
+
+		StartGenerator();
+		Host.Run(5f);
+		Assert.True(box.Light1.enabled);
+		Assert.Equal(Color.red, box.Light1.color);
+		Assert.True(box.Light1.intensity > 0.7f);
+		Program.ClickOn("ElectricalBox1");
+		Assert.Equal(Localization.getPuzzle_ElectricalBox_Handle(), Feedback);
+		Assert.Null(box.Handle.collider);
+		Host.Run(2.1f);
+		Assert.True(box.PuzzleComplete);
+		Assert.NotNull(GameObject.Find("ElectricalBox1 Sparks"));
+		Assert.Equal(1, box.HandleAudioSource.Plays);
+		Host.Run(8f);
+		Assert.True(box.Light1.color.g > 0.99f && box.Light1.color.r < 0.01f);
+
+		Program.ClickOn("ElectricalBox1Gate");
+		Assert.Equal(Localization.getPuzzle_ElectricalBox_Gate_Open(), Feedback);
+		Assert.Equal(1, box.GateAudioSource.Plays);
+		Host.Run(7.1f);
+		Assert.Equal(270f, box.Gate.transform.eulerAngles.y, 1);
+		Assert.Null(GameObject.Find("ElectricBox1Puzzle"));
+		AssertRan();
+	}
+
+	[Fact]
+	public void LookingThroughTheSculptureTurnsItAndARightClickAfterwardsComesBack ()
+	{
+		OverlookSculpture overlook = null;
+		LoadIsland(() => overlook = Overlook());
+		Host.Step();
+		Camera playerCam = overlook.PlayerCam;
+
+		Program.ClickOn("Sculpture01_Top");
+		Host.Step();
+		Assert.False(Motor.canControl || playerCam.enabled);
+		Assert.True(overlook.OverlookCam.enabled);
+		GameObject hint = GameObject.Find("FeedbackText");
+		Host.Run(3f);
+		Assert.Same(hint, GameObject.Find("FeedbackText"));
+		Assert.Equal(Localization.getPuzzle_Overlook_QuitInfo(), Feedback);
+		Host.Tap(KeyCode.Mouse1);
+		Assert.True(overlook.OverlookCam.enabled);
+
+		Host.Run(7f);
+		Assert.Equal(0.29f * 360f, overlook.SculptureGO.transform.eulerAngles.y, 1);
+		Assert.Equal(0.6f, overlook.OverlookCam.transform.position.z, 3);
+		Assert.True(overlook.OverlookCam.fieldOfView < 25f);
+		Host.Tap(KeyCode.Mouse1);
+		Assert.True(Motor.canControl && playerCam.enabled);
+		Assert.False(overlook.OverlookCam.enabled);
+		Host.Run(5f);
+
+		Light light2 = GameObject.Find("PuzzleLight2").light;
+		Assert.True(light2.enabled && light2.intensity > 1.4f);
+		Assert.Equal(Color.red, light2.color);
+		AssertRan();
+	}
+
+	[Fact]
+	public void TheGnomonSetAtTenPastTenOrTwentyTwoSolvesTheSundialAtCheckpoint4 ()
+	{
+		SundialPuzzle sundial = null;
+		LoadIsland(() => sundial = Sundial());
+		Host.Step();
+		Program.ClickOn("SundialPlinth");
+		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
+		Program.ClickOn("SundialShadowCatcher");
+		Program.ClickOn("SundialPlinth");
+		Assert.True(sundial.OverlookSculptureScript.IsSextantAttachedToPlinth);
+		Host.Run(2f);
+		Assert.True(sundial.SundialTimeText.enabled && sundial.SundialTimeText.material.color.a == 1f);
+
+		Program.ClickOn("SundialShadowCatcher");
+		Assert.True(Host.RunUntil(() => sundial.CanWeTurnSpinner, 2f));
+		Assert.Equal(sundial.InformationText + "00:10", sundial.SundialTimeText.text);
+		Program.ClickOn("SundialPlinth_resetHandle");
+		Host.Run(5.1f);
+		Assert.Equal(sundial.InformationText + "00:00", sundial.SundialTimeText.text);
+		Assert.Equal(Localization.getPuzzle_Sundial_Reset(), Feedback);
+		for (int i = 0; i < 11; i++) {
+			Assert.False(sundial.PuzzleComplete);
+			RightClickOn("SundialShadowCatcher");
+			Assert.True(Host.RunUntil(() => sundial.CanWeTurnSpinner, 2f));
+		}
+
+		Assert.Equal(Localization.getPuzzle_Sundial_UseMouse1() + "\n22:10", sundial.SundialTimeText.text);
+		Assert.True(sundial.PuzzleComplete);
+		Host.Step();
+		Assert.Null(sundial.SundialShadowCatcher.collider);
+		Assert.Null(sundial.SundialResetter.collider);
+		Assert.Equal(Localization.getPuzzle_Sundial_Distant_Click(), Feedback);
+		AssertCheckpointSaved(4);
+		Host.Run(1f);
+		Assert.Equal(Color.red, GameObject.Find("PuzzleLight1").light.color);
+		AssertRan();
+	}
+
+	[Fact]
+	public void TheSpinnersTurnedToTheirPlacesWithThePowerOnReachCheckpoint5 ()
+	{
+		Spinner_Puzzle spinners = null;
+		LoadIsland(() => spinners = Spinners(1, 2, 0, 1));
+		Host.Step();
+		Program.ClickOn("Slot1");
+		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
+		for (int i = 1; i <= 4; i++) Program.ClickOn("Spinner" + i);
+		for (int i = 1; i <= 4; i++) Program.ClickOn("Slot" + i);
+		Assert.Same(spinners.Slot3.transform, spinners.SpinnerBarrel3.transform.parent);
+		TurnSpinner(spinners, 4, 1);
+		TurnSpinner(spinners, 2, 2);
+		TurnSpinner(spinners, 1, 1);
+		Assert.Equal(0.3333f * 2 * 360f, spinners.SpinnerBarrel2.transform.eulerAngles.y, 0);
+		Assert.False(spinners.PuzzleComplete);
+
+		StartGenerator();
+		TurnSpinner(spinners, 4, 1);
+		Assert.False(spinners.PuzzleComplete);
+		TurnSpinner(spinners, 4, 2);
+		Host.Step();
+
+		Assert.True(spinners.PuzzleComplete && AchievementData.Instance.FLASHING_LIGHTS);
+		Assert.Equal(Localization.getAchievement7(), Feedback);
+		AssertCheckpointSaved(5);
+		Assert.Null(spinners.SpinnerBarrel1.collider);
+		Assert.Null(spinners.Slot4.collider);
+		Assert.Equal(1, spinners.AirAudioSource.Plays);
+		Host.Run(2.1f);
+		Assert.Equal(Localization.getPuzzle_Spinner_Complete(), Feedback);
+		Host.Run(5f);
+		Color glass = spinners.SpinnerHolder2.renderer.sharedMaterials[1].color;
+		Assert.True(glass.g > 0.9f && glass.r < 0.2f);
+		Assert.True(GameObject.Find("PuzzleLight3").light.enabled);
+		AssertRan();
+	}
+
+	[Fact]
+	public void ReplayedFromCheckpoint4TheSpinnersSaveCheckpoint5AgainThoughTheAchievementIsWon ()
+	{
+		AchievementData.Instance.FLASHING_LIGHTS = true;
+		GlobalData.Instance.CheckPoint0_Started = false;
+		GlobalData.Instance.CheckPoint4_Started = true;
+		GlobalData.Instance.CheckPoint5_Saved = true;
+		Spinner_Puzzle spinners = null;
+		LoadIsland(() => spinners = Spinners(1, 0, 0, 0));
+		Host.Step();
+		StartGenerator();
+		Program.ClickOn("Spinner1");
+		Program.ClickOn("Slot1");
+		TurnSpinner(spinners, 1, 1);
+
+		Assert.True(spinners.PuzzleComplete);
+		AssertCheckpointSaved(5);
+		AssertRan();
+	}
+
+	[Fact]
+	public void TheValveHandleLowersTheBridgeAtCheckpoint6 ()
+	{
+		Bridge_A_Puzzle bridge = null;
+		LoadIsland(() => bridge = BridgeA());
+		Host.Step();
+		Program.ClickOn("ValveHandleBase");
+		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
+		Program.ClickOn("ValveHandle");
+		Program.ClickOn("ValveHandleBase");
+		Host.Step();
+
+		Assert.True(bridge.PuzzleComplete);
+		Assert.Equal(Color.white, bridge.Wheel.renderer.material.color);
+		Assert.Equal(Localization.getThe_Bridge_Wakes_From_Its_Slumber(), Feedback);
+		Assert.Equal(new Vector3(100f, 20f, -40f), GlobalData.Instance.BirdsPosition);
+		Assert.False(GlobalData.Instance.BirdsFollow);
+		AssertCheckpointSaved(6);
+		Assert.Null(bridge.Wheel.collider);
+		Assert.Null(bridge.Handle.collider);
+		Assert.Equal("Bumped Specular", bridge.Handle.renderer.material.shader.name);
+		Host.Run(10.6f);
+		Assert.Equal(270f, bridge.Wheel.transform.eulerAngles.z, 1);
+		Assert.Equal("BridgeSound02", bridge.AirEscapingAudioSource.clip.name);
+		Host.Run(45f);
+		Assert.Equal(0.178f * 360f, bridge.Bridge.transform.eulerAngles.y, 1);
+		Assert.Equal(10, bridge.AirEscapingAudioSource.Plays);
+		Host.Run(1f);
+
+		Assert.True(AchievementData.Instance.LOWERED_BRIDGE);
+		Assert.Equal(Localization.getAchievement13(), Feedback);
+		Assert.Null(GameObject.Find("InvisibleWallBlocker"));
+		Assert.Null(GameObject.Find("BridgeAPuzzle"));
+		AssertRan();
+	}
+}
