@@ -101,7 +101,9 @@ public static partial class Scenes
 		settings.EnableDraggingRigidBodies = true;
 		Script<Postprocessor>(gameLogic);
 		Script<WorldItems>(gameLogic);
-		Obj("__Scene Logic");
+		// The checkpoint loader: its Start comes after those of the objects above (the journal's file location,
+		// the inventory, the puzzles on their holders, whose Starts reset flags it sets), in the scene's order
+		Script<ProcessCheckPoints>("__Scene Logic");
 		GameObject audioEvents = Obj("__Audio Events");
 		Script<AudioSourcesNotNarration>(audioEvents);
 		Script<InGameMusic>(audioEvents);
@@ -123,6 +125,36 @@ public static partial class Scenes
 		menu.audioSource1 = player.audio;
 		menu.audioSource2 = cameraGo.audio;
 		picking._leaveTheIslandText_NEW = menu;
+
+		// What a replay of a checkpoint looks up besides the puzzles: the swing, the flock of birds and the
+		// places it flies to, and the checkpoint 11 trigger on Mulligan's Slope, where a replay of checkpoint 11
+		// puts the player (tall, as the player walks on no ground here)
+		Script<PlayRepeatWithDelay>(Obj("Swing")).gameObject.AddComponent<AudioSource>();
+		Script<MyBirdFollow>("BirdGroup");
+		for (int i = 1; i <= 3; i++) {
+			Obj("BirdTriggerPosition" + i);
+			Obj("BirdTrigger" + i);
+		}
+		GameObject checkpoint11 = Obj("Checkpoint11", 77.26f, 17.43f, -214.83f);
+		checkpoint11.AddComponent<MeshRenderer>();
+		BoxCollider volume = checkpoint11.AddComponent<BoxCollider>();
+		volume.isTrigger = true;
+		volume.size = new Vector3(8f, 30f, 8f);
+		Script<CheckPoint11>(checkpoint11).CheckPointReachedPrefab = CheckPointReachedPrefab();
+	}
+
+	// The "Checkpoint reached" banner, as its prefab holds it.
+	static GameObject CheckPointReachedPrefab ()
+	{
+		GameObject banner = Host.Prefab("CheckPointReached");
+		banner.transform.position = new Vector3(0.5f, 0.85f, 0f);
+		banner.transform.localScale = Vector3.zero;
+		GUITexture picture = banner.AddComponent<GUITexture>();
+		picture.texture = Host.Texture("CheckpointReached", 512, 64);
+		picture.pixelInset = new Rect(-256f, -32f, 512f, 64f);
+		picture.color = new Color(0.5f, 0.5f, 0.5f, 0f);
+		banner.AddComponent<CheckPointReached>();
+		return banner;
 	}
 
 	// The examine caption: an English and an Irish line that fade in and out.
