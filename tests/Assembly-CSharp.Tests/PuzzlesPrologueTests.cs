@@ -552,12 +552,9 @@ public class PuzzlesPrologueTests : GameTest
 	}
 
 	[Fact]
-	public void ReplayedFromCheckpoint4TheSpinnersSaveCheckpoint5AgainThoughTheAchievementIsWon ()
+	public void WithTheirAchievementWonBeforeTheSpinnersStillReachCheckpoint5 ()
 	{
 		AchievementData.Instance.FLASHING_LIGHTS = true;
-		GlobalData.Instance.CheckPoint0_Started = false;
-		GlobalData.Instance.CheckPoint4_Started = true;
-		GlobalData.Instance.CheckPoint5_Saved = true;
 		Spinner_Puzzle spinners = null;
 		LoadIsland(() => spinners = Spinners(1, 0, 0, 0));
 		Host.Step();
@@ -567,6 +564,7 @@ public class PuzzlesPrologueTests : GameTest
 		TurnSpinner(spinners, 1, 1);
 
 		Assert.True(spinners.PuzzleComplete);
+		Assert.Equal(1, AchievementData.Instance.ACHIEVEMENTS_FOUND);
 		AssertCheckpointSaved(5);
 		AssertRan();
 	}
