@@ -277,13 +277,12 @@ public class PuzzlesPrologueTests : GameTest
 		Wood_Shed_Puzzle shed = null;
 		GameObject door = null;
 		LoadIsland(() => {
-			shed = Holder<Wood_Shed_Puzzle>("WoodShedPuzzle");
+			shed = GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>();
 			shed.CheckPointReachedPrefab = Banner();
 			shed.PuzzleFeedbackTextPrefab = FeedbackPrefab;
 			shed.WoodShedAudioSource = Sound(shed.gameObject, 1f);
 			shed.CreakingDoorClip = Host.Clip("Creak", 2f);
 			shed.Door = door = Part("Old Shed 01_Door", 30f);
-			Collectable("Wood Shed Keys", -30f);
 		});
 		Host.Step();
 
