@@ -138,6 +138,14 @@ public class LocalizedTests : GameTest
 		Assert.Equal("A glass-fronted wooden lid", Localization.getPuzzle_Semaphore_GlassLid());
 	}
 
+	[Fact]
+	public void ANarrationLineIsInTheChosenLanguage ()
+	{
+		Assert.Equal("on me. I can feel myself teetering on the", Localization.getNarration03_Line09());
+		Choose(Language.SPANISH);
+		Assert.Equal("atrapando a mí. Puedo sentirme titubear al", Localization.getNarration03_Line09());
+	}
+
 	[Theory]
 	[InlineData(Language.ENGLISH, "thanks for the superb voice acting")]
 	[InlineData(Language.FRENCH, "un grand merci pour la superbe interprétation des voix")]
