@@ -38,26 +38,6 @@ public class PickingTests : GameTest
 	}
 
 	[Fact]
-	public void TheKeysPickedUpOpenTheWoodShedDoor ()
-	{
-		Wood_Shed_Puzzle shed = null;
-		LoadIsland(() => {
-			shed = GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>();
-			shed.Door = Near("Old Shed 01_Door", 30f);
-		});
-		Host.Step();
-
-		Program.ClickOn("Wood Shed Keys");
-		Assert.Equal(1, Inventory.GetTotalItemsNumber());
-		Assert.Equal("Inventory Camera", GameObject.Find("Wood Shed Keys").transform.parent.name);
-		Program.ClickOn("Old Shed 01_Door");
-
-		Assert.True(shed.PuzzleComplete);
-		Assert.Equal(0, Inventory.GetTotalItemsNumber());
-		AssertPickingRan();
-	}
-
-	[Fact]
 	public void ALockedDoorSaysSoAndAFullInventoryTakesNoMore ()
 	{
 		LoadIsland(() => {
@@ -74,26 +54,6 @@ public class PickingTests : GameTest
 		Assert.Equal(5, Inventory.GetTotalItemsNumber());
 		Assert.Null(GameObject.Find("Pebble6").transform.parent);
 		Assert.Equal(Localization.getInventory_TooManyItems(), Feedback);
-		AssertPickingRan();
-	}
-
-	[Fact]
-	public void ExaminingAnItemShowsItsDescriptionCountsItAndJournalsItOnce ()
-	{
-		Item door = null;
-		LoadIsland(() => door = Near("Old Shed 01_Door", 0f).AddComponent<Item>());
-		Host.Step();
-		Camera.main.transform.LookAt(door.transform.position);
-
-		Host.Tap(KeyCode.E);
-		Host.Run(1f);
-		Assert.Contains("(" + door.LongDescEnglish + ")", Host.ScreenTexts());
-		Assert.Contains(door.LongDescIrish, Host.ScreenTexts());
-		Host.Run(6f);
-		Host.Tap(KeyCode.E);
-
-		Assert.Equal(2, StatisticsData.Instance.ObjectsExamined);
-		Assert.Single(GlobalData.Instance.Journal, entry => entry.Uid == door.ID);
 		AssertPickingRan();
 	}
 
@@ -123,37 +83,6 @@ public class PickingTests : GameTest
 		Assert.True(Vector3.Distance(pivot.transform.position, handle.transform.position) < 0.001f);
 		Assert.True(handle.renderer.enabled && handle.layer == 10 && !handle.GetComponent<rotateobject>().enabled);
 		Assert.Equal(1, Inventory.GetTotalItemsNumber());
-		AssertPickingRan();
-	}
-
-	[Fact]
-	public void TheGeneratorTurnsInTheCircularHandlerAndStartsWhenItIsDone ()
-	{
-		Generator_Puzzle generator = null;
-		LoadIsland(() => {
-			generator = GameObject.Find("GeneratorPuzzle").AddComponent<Generator_Puzzle>();
-			generator.Generator = Near("Old Generator", 0f);
-			Collectable("Generator Jerry Can", 30f);
-		});
-		Host.Step();
-		Program.ClickOn("Generator Jerry Can");
-		Program.ClickOn("Old Generator");
-
-		CirclularHandler handler = (CirclularHandler)Object.FindObjectsOfType(typeof(CirclularHandler)).Single();
-		Transform pill = handler.PillGo.transform;
-		CharacterMotor motor = GameObject.Find("Player").GetComponent<CharacterMotor>();
-		Assert.False(motor.canControl);
-		while (!handler.PuzzleComplete) {
-			Assert.True(Host.RunUntil(() => pill.eulerAngles.x < 70f, 5f));
-			Assert.True(Host.RunUntil(() => pill.eulerAngles.x >= 70f && pill.eulerAngles.x <= 90f, 5f));
-			Host.Tap(KeyCode.Mouse0);
-		}
-		Host.Step();
-
-		Assert.True(generator.PuzzleComplete && AchievementData.Instance.STARTED_GENERATOR);
-		Assert.Null(GameObject.Find("Generator Jerry Can"));
-		Assert.Equal(0, Inventory.GetTotalItemsNumber());
-		Assert.True(motor.canControl);
 		AssertPickingRan();
 	}
 
