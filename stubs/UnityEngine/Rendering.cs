@@ -181,7 +181,7 @@ namespace UnityEngine
 			return transform.position + transform.rotation * (Local(position) * position.z);
 		}
 
-		public Vector3 WorldToScreenPoint (Vector3 position)
+		internal Vector3 WorldToScreenPoint (Vector3 position)
 		{
 			Vector3 local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
 			float tan = (float)Math.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
