@@ -9,25 +9,30 @@ public class Inventory : MonoBehaviour
 	public bool ShowInventoryBool;
 	// Seconds since the player last browsed the open inventory; the label fades out after _labelSecs
 	public float InventoryOpenTimer;
-	// The HUD label that names the highlighted item
-	public FadeGuiTexture_Bool InventoryLabel;
 
 	private List<Item> _items;
 	private float _labelSecs = 3f;
+	// The HUD label that names the highlighted item
+	private FadeGuiTexture_Bool _inventoryLabel;
 
 	void Awake()
 	{
 		_items = new List<Item>();
 	}
 
+	void Start()
+	{
+		_inventoryLabel = GameObject.Find("__Player Logic").GetComponent<InGameKeys>()._fadeInventoryLabel;
+	}
+
 	void Update()
 	{
-		if (ShowInventoryBool && InventoryLabel != null && InventoryLabel.ShowText)
+		if (ShowInventoryBool && _inventoryLabel != null && _inventoryLabel.ShowText)
 		{
 			InventoryOpenTimer += Time.deltaTime;
 			if (InventoryOpenTimer >= _labelSecs)
 			{
-				InventoryLabel.ShowText = false;
+				_inventoryLabel.ShowText = false;
 			}
 		}
 	}
@@ -91,9 +96,9 @@ public class Inventory : MonoBehaviour
 		{
 			SetItemVisible(item, false);
 		}
-		if (InventoryLabel != null)
+		if (_inventoryLabel != null)
 		{
-			InventoryLabel.ShowText = false;
+			_inventoryLabel.ShowText = false;
 		}
 	}
 
@@ -106,10 +111,10 @@ public class Inventory : MonoBehaviour
 		}
 		SelectIndex = index;
 		InventoryOpenTimer = 0;
-		if (InventoryLabel != null)
+		if (_inventoryLabel != null)
 		{
-			InventoryLabel.guiText.text = _items[index].LongDescEnglish;
-			InventoryLabel.ShowText = true;
+			_inventoryLabel.guiText.text = _items[index].LongDescEnglish;
+			_inventoryLabel.ShowText = true;
 		}
 	}
 
