@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -50,6 +51,19 @@ public abstract class GameTest : IDisposable
 	{
 		LoadLevel("Island");
 		if (build != null) Host.Build(build);
+	}
+
+	// Winds the circular handler: a click each time its pill points down, until it is done.
+	protected static void WindTheHandler ()
+	{
+		CirclularHandler handler = (CirclularHandler)UnityEngine.Object.FindObjectsOfType(typeof(CirclularHandler)).Single();
+		Transform pill = handler.PillGo.transform;
+		while (!handler.PuzzleComplete) {
+			Assert.True(Host.RunUntil(() => pill.eulerAngles.x < 70f, 5f));
+			Assert.True(Host.RunUntil(() => pill.eulerAngles.x >= 70f && pill.eulerAngles.x <= 90f, 5f));
+			Host.Tap(KeyCode.Mouse0);
+		}
+		Host.Step();
 	}
 
 	protected static T Add<T> (string name) where T : Component

@@ -56,19 +56,6 @@ public class PuzzlesLateTests : GameTest
 		AssertAt(Quaternion.Euler(euler) * Vector3.up, t.rotation * Vector3.up);
 	}
 
-	// Clicks each time the circular handler's pill points down, until the handler is done.
-	static void TurnTheHandler ()
-	{
-		CirclularHandler handler = (CirclularHandler)Object.FindObjectsOfType(typeof(CirclularHandler)).Single();
-		Transform pill = handler.PillGo.transform;
-		while (!handler.PuzzleComplete) {
-			Assert.True(Host.RunUntil(() => pill.eulerAngles.x < 70f, 5f));
-			Assert.True(Host.RunUntil(() => pill.eulerAngles.x >= 70f && pill.eulerAngles.x <= 90f, 5f));
-			Host.Tap(KeyCode.Mouse0);
-		}
-		Host.Step();
-	}
-
 	// The shallow grave's gate and lock, and the tri-puzzle plinth, on the "WellPuzzle" holder.
 	static WellShallowGraveGate ShallowGrave ()
 	{
@@ -113,7 +100,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 		Program.ClickOn("Generator Jerry Can 4");
 		Program.ClickOn("Old Generator 4");
-		TurnTheHandler();
+		WindTheHandler();
 
 		Assert.True(generator.PuzzleComplete && generator.GeneratorScript.Running && generator.EngineRunningSound.Plays == 1);
 		Assert.True(generator.Generator.collider == null && ItemsCarried == 0);

@@ -65,19 +65,6 @@ public class PuzzlesMiddleTests : GameTest
 		Host.Run(0.1f);
 	}
 
-	// Turns the circular handler: a click each time its pill points down, until it is done.
-	static void Wind ()
-	{
-		CirclularHandler handler = (CirclularHandler)Object.FindObjectsOfType(typeof(CirclularHandler)).Single();
-		Transform pill = handler.PillGo.transform;
-		while (!handler.PuzzleComplete) {
-			Assert.True(Host.RunUntil(() => pill.eulerAngles.x < 70f, 5f));
-			Assert.True(Host.RunUntil(() => pill.eulerAngles.x >= 70f && pill.eulerAngles.x <= 90f, 5f));
-			Host.Tap(KeyCode.Mouse0);
-		}
-		Host.Step();
-	}
-
 	static void Aim (Vector3 target)
 	{
 		Camera.main.transform.LookAt(target);
@@ -268,7 +255,7 @@ public class PuzzlesMiddleTests : GameTest
 	{
 		Program.ClickOn("Generator Jerry Can 2");
 		Program.ClickOn("Old Generator 2");
-		Wind();
+		WindTheHandler();
 		Host.Run(5f);
 	}
 
@@ -446,7 +433,7 @@ public class PuzzlesMiddleTests : GameTest
 		Program.ClickOn("gramaphoneTurnTable");
 		Assert.True(gramophone.IsVinylRecordInPlace);
 		Program.ClickOn("gramaphoneWinder");
-		Wind();
+		WindTheHandler();
 		Assert.True(gramophone.ReadyToPlay && !gramophone.IsGramaphoneWoundUp);
 		Assert.False(music.isPlaying);
 		Program.ClickOn("gramaphoneOn");
@@ -488,7 +475,7 @@ public class PuzzlesMiddleTests : GameTest
 		Assert.Equal(Localization.getThis_Is_Not_The_Right_Object(), Feedback);
 		Program.ClickOn("Generator Jerry Can 3");
 		Program.ClickOn("Old Generator 3");
-		Wind();
+		WindTheHandler();
 		Host.Run(2f);
 
 		Assert.True(generator.PuzzleComplete && dock.Running && generator.EngineRunningSound.isPlaying);
