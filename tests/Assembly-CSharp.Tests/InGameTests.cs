@@ -167,6 +167,7 @@ public class InGameTests : GameTest
 
 		Quaternion facing = Find("Player").transform.rotation;
 		Near(facing * new Vector3(0.7071f, 0f, 0.7071f), Find("Player").GetComponent<CharacterMotor>().inputMoveDirection);
+		Near(facing * Vector3.forward, Camera.main.transform.rotation * Vector3.forward);
 		Vector3 walked = Quaternion.Inverse(facing) * (Find("Player").transform.position - start);
 		Assert.Equal(walked.x, walked.z, 3);
 		Assert.Equal("LeavesSoundClip", footsteps.AudioSource.clip.name);
