@@ -38,7 +38,8 @@ namespace UnityEngine
 			}
 		}
 
-		// Slab test in the box's own space; the hit's texture coordinate is its place across the box's x and z.
+		// Slab test in the box's own space; a ray that starts inside passes through, as in Unity. The hit's
+		// texture coordinate is its place across the box's x and z.
 		internal override bool Raycast (Ray ray, out float distance, out Vector2 uv)
 		{
 			distance = 0;
@@ -60,8 +61,8 @@ namespace UnityEngine
 				tMax = Math.Min(tMax, t2);
 				if (tMin > tMax) return false;
 			}
-			if (tMax < 0) return false;
-			distance = Math.Max(tMin, 0);
+			if (tMin < 0) return false;
+			distance = tMin;
 			Vector3 hit = o + d * distance;
 			uv = new Vector2(hh[0] > 0 ? hit.x / (2 * hh[0]) + 0.5f : 0.5f, hh[2] > 0 ? hit.z / (2 * hh[2]) + 0.5f : 0.5f);
 			return true;
@@ -95,9 +96,8 @@ namespace UnityEngine
 			if (disc < 0) return false;
 			float sq = (float)Math.Sqrt(disc);
 			float t = -b - sq;
-			if (t < 0) t = -b + sq;
-			if (t < 0) return false;
-			distance = c <= 0 ? 0 : t;
+			if (c <= 0 || t < 0) return false;
+			distance = t;
 			return true;
 		}
 	}

@@ -321,7 +321,8 @@ public class InGameTests : GameTest
 	[Fact]
 	public void ClickingTheKeysPutsThemInTheInventoryThatTheIKeyShowsAndHides ()
 	{
-		LoadIsland();
+		// standing inside the checkpoint-11 volume (until its trigger goes, at the end of the click's frame)
+		LoadIsland(() => Find("Checkpoint11").transform.position = Find("Player").transform.position);
 		GameObject keys = Find("Wood Shed Keys");
 		Program.ClickOn("Wood Shed Keys");
 		Inventory inventory = Logic<Inventory>();
