@@ -129,7 +129,9 @@ public static partial class Scenes
 		// The checkpoint loader: its Start comes after those of the objects above (the journal's file location,
 		// the inventory, the puzzles on their holders, whose Starts reset flags it sets), in the scene's order
 		ProcessCheckPoints loader = Script<ProcessCheckPoints>("__Scene Logic");
-		// the demo build's narrations, where the prologue's stand, with their subtitle lines and backdrop
+		// the demo build's narrations, where the prologue's stand, with their subtitle lines, backdrop and English voice
+		// (outlasting the lines), and their trigger boxes 6 and 50 m ahead of the demo start, the second reached once the
+		// first one's lines are gone (tall, as the player walks on no ground here)
 		GUITexture narrationBackground = Picture("NarrationBackground", 0.5f, 0f, 370, 215, hud);
 		narrationBackground.color = new Color(0.5f, 0.5f, 0.5f, 0f);
 		narrationBackground.enabled = false;
@@ -139,9 +141,19 @@ public static partial class Scenes
 		NarrationExcerpt02 demoNarration2 = Script<NarrationExcerpt02>(loader.BETAVO2Prefab = Host.Prefab("BetaVO2"));
 		demoNarration2.TextElementPrefab = textLine;
 		demoNarration2.Text = new GameObject[13];
+		demoNarration2.NarrationAudioClip = Host.Clip("ENGLISH_VO2", 20f);
+		demoNarration2.transform.position = new Vector3(85.53f, 17.44f, -216.33f);
+		BoxCollider narrationBox2 = demoNarration2.gameObject.AddComponent<BoxCollider>();
+		narrationBox2.isTrigger = true;
+		narrationBox2.size = new Vector3(4f, 30f, 4f);
 		NarrationExcerpt03 demoNarration3 = Script<NarrationExcerpt03>(loader.BETAVO3Prefab = Host.Prefab("BetaVO3"));
 		demoNarration3.TextElementPrefab = textLine;
 		demoNarration3.Text = new GameObject[12];
+		demoNarration3.NarrationAudioClip = Host.Clip("ENGLISH_VO3", 20f);
+		demoNarration3.transform.position = new Vector3(109.76f, 17.44f, -253.07f);
+		BoxCollider narrationBox3 = demoNarration3.gameObject.AddComponent<BoxCollider>();
+		narrationBox3.isTrigger = true;
+		narrationBox3.size = new Vector3(4f, 30f, 4f);
 		GameObject audioEvents = Obj("__Audio Events");
 		Script<AudioSourcesNotNarration>(audioEvents);
 		Script<InGameMusic>(audioEvents);

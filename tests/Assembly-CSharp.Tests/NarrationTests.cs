@@ -165,6 +165,24 @@ public class NarrationTests : GameTest
 		Assert.Contains(Line(typeof(NarrationExcerpt02), 1), Host.ScreenTexts());
 	}
 
+	// The demo build: walking ahead from its start, the player enters excerpt 02 and then 03, whose English
+	// voices play under their subtitles, not ducked with the level's sounds.
+	[Fact]
+	public void InTheDemoWalkingAheadPlaysExcerptTwoThenThree ()
+	{
+		GlobalData.Instance.ThisBuildIsADemo = true;
+		LoadIsland();
+		Host.Run(0.6f);
+		Host.Press(KeyCode.W);
+		foreach (Type type in new[] { typeof(NarrationExcerpt02), typeof(NarrationExcerpt03) }) {
+			Assert.True(Host.RunUntil(() => Host.ScreenTexts().Contains(Line(type, 1)), 35f));
+			Assert.Equal("ENGLISH_VO" + type.Name.Substring(17), Player.audio.clip.name);
+			Assert.True(Player.audio.isPlaying && Player.audio.volume == 1f);
+			Assert.True(GameObject.Find("__Audio Events").GetComponent<AudioSourcesNotNarration>().LowerAudioVolumes);
+		}
+		Assert.Empty(Host.Exceptions);
+	}
+
 	// In English the scene's clip plays; every line fades in to yellow in turn, fades out after
 	// FadeOutTime and destroys itself; the excerpt goes when the voice is over (01, which has none,
 	// when its background has faded). The fade-out starts once, not every frame after (S37).
