@@ -535,6 +535,11 @@ public class InGameTests : GameTest
 		Host.Run(4.1f);
 		Assert.Equal(1.06f, stats.transform.position.y, 3);
 		Assert.False(stats.guiText.enabled);
+
+		// the time line counts the hours past sixty (S14)
+		StatisticsData.Instance.TimePlayingSeconds = 61 * 3600 + 5;
+		Assert.True(Host.RunUntil(() => stats.guiText.text.StartsWith(Localization.getStats_Time_Exploring()), 60f));
+		Assert.Equal("Time spent exploring = 61 hours, 0 minutes and 5 seconds", stats.guiText.text);
 	}
 
 	[Fact]

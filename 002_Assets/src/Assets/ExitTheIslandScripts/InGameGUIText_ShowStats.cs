@@ -99,7 +99,7 @@ public class InGameStatsShow : MonoBehaviour
 		else if (statType == StatType.TIME_PLAYED_SECONDS)
 		{
 		    int iTime = StatisticsData.Instance.TimePlayingSeconds + StatisticsData.Instance.TimePlayingSeconds_Local;
-		    int Hours = iTime / 60 / 60 % 60;
+		    int Hours = iTime / 60 / 60;
 		    int Mins = iTime / 60 % 60;
 		    int Sec = iTime % 60;			 
 			result = Localization.getStats_Time_Exploring() + Hours + " " + Localization.getStats_Hours() + ", " + Mins + " " + Localization.getStats_Minutes_And() + " " + Sec + " " + Localization.getStats_Seconds();
