@@ -466,11 +466,22 @@ public class FrontEndTests : GameTest
 		Assert.Equal(1, PlayerPrefs.GetInt("LanguageIndex"));
 	}
 
+	// P1: the system language counts only until a language is chosen, English too
 	[Fact]
-	public void OnAFrenchSystemTheFirstRunIsInFrench ()
+	public void OnAGermanSystemTheFirstRunIsInGermanUntilEnglishIsChosen ()
 	{
-		Host.SystemLanguage = SystemLanguage.French;
+		Host.SystemLanguage = SystemLanguage.German;
 		Boot();
-		Assert.Equal("Paramètres", Text("Settings").text);
+		Assert.Equal("Einstellungen", Text("Settings").text);
+		Program.ClickOn("Settings");
+		To("Settings");
+		Program.ClickOn("LanguageLeftArrow");
+		Program.ClickOn("LanguageLeftArrow");
+		Program.ClickOn("Language SET");
+		Program.ClickOn("ConfirmationButton");
+		Host.Step();
+		Program.ClickOn("Back");
+		To("Main Menu");
+		Assert.Equal("Settings", Text("Settings").text);
 	}
 }

@@ -304,7 +304,7 @@ public static class FileIO
 	public static void ReadLanguage()
 	{
 		int @int = PlayerPrefs.GetInt("LanguageIndex");
-		if (@int == 0)
+		if (!PlayerPrefs.HasKey("LanguageIndex"))
 		{
 			string text = Application.systemLanguage.ToString();
 			if (text.Equals("French"))
