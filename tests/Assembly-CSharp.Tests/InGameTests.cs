@@ -832,6 +832,7 @@ public class InGameTests : GameTest
 		Program.ClickOn("Secret1_Postcard");
 		Host.Run(0.5f);
 		Assert.True(AchievementData.Instance.SECRET1_FOUND);
+		Assert.Equal(1, StatisticsData.Instance.SecretsFound);
 		Assert.Contains(Localization.getStBrigidsCrossFound_Part1() + " 1 " + Localization.getStBrigidsCrossFound_Part2() + " 5 " + Localization.getSecretsFoune_Part3(), Host.ScreenTexts());
 		Assert.True(card.MR.enabled && card.CrosshairFaderTextureBool.CameraTrackPlaying);
 		Assert.False(picking.CanWeExamineAnObject || motor.canControl || card.MouseLook2.enabled);

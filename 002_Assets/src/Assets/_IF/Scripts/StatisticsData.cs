@@ -18,7 +18,12 @@ public class StatisticsData
 	public int FootStepsTaken;
 	public float KMsWalked;
 	public int ObjectsExamined;
-	public int SecretsFound;
+
+	// The secret postcards found, as the achievements count them
+	public int SecretsFound
+	{
+		get { return AchievementData.Instance.HOW_MANY_SECRETS_FOUND; }
+	}
 
 	// Seconds played before this session, and in this session (added to the total on quit)
 	public int TimePlayingSeconds;
