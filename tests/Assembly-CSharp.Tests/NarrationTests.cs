@@ -522,7 +522,7 @@ public class NarrationTests : GameTest
 
 	// The ending, from the player's click on the letter to Rachel: the flythrough over the island with
 	// the letter and the cards; any key after 80 s of the closing views clears the game's progress,
-	// saves the statistics and goes back to the intro.
+	// saves the statistics (with the 277 s the ending has played) and goes back to the intro.
 	[Fact]
 	public void TheEndingFliesOverTheIslandAndAKeyReturnsToTheIntro ()
 	{
@@ -563,7 +563,7 @@ public class NarrationTests : GameTest
 		Assert.Empty(GlobalData.Instance.Journal);
 		Assert.Equal(0, Item.staticNumber);
 		Assert.False(GlobalData.Instance.CheckPoint16_Started);
-		Assert.Equal(50, PlayerPrefs.GetInt("TimePlayingSeconds1"));
+		Assert.Equal(50 + 277, PlayerPrefs.GetInt("TimePlayingSeconds1"));
 		Assert.Empty(Host.Exceptions);
 	}
 

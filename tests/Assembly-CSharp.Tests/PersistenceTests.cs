@@ -363,4 +363,22 @@ public class PersistenceTests : GameTest
 		Assert.Contains("Number of Journal Items Loaded: 0", Host.Log);
 		Assert.DoesNotContain("File does not exist", Host.Log);
 	}
+
+	// F9, P1: the Player run twice. A new game walks forward for 9 s and quits; the next run's statistics screen
+	// shows a footstep for each step of the footstep sounds (one every 0.45 s and a frame), the distance walked
+	// (less the two frames before the walk is noticed) and the 13.5 s spent in the Island (from its load to the
+	// pause menu).
+	[Fact]
+	public void TheStepsDistanceAndTimeOfANewGameAreShownOnTheStatisticsScreenOfTheNextRun ()
+	{
+		Program.Play(new StringReader("wait 30\nclick Explore the island\nwait 6\nclick Checkpoint_Prologue_StartingPoint\nwait 1\nclick ConfirmationButton\n"
+			+ "wait 5\nhold W\nwait 9\nrelease W\nwait 1\nkey Escape\nwait 1\nclick Quit\nwait 1\nclick ConfirmationButton\n"), new StringWriter());
+		float walked = Vector3.Distance(new Vector3(157.89f, 6.17f, -53.67f), GameObject.Find("Player").transform.position);
+
+		Restart();
+		Program.Play(new StringReader("wait 30\nclick Statistics\nwait 3\n"), new StringWriter());
+		Assert.Equal("Footsteps taken = 19", GameObject.Find("Statistic_1").guiText.text);
+		Assert.Equal(walked / 1000f, float.Parse(GameObject.Find("Statistic_2").guiText.text.Substring(20)), 0.0005f);
+		Assert.Equal("Time spent exploring = 0 hours 0 minutes and 13 seconds", GameObject.Find("Statistic_3").guiText.text);
+	}
 }

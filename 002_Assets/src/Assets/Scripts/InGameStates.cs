@@ -8,6 +8,7 @@ public class InGameStates : MonoBehaviour
 	}
 	
 	public GameState CurrentGameState;
+	private float _secondsPlayed;
 	
 	void Awake()
 	{
@@ -20,6 +21,9 @@ public class InGameStates : MonoBehaviour
 		{
 		case GameState.PLAYING:
 			Time.timeScale = 1.0f;
+			_secondsPlayed += Time.deltaTime;
+			StatisticsData.Instance.TimePlayingSeconds_Local += (int)_secondsPlayed;
+			_secondsPlayed %= 1f;
 			break;
 		case GameState.PAUSED:
 			Time.timeScale = 0.0f;

@@ -9,6 +9,7 @@ public class FootFallSoundProcessor : MonoBehaviour
     private int _splatResWidth;
     private int _splatResHeight;
     private Color _splatColor;
+    private Vector3 _lastPosition;
     
     // media clips
     public AudioSource AudioSource;
@@ -49,6 +50,8 @@ public class FootFallSoundProcessor : MonoBehaviour
     void Update()
     {
         ProcessRayCast();
+        if (_inGameKeysScript.AreWeWalking) StatisticsData.Instance.KMsWalked += Vector3.Distance(PlayerGO.transform.position, _lastPosition) / 1000f;
+        _lastPosition = PlayerGO.transform.position;
         if (_inGameKeysScript.AreWeWalking && _playFootStepsBool) StartCoroutine(PlayFootStepSounds(DelayBetweenSteps));
     }
 
@@ -122,6 +125,7 @@ public class FootFallSoundProcessor : MonoBehaviour
     private IEnumerator PlayFootStepSounds(float footStepDelay)
     {
         _playFootStepsBool = false;
+        StatisticsData.Instance.FootStepsTaken++;
         int clip = FindSoundClip();
         
         switch (clip)
