@@ -537,6 +537,11 @@ public class InGameTests : GameTest
 		Host.Run(4.1f);
 		Assert.Equal(1.06f, stats.transform.position.y, 3);
 		Assert.False(stats.guiText.enabled);
+
+		// the time line counts the hours past sixty (S14)
+		StatisticsData.Instance.TimePlayingSeconds = 61 * 3600 + 5;
+		Assert.True(Host.RunUntil(() => stats.guiText.text.StartsWith(Localization.getStats_Time_Exploring()), 60f));
+		Assert.StartsWith("Time spent exploring = 61 hours, 0 minutes and ", stats.guiText.text);
 	}
 
 	[Fact]
@@ -829,6 +834,7 @@ public class InGameTests : GameTest
 		Program.ClickOn("Secret1_Postcard");
 		Host.Run(0.5f);
 		Assert.True(AchievementData.Instance.SECRET1_FOUND);
+		Assert.Equal(1, StatisticsData.Instance.SecretsFound);
 		Assert.Contains(Localization.getStBrigidsCrossFound_Part1() + " 1 " + Localization.getStBrigidsCrossFound_Part2() + " 5 " + Localization.getSecretsFoune_Part3(), Host.ScreenTexts());
 		Assert.True(card.MR.enabled && card.CrosshairFaderTextureBool.CameraTrackPlaying);
 		Assert.False(picking.CanWeExamineAnObject || motor.canControl || card.MouseLook2.enabled);
