@@ -66,6 +66,19 @@ public abstract class GameTest : IDisposable
 		Host.Step();
 	}
 
+	// Clicks the horizontal handler each time its pill reaches an end, until it is done.
+	protected static void WindTheHorizontalHandler ()
+	{
+		HorizontalHandler handler = (HorizontalHandler)UnityEngine.Object.FindObjectsOfType(typeof(HorizontalHandler)).Single();
+		Transform pill = handler.PillGo.transform;
+		while (!handler.PuzzleComplete) {
+			Assert.True(Host.RunUntil(() => Mathf.Abs(pill.position.x) < 0.24f, 5f));
+			Assert.True(Host.RunUntil(() => Mathf.Abs(pill.position.x) >= 0.24f, 5f));
+			Host.Tap(KeyCode.Mouse0);
+		}
+		Host.Step();
+	}
+
 	protected static T Add<T> (string name) where T : Component
 	{
 		return new GameObject(name).AddComponent<T>();

@@ -337,16 +337,20 @@ public class PuzzlesPrologueTests : GameTest
 		AssertRan();
 	}
 
-	// Nothing in the game's code spawns the horizontal handler: it is played as its prefab comes in.
+	// Placing the valve handle brings up the horizontal handler; done, it lowers bridge A and lets the player go.
 	[Fact]
 	public void TheHorizontalHandlerCountsClicksAtItsEndsAndGoesWhenDone ()
 	{
-		LoadIsland();
+		Bridge_A_Puzzle bridge = null;
+		LoadIsland(() => bridge = BridgeA());
 		Host.Step();
-		HorizontalHandler handler = ((GameObject)Object.Instantiate(Picking.HorizontalPuzzleHandlePrefab)).GetComponent<HorizontalHandler>();
+		Program.ClickOn("ValveHandle");
+		Program.ClickOn("ValveHandleBase");
+		HorizontalHandler handler = (HorizontalHandler)Object.FindObjectsOfType(typeof(HorizontalHandler)).Single();
 		Transform pill = handler.PillGo.transform;
 		TextMesh count = handler.TextGo.GetComponent<TextMesh>();
 		System.Func<bool> atAnEnd = () => Mathf.Abs(pill.position.x) >= 0.24f;
+		Assert.False(Motor.canControl || bridge.LowerBridgeBool);
 
 		Assert.True(Host.RunUntil(atAnEnd, 5f));
 		Host.Tap(KeyCode.Mouse0);
@@ -355,13 +359,11 @@ public class PuzzlesPrologueTests : GameTest
 		Host.Tap(KeyCode.Mouse0);
 		Assert.Equal("0 / 5", count.text);
 		Assert.Equal(1f, handler.MoveSpeed);
-		for (int i = 0; i < 10 && !handler.PuzzleComplete; i++) {
-			Assert.True(Host.RunUntil(() => !atAnEnd(), 5f));
-			Assert.True(Host.RunUntil(atAnEnd, 5f));
-			Host.Tap(KeyCode.Mouse0);
-		}
+		WindTheHorizontalHandler();
 
 		Assert.Equal(Localization.getComplete(), count.text);
+		Assert.True(bridge.PuzzleComplete && Motor.canControl && GameObject.Find("Camera").GetComponent<MouseLook>().enabled);
+		Assert.False(Picking.IsPuzzleHandlerVisible || Picking._checkForHorizontalHandler);
 		Host.Run(4.1f);
 		Assert.True(handler == null);
 		AssertRan();
@@ -578,6 +580,7 @@ public class PuzzlesPrologueTests : GameTest
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 		Program.ClickOn("ValveHandle");
 		Program.ClickOn("ValveHandleBase");
+		WindTheHorizontalHandler();
 		Host.Step();
 
 		Assert.True(bridge.PuzzleComplete);

@@ -214,7 +214,14 @@ public partial class RayCastingAndPicking : MonoBehaviour
 		}
 		else if (go.name.Equals("ValveHandleBase") && !_bridgeAPuzzle.PuzzleComplete)
 		{
-			_bridgeAPuzzle.LowerBridgeBool = PlaceItem(_bridgeAPuzzle.IsHandleFound, GameObject.Find("ValveHandle"), go, true);
+			//the valve handle's crank: CheckForHorizontalHandler lowers the bridge
+			if (PlaceItem(_bridgeAPuzzle.IsHandleFound, GameObject.Find("ValveHandle"), go, true))
+			{
+				GameObject handlerGO = (GameObject)Instantiate(HorizontalPuzzleHandlePrefab);
+				_horizontalPuzzleHandleLocalScript = handlerGO.GetComponent<HorizontalHandler>();
+				_checkForHorizontalHandler = true;
+				HoldPlayer();
+			}
 		}
 		else if (go.name.Equals("Bridge2HandlePivot") && !_bridge2PuzzleScript.IsHandleInPlace)
 		{
@@ -571,9 +578,14 @@ public partial class RayCastingAndPicking : MonoBehaviour
 		_circlularHandlerLocalScript = handlerGO.GetComponent<CirclularHandler>();
 		_puzzleHandleName = puzzleHandleName;
 		PuzzleHandleInventoryObject = inventoryObject;
-		IsPuzzleHandlerVisible = true;
 		_checkForCircularHandler = true;
+		HoldPlayer();
+	}
 
+	// While a crank handler is up the clicks go to it, and the player stands still
+	void HoldPlayer()
+	{
+		IsPuzzleHandlerVisible = true;
 		CharacterMotorScript.canControl = false;
 		MouseLook1.enabled = false;
 		MouseLook2.enabled = false;

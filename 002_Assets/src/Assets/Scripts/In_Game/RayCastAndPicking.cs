@@ -6,6 +6,12 @@ public partial class RayCastingAndPicking : MonoBehaviour {
 	{
 		if(_horizontalPuzzleHandleLocalScript.PuzzleComplete)
 		{
+			_bridgeAPuzzle.LowerBridgeBool = true;
+			
+			CharacterMotorScript.canControl = true;
+			MouseLook1.enabled = true;
+			MouseLook2.enabled = true;
+			
 			_checkForHorizontalHandler = false;
 			_puzzleHandleName = string.Empty;
 			_inGameMusicScript.PlayCymbal = true;
