@@ -479,6 +479,7 @@ public class PuzzlesMiddleTests : GameTest
 		Host.Run(2f);
 
 		Assert.True(generator.PuzzleComplete && dock.Running && generator.EngineRunningSound.isPlaying);
+		Assert.Equal(1, Picking.GetComponent<Inventory>().GetTotalItemsNumber());
 		Assert.Null(generator.Generator.collider);
 		Assert.Contains("Generator 3 started", Host.Log);
 		Assert.True(dock.SpotLights.All(l => l.enabled));

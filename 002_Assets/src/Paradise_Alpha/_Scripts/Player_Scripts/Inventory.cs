@@ -45,17 +45,19 @@ public class Inventory : MonoBehaviour
 		}
 	}
 
-	// Takes out the first item of this name: it has been used
+	// Takes out the item of this name that has been used: the first of that name, or of the jerry cans, which all
+	// bear one name, the one whose turning RayCastingAndPicking stopped as its generator started
 	public void RemoveItem(string name)
 	{
-		for (int i = 0; i < _items.Count; i++)
+		int index = _items.FindIndex(item => item != null && item.Name == name && !item.GetComponent<rotateobject>().enabled);
+		if (index < 0)
 		{
-			if (_items[i] != null && _items[i].Name == name)
-			{
-				_items[i].InUse = true;
-				_items.RemoveAt(i);
-				break;
-			}
+			index = _items.FindIndex(item => item != null && item.Name == name);
+		}
+		if (index >= 0)
+		{
+			_items[index].InUse = true;
+			_items.RemoveAt(index);
 		}
 		ClampSelectIndex();
 	}
