@@ -442,6 +442,13 @@ public class PuzzlesMiddleTests : GameTest
 		Assert.True(music.isPlaying);
 		Assert.True(AchievementData.Instance.SWEET_MUSIC);
 		Assert.Equal(Localization.getAchievement8(), Feedback);
+		Program.ClickOn("gramaphoneOn");
+		Host.Step();
+		Assert.False(music.isPlaying);
+		Program.ClickOn("gramaphoneOn");
+		Host.Step();
+		Assert.True(music.isPlaying);
+		Assert.Equal(1, AchievementData.Instance.ACHIEVEMENTS_FOUND);
 		AssertRan();
 	}
 

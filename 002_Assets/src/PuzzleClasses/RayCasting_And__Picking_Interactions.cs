@@ -108,7 +108,7 @@ public partial class RayCastingAndPicking : MonoBehaviour
 		{
 			if (_gramaphoneAPuzzleScript.ReadyToPlay)
 			{
-				_gramaphoneAPuzzleScript.IsGramaphoneOn = true;
+				_gramaphoneAPuzzleScript.IsGramaphoneOn = !_gramaphoneAPuzzleScript.IsGramaphoneOn;
 				Achievement(ref AchievementData.Instance.SWEET_MUSIC, Localization.getAchievement8());
 			}
 			else
