@@ -565,6 +565,8 @@ public class PuzzlesLateTests : GameTest
 		AssertTurned(new Vector3(0f, -90f, 0f), semaphoreGate.Gate.transform);
 		Host.Run(3f);
 		Assert.True(follyGate == null && semaphoreGate == null);
+		Program.ClickOn("Folly_Latch");
+		Program.ClickOn("Semaphore_Latch");
 		Assert.Empty(Host.Exceptions);
 	}
 

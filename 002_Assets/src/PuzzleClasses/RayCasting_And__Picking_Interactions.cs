@@ -413,7 +413,8 @@ public partial class RayCastingAndPicking : MonoBehaviour
 				if (go.name.Equals("SemaphoreDisk4")) semaphoreCase.Turn4 = true;
 			}
 		}
-		else if (go.name.Equals("Folly_Latch") || go.name.Equals("Semaphore_Latch"))
+		//a gate's script goes 8 s after the gate opened, and its latch then does nothing
+		else if ((go.name.Equals("Folly_Latch") && GetMechanism<FollyGate>(go)) || (go.name.Equals("Semaphore_Latch") && GetMechanism<SemaphoreGate>(go)))
 		{
 			//the gate key unlocks the latches
 			if (!_brennansFollyPuzzleScript.GateUnLocked && _brennansFollyPuzzleScript.GateKey_Key1_IsFound)
