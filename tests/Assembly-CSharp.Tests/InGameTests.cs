@@ -820,7 +820,10 @@ public class InGameTests : GameTest
 	public void ClickingAPostcardTakesOverTheViewTurnsItTwiceAndGivesControlBack ()
 	{
 		Postcard card = null;
-		LoadIsland(() => card = PostcardAt("Secret1_Postcard", 0f));
+		LoadIsland(() => {
+			card = PostcardAt("Secret1_Postcard", 0f);
+			PostcardAt("Secret2_Postcard", 90f);
+		});
 		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
 		CharacterMotor motor = card.CharacterMotorScript;
 		Host.Run(0.6f);
@@ -831,6 +834,8 @@ public class InGameTests : GameTest
 		Assert.True(card.MR.enabled && card.CrosshairFaderTextureBool.CameraTrackPlaying);
 		Assert.False(picking.CanWeExamineAnObject || motor.canControl || card.MouseLook2.enabled);
 		Assert.InRange(card.Mat1.color.a, 0.45f, 0.55f);
+		Program.ClickOn("Secret2_Postcard");
+		Assert.False(AchievementData.Instance.SECRET2_FOUND);
 		Host.Run(7.2f);
 		Turned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
 		Host.Run(7.9f);

@@ -10,8 +10,8 @@ public partial class RayCastingAndPicking : MonoBehaviour
 	{
 		bool activate = Input.GetMouseButtonDown(0) || Input.GetKeyDown(GlobalData.Instance.Button_Activate);
 
-		// the other mouse button only turns the sundial's gnomon back
-		if (!ShowCursorGUI || !(activate || Input.GetMouseButtonDown(1)) || !Physics.Raycast(Ray, out Hit, DistanceCheck, layerMask))
+		// the other mouse button only turns the sundial's gnomon back; cut-scenes, the safe and a postcard's reveal hold the clicks
+		if (!ShowCursorGUI || !CanWeExamineAnObject || !(activate || Input.GetMouseButtonDown(1)) || !Physics.Raycast(Ray, out Hit, DistanceCheck, layerMask))
 			return;
 
 		GameObject go = Hit.collider.gameObject;
