@@ -867,6 +867,7 @@ public class InGameTests : GameTest
 			Assert.Contains(achievement, Host.ScreenTexts());
 		}
 		Assert.True(found.SECRETS && found.STBRIDGETS_CROSSES && found.MCLAUGHLINS_GRAVES && found.HEATFAN);
+		Assert.Equal(4, found.ACHIEVEMENTS_FOUND);
 		Assert.Equal((5, 22, 5, 6), (found.HOW_MANY_SECRETS_FOUND, found.HOW_MANY_CROSSES_FOUND, found.HOW_MANY_GRAVES_FOUND, found.HOW_MANY_CANDLES_FOUND));
 		Assert.Null(Find("StBrigidCross_22"));
 	}

@@ -38,6 +38,7 @@ public partial class RayCastingAndPicking : MonoBehaviour
             if (!AchievementData.Instance.STBRIDGETS_CROSSES)
             {
                 AchievementData.Instance.STBRIDGETS_CROSSES = true;
+                AchievementData.Instance.ACHIEVEMENTS_FOUND++;
                 
                 //! if message exists, destroy it so we can create a new one
 				if (GameObject.Find("FeedbackText"))
@@ -75,6 +76,7 @@ public partial class RayCastingAndPicking : MonoBehaviour
 			if (!AchievementData.Instance.SECRETS)
             {
 				AchievementData.Instance.SECRETS = true;
+				AchievementData.Instance.ACHIEVEMENTS_FOUND++;
 				
                 //! if message exists, destroy it so we can create a new one
 				if (GameObject.Find("FeedbackText"))
@@ -112,6 +114,7 @@ public partial class RayCastingAndPicking : MonoBehaviour
 			if (!AchievementData.Instance.MCLAUGHLINS_GRAVES)
             {
 				AchievementData.Instance.MCLAUGHLINS_GRAVES = true;
+				AchievementData.Instance.ACHIEVEMENTS_FOUND++;
 				
                 //! if message exists, destroy it so we can create a new one
 				if (GameObject.Find("FeedbackText"))
@@ -150,6 +153,7 @@ public partial class RayCastingAndPicking : MonoBehaviour
 			if (!AchievementData.Instance.HEATFAN)
             {
                 AchievementData.Instance.HEATFAN = true;
+                AchievementData.Instance.ACHIEVEMENTS_FOUND++;
                 
                 //! if message exists, destroy it so we can create a new one
 				if (GameObject.Find("FeedbackText"))
