@@ -300,6 +300,7 @@ public class InGameTests : GameTest
 		LoadIsland(() => barrel = Prop("Barrel", 0f).AddComponent<Rigidbody>());
 		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
 		Aim("Barrel");
+		Host.MoveMouse(Screen.width / 2f, Screen.height / 2f);
 		Host.MouseDown(1);
 		Host.Step(4);
 		SpringJoint joint = Find("Rigidbody dragger").GetComponent<SpringJoint>();
@@ -308,6 +309,9 @@ public class InGameTests : GameTest
 		Assert.Equal((50f, 5f, 0.2f, 10f), (joint.spring, joint.damper, joint.maxDistance, barrel.drag));
 		Near(picking.Ray.GetPoint(1.075f), joint.transform.position);
 		Assert.Single(Engine.Coroutines, c => c.owner == picking && !c.done && c.routine.GetType().Name.Contains("DragMyObject"));
+		Host.MoveMouse(Screen.width / 2f + 200f, Screen.height / 2f);
+		Host.Step();
+		Near(Camera.main.ScreenPointToRay(Input.mousePosition).GetPoint(1.075f), joint.transform.position);
 
 		Host.MouseUp(1);
 		Host.Step();

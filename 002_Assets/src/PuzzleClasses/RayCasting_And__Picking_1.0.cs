@@ -513,6 +513,7 @@ void Update()
         else
         {
             // Ray is calculated in the LeftMouseCameraController.cs each frame update (uses mouse)
+            Ray = Camera.ScreenPointToRay(Input.mousePosition);
         }
         if(ShowCursorGUI)
         {
