@@ -301,6 +301,7 @@ public class InGameTests : GameTest
 		LoadIsland(() => barrel = Prop("Barrel", 0f).AddComponent<Rigidbody>());
 		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
 		Aim("Barrel");
+		Host.MoveMouse(Screen.width / 2f, Screen.height / 2f);
 		Host.MouseDown(1);
 		Host.Step(4);
 		SpringJoint joint = Find("Rigidbody dragger").GetComponent<SpringJoint>();
@@ -309,6 +310,9 @@ public class InGameTests : GameTest
 		Assert.Equal((50f, 5f, 0.2f, 10f), (joint.spring, joint.damper, joint.maxDistance, barrel.drag));
 		Near(picking.Ray.GetPoint(1.075f), joint.transform.position);
 		Assert.Single(Engine.Coroutines, c => c.owner == picking && !c.done && c.routine.GetType().Name.Contains("DragMyObject"));
+		Host.MoveMouse(Screen.width / 2f + 200f, Screen.height / 2f);
+		Host.Step();
+		Near(Camera.main.ScreenPointToRay(Input.mousePosition).GetPoint(1.075f), joint.transform.position);
 
 		Host.MouseUp(1);
 		Host.Step();
@@ -827,7 +831,10 @@ public class InGameTests : GameTest
 	public void ClickingAPostcardTakesOverTheViewTurnsItTwiceAndGivesControlBack ()
 	{
 		Postcard card = null;
-		LoadIsland(() => card = PostcardAt("Secret1_Postcard", 0f));
+		LoadIsland(() => {
+			card = PostcardAt("Secret1_Postcard", 0f);
+			PostcardAt("Secret2_Postcard", 90f);
+		});
 		RayCastingAndPicking picking = Logic<RayCastingAndPicking>();
 		CharacterMotor motor = card.CharacterMotorScript;
 		Host.Run(0.6f);
@@ -839,6 +846,8 @@ public class InGameTests : GameTest
 		Assert.True(card.MR.enabled && card.CrosshairFaderTextureBool.CameraTrackPlaying);
 		Assert.False(picking.CanWeExamineAnObject || motor.canControl || card.MouseLook2.enabled);
 		Assert.InRange(card.Mat1.color.a, 0.45f, 0.55f);
+		Program.ClickOn("Secret2_Postcard");
+		Assert.False(AchievementData.Instance.SECRET2_FOUND);
 		Host.Run(7.2f);
 		Turned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
 		Host.Run(7.9f);
@@ -870,6 +879,7 @@ public class InGameTests : GameTest
 			Assert.Contains(achievement, Host.ScreenTexts());
 		}
 		Assert.True(found.SECRETS && found.STBRIDGETS_CROSSES && found.MCLAUGHLINS_GRAVES && found.HEATFAN);
+		Assert.Equal(4, found.ACHIEVEMENTS_FOUND);
 		Assert.Equal((5, 22, 5, 6), (found.HOW_MANY_SECRETS_FOUND, found.HOW_MANY_CROSSES_FOUND, found.HOW_MANY_GRAVES_FOUND, found.HOW_MANY_CANDLES_FOUND));
 		Assert.Null(Find("StBrigidCross_22"));
 	}

@@ -442,6 +442,13 @@ public class PuzzlesMiddleTests : GameTest
 		Assert.True(music.isPlaying);
 		Assert.True(AchievementData.Instance.SWEET_MUSIC);
 		Assert.Equal(Localization.getAchievement8(), Feedback);
+		Program.ClickOn("gramaphoneOn");
+		Host.Step();
+		Assert.False(music.isPlaying);
+		Program.ClickOn("gramaphoneOn");
+		Host.Step();
+		Assert.True(music.isPlaying);
+		Assert.Equal(1, AchievementData.Instance.ACHIEVEMENTS_FOUND);
 		AssertRan();
 	}
 
@@ -479,6 +486,7 @@ public class PuzzlesMiddleTests : GameTest
 		Host.Run(2f);
 
 		Assert.True(generator.PuzzleComplete && dock.Running && generator.EngineRunningSound.isPlaying);
+		Assert.Equal(1, Picking.GetComponent<Inventory>().GetTotalItemsNumber());
 		Assert.Null(generator.Generator.collider);
 		Assert.Contains("Generator 3 started", Host.Log);
 		Assert.True(dock.SpotLights.All(l => l.enabled));

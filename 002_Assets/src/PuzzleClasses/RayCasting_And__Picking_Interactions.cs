@@ -10,8 +10,8 @@ public partial class RayCastingAndPicking : MonoBehaviour
 	{
 		bool activate = Input.GetMouseButtonDown(0) || Input.GetKeyDown(GlobalData.Instance.Button_Activate);
 
-		// the other mouse button only turns the sundial's gnomon back
-		if (!ShowCursorGUI || !(activate || Input.GetMouseButtonDown(1)) || !Physics.Raycast(Ray, out Hit, DistanceCheck, layerMask))
+		// the other mouse button only turns the sundial's gnomon back; cut-scenes, the safe and a postcard's reveal hold the clicks
+		if (!ShowCursorGUI || !CanWeExamineAnObject || !(activate || Input.GetMouseButtonDown(1)) || !Physics.Raycast(Ray, out Hit, DistanceCheck, layerMask))
 			return;
 
 		GameObject go = Hit.collider.gameObject;
@@ -108,7 +108,7 @@ public partial class RayCastingAndPicking : MonoBehaviour
 		{
 			if (_gramaphoneAPuzzleScript.ReadyToPlay)
 			{
-				_gramaphoneAPuzzleScript.IsGramaphoneOn = true;
+				_gramaphoneAPuzzleScript.IsGramaphoneOn = !_gramaphoneAPuzzleScript.IsGramaphoneOn;
 				Achievement(ref AchievementData.Instance.SWEET_MUSIC, Localization.getAchievement8());
 			}
 			else
@@ -214,7 +214,14 @@ public partial class RayCastingAndPicking : MonoBehaviour
 		}
 		else if (go.name.Equals("ValveHandleBase") && !_bridgeAPuzzle.PuzzleComplete)
 		{
-			_bridgeAPuzzle.LowerBridgeBool = PlaceItem(_bridgeAPuzzle.IsHandleFound, GameObject.Find("ValveHandle"), go, true);
+			//the valve handle's crank: CheckForHorizontalHandler lowers the bridge
+			if (PlaceItem(_bridgeAPuzzle.IsHandleFound, GameObject.Find("ValveHandle"), go, true))
+			{
+				GameObject handlerGO = (GameObject)Instantiate(HorizontalPuzzleHandlePrefab);
+				_horizontalPuzzleHandleLocalScript = handlerGO.GetComponent<HorizontalHandler>();
+				_checkForHorizontalHandler = true;
+				HoldPlayer();
+			}
 		}
 		else if (go.name.Equals("Bridge2HandlePivot") && !_bridge2PuzzleScript.IsHandleInPlace)
 		{
@@ -406,7 +413,8 @@ public partial class RayCastingAndPicking : MonoBehaviour
 				if (go.name.Equals("SemaphoreDisk4")) semaphoreCase.Turn4 = true;
 			}
 		}
-		else if (go.name.Equals("Folly_Latch") || go.name.Equals("Semaphore_Latch"))
+		//a gate's script goes 8 s after the gate opened, and its latch then does nothing
+		else if ((go.name.Equals("Folly_Latch") && GetMechanism<FollyGate>(go)) || (go.name.Equals("Semaphore_Latch") && GetMechanism<SemaphoreGate>(go)))
 		{
 			//the gate key unlocks the latches
 			if (!_brennansFollyPuzzleScript.GateUnLocked && _brennansFollyPuzzleScript.GateKey_Key1_IsFound)
@@ -571,9 +579,14 @@ public partial class RayCastingAndPicking : MonoBehaviour
 		_circlularHandlerLocalScript = handlerGO.GetComponent<CirclularHandler>();
 		_puzzleHandleName = puzzleHandleName;
 		PuzzleHandleInventoryObject = inventoryObject;
-		IsPuzzleHandlerVisible = true;
 		_checkForCircularHandler = true;
+		HoldPlayer();
+	}
 
+	// While a crank handler is up the clicks go to it, and the player stands still
+	void HoldPlayer()
+	{
+		IsPuzzleHandlerVisible = true;
 		CharacterMotorScript.canControl = false;
 		MouseLook1.enabled = false;
 		MouseLook2.enabled = false;
