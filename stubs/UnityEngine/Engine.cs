@@ -239,6 +239,7 @@ namespace UnityEngine
 			}
 			Event.current = null;
 
+			Physics.UpdateJoints();
 			Physics.UpdateTriggers();
 			CharacterController.UpdateVelocities();
 

@@ -140,9 +140,19 @@ namespace UnityEngine
 		public Vector3 centerOfMass { get; set; }
 	}
 
+	// A joint holds its connected body by the point where the joint's anchor lay on it when it was connected.
 	public class Joint : Component
 	{
-		public Rigidbody connectedBody { get; set; }
+		Rigidbody _connectedBody;
+		internal Vector3 _connectedAnchor;
+		public Rigidbody connectedBody
+		{
+			get { return _connectedBody; }
+			set {
+				_connectedBody = value;
+				if (value != null) _connectedAnchor = value.transform.InverseTransformPoint(transform.TransformPoint(anchor));
+			}
+		}
 		public Vector3 anchor { get; set; }
 	}
 
@@ -212,6 +222,19 @@ namespace UnityEngine
 			a.Bounds(out amin, out amax);
 			b.Bounds(out bmin, out bmax);
 			return amin.x <= bmax.x && amax.x >= bmin.x && amin.y <= bmax.y && amax.y >= bmin.y && amin.z <= bmax.z && amax.z >= bmin.z;
+		}
+
+		// A spring joint pulls its connected body, unless kinematic, towards its anchor while stretched past
+		// its maxDistance: the stiffer the spring, the more of the stretch goes in a frame.
+		internal static void UpdateJoints ()
+		{
+			foreach (SpringJoint joint in Engine.Live<SpringJoint>()) {
+				Rigidbody body = joint.connectedBody;
+				if (body == null || body.isKinematic) continue;
+				Vector3 pull = joint.transform.TransformPoint(joint.anchor) - body.transform.TransformPoint(joint._connectedAnchor);
+				float stretch = pull.magnitude - joint.maxDistance;
+				if (stretch > 0) body.transform.position += pull.normalized * stretch * Math.Min(1f, joint.spring * Time.deltaTime);
+			}
 		}
 
 		// Sends OnTriggerEnter/OnTriggerExit(Collider) to the scripts of both objects.

@@ -310,9 +310,12 @@ public class InGameTests : GameTest
 		Assert.Equal((50f, 5f, 0.2f, 10f), (joint.spring, joint.damper, joint.maxDistance, barrel.drag));
 		Near(picking.Ray.GetPoint(1.075f), joint.transform.position);
 		Assert.Single(Engine.Coroutines, c => c.owner == picking && !c.done && c.routine.GetType().Name.Contains("DragMyObject"));
-		Host.MoveMouse(Screen.width / 2f + 200f, Screen.height / 2f);
+		Vector3 grabbedAt = barrel.transform.position;
+		Host.MoveMouse(Screen.width * 0.9f, Screen.height / 2f);
 		Host.Step();
 		Near(Camera.main.ScreenPointToRay(Input.mousePosition).GetPoint(1.075f), joint.transform.position);
+		Host.Step(10);
+		Assert.True(Vector3.Distance(barrel.transform.position, grabbedAt) > 0.3f);
 
 		Host.MouseUp(1);
 		Host.Step();
