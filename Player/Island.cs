@@ -1,7 +1,8 @@
 // The Island level, built as far as the player's own objects: the player and its camera, the
-// logic objects, the HUD and the pause menu. The puzzles and props of the island are not built
-// here: their holder objects stand empty under the names the player's scripts look for, and the
-// tests give them the scripts and parts that a job needs.
+// logic objects, the HUD and the pause menu, and the puzzles that a replay of a checkpoint reaches
+// (IslandPuzzles.cs). The other puzzles and props of the island are not built here: their holder
+// objects stand empty under the names the player's scripts look for, and the tests give them the
+// scripts and parts that a job needs.
 using UnityEngine;
 
 public static partial class Scenes
@@ -126,6 +127,7 @@ public static partial class Scenes
 		graphics.GUICamera = Obj("GUI Camera", 0f, 0f, 0f, cameraGo).AddComponent<Camera>();
 		graphics.GUICamera.gameObject.AddComponent<AntialiasingAsPostEffect>();
 		graphics.GUICamera.gameObject.AddComponent<NoiseAndGrain>();
+		IslandPuzzles(player, camera, animations, feedbackPrefab);
 		// The checkpoint loader: its Start comes after those of the objects above (the journal's file location,
 		// the inventory, the puzzles on their holders, whose Starts reset flags it sets), in the scene's order
 		ProcessCheckPoints loader = Script<ProcessCheckPoints>("__Scene Logic");
@@ -205,7 +207,7 @@ public static partial class Scenes
 		GameObject shedKeys = Examinable("Wood Shed Keys", -0.3f, cameraGo);
 		shedKeys.tag = "highlightable";
 		shedKeys.AddComponent<rotateobject>().enabled = false;
-		GameObject.Find("WoodShedPuzzle").AddComponent<Wood_Shed_Puzzle>().Keys = shedKeys;
+		GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>().Keys = shedKeys;
 		Examinable("Kettle", 0.4f, cameraGo);
 	}
 

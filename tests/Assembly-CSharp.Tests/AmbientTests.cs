@@ -380,9 +380,7 @@ public class AmbientTests : GameTest
 		Generator generator = null;
 		Light[] lamps = new Light[3];
 		LoadIsland(() => {
-			generator = new GameObject("Old Generator").AddComponent<Generator>();
-			generator.Body = new GameObject("Body");
-			generator.HandlePivot = new GameObject("Handle");
+			generator = GameObject.Find("Old Generator").GetComponent<Generator>();
 			for (int i = 0; i < 3; i++) {
 				lamps[i] = Add<Light>("Lamp " + i);
 				lamps[i].gameObject.AddComponent<LightFlicker>();

@@ -53,6 +53,14 @@ public abstract class GameTest : IDisposable
 		if (build != null) Host.Build(build);
 	}
 
+	// Puts the player where a puzzle of the Island is played, at its holder's place; gives the holder.
+	protected static GameObject StandAt (string holder)
+	{
+		GameObject go = GameObject.Find(holder);
+		GameObject.Find("Player").transform.position = go.transform.position;
+		return go;
+	}
+
 	// Winds the circular handler: a click each time its pill points down, until it is done.
 	protected static void WindTheHandler ()
 	{

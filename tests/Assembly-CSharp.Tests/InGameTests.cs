@@ -327,7 +327,7 @@ public class InGameTests : GameTest
 		Assert.Equal(1, inventory.GetTotalItemsNumber());
 		Assert.True(keys.GetComponent<Item>().Collected && keys.GetComponent<rotateobject>().enabled);
 		Assert.Equal("Untagged", keys.tag);
-		Assert.Empty(Find("__Game Logic").GetComponent<WorldItems>().ItemsHighlightable);
+		Assert.DoesNotContain(keys, Find("__Game Logic").GetComponent<WorldItems>().ItemsHighlightable);
 		Assert.Same(Find("Inventory Camera").transform, keys.transform.parent);
 		Near(new Vector3(-4f, -1002.25f, 5f), keys.transform.position);
 		Assert.Equal(12, keys.layer);

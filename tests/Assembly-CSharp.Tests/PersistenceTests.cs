@@ -166,10 +166,10 @@ public class PersistenceTests : GameTest
 		Assert.Null(GameObject.Find("Checkpoint11"));
 	}
 
-	// P4: the Island as a replay finds it. The test's objects come first in the level's build, as the puzzles
-	// come before the scene logic in the game's scene: all exist before any Awake (ProcessCheckPoints looks the
-	// puzzles up in its Awake), and the puzzles' Starts, some of which reset flags that the replay sets, come
-	// before the replay's.
+	// P4: the Island as a replay finds it, with the puzzles that come after those of the level (checkpoint 11).
+	// The test's objects come first in the level's build, as the puzzles come before the scene logic in the
+	// game's scene: all exist before any Awake (ProcessCheckPoints looks the puzzles up in its Awake), and the
+	// puzzles' Starts, some of which reset flags that the replay sets, come before the replay's.
 	static void LoadIslandWith (Action build)
 	{
 		Host.SetSceneLoader(level => { build(); Scenes.Load(level); }, Scenes.BuildOrder);
@@ -194,42 +194,12 @@ public class PersistenceTests : GameTest
 		return part;
 	}
 
-	// The puzzles solved up to a checkpoint (7 or 16) and the parts their replay moves.
-	static void PuzzlesUpTo (int checkpoint)
+	// The puzzles solved from checkpoint 12 to 16 and the parts their replay moves.
+	static void PuzzlesAfter11 ()
 	{
-		foreach (string part in new[] { "SundialShadowCatcher", "SundialPlinth", "ValveHandle", "ValveHandleBase", "Bridge2HandlePivot" })
-			Part(part);
-		for (int i = 1; i <= 4; i++) {
-			Part("Spinner" + i);
-			Part("Slot" + i);
-		}
-		GameObject handle = Part("Bridge2_Handle");
-		handle.AddComponent<Item>();
-		handle.AddComponent<rotateobject>();
-		Idle<WalkingStickPuzzle>("WalkingStickPuzzle");
-		Idle<Wood_Shed_Puzzle>("WoodShedPuzzle");
-		Idle<Generator_Puzzle>("GeneratorPuzzle");
-		Idle<OverlookSculpture>("OverlookPuzzle");
-		// the lights and parts that these look at in their Awake, or when the replay solves the sundial
-		Scenes.Fill(Idle<PuzzleLightController>("PuzzleCompletionLight"));
-		Scenes.Fill(Idle<SundialPuzzle>("OverlookPuzzle"));
-		Scenes.Fill(Idle<ElectricalBox1Puzzle>("ElectricBox1Puzzle"));
-		Idle<Spinner_Puzzle>("SpinnerPuzzle");
-		Idle<Bridge_A_Puzzle>("BridgeAPuzzle");
-		Idle<TunnelBuildingPuzzle>("TunnelBuildingPuzzle");
-		Idle<Bridge2_Rotator>("Bridge2Puzzle");
-		// at work, as its Start resets a flag that the replay sets
-		Bridge2_Puzzle bridge2 = GameObject.Find("Bridge2Puzzle").AddComponent<Bridge2_Puzzle>();
-		bridge2.Handle = handle;
-		bridge2.PuzzleFeedbackTextPrefab = Host.Prefab("FeedbackText");
-		bridge2.PuzzleFeedbackTextPrefab.AddComponent<GUIText>();
-		bridge2.PuzzleFeedbackTextPrefab.AddComponent<PuzzleFeedbackText>();
-		if (checkpoint < 16) return;
-
-		foreach (string part in new[] { "WoodenLifterThread", "BrokenOar", "PuzzleGatePlinth_Top", "Key1", "Key2" })
-			Part(part);
+		Part("Key1");
+		Part("Key2");
 		for (int i = 1; i <= 6; i++) {
-			if (i <= 4) Part("PuzzleGatePieces_" + i);
 			if (i <= 3) {
 				Part("CogPuzzle_Cog" + i + "_Pivot");
 				Part("CogPuzzle_Cog" + i);
@@ -237,9 +207,6 @@ public class PersistenceTests : GameTest
 			Part("Candle" + i);
 			Part("HeatFanCandleHolder" + i);
 		}
-		Idle<CaveDoor_Puzzle>("CaveDoorPuzzle");
-		Idle<Generator_Puzzle2>("GeneratorPuzzle2");
-		Idle<PuzzleGatePuzzle>("PuzzleGates");
 		Idle<TriPuzzle>("TriPuzzle");
 		Idle<Generator_Puzzle4>("GeneratorPuzzle4");
 		Idle<WellShallowGraveGate>("WellPuzzle");
@@ -262,8 +229,7 @@ public class PersistenceTests : GameTest
 		GD.CheckPoint7_Started = true;
 		GD.CheckPoint7_Saved = true;
 		Rigidbody rock = null;
-		LoadIslandWith(() => {
-			PuzzlesUpTo(7);
+		LoadIsland(() => {
 			new GameObject("HermitsShack");
 			new GameObject("FallingRockTrigger").AddComponent<RockFallls>().Rocks = new[] { rock = new GameObject("Rock").AddComponent<Rigidbody>() };
 			rock.useGravity = false;
@@ -276,9 +242,9 @@ public class PersistenceTests : GameTest
 		Assert.Equal("The bridge", Assert.Single(GD.Journal).EnglishText);
 		Assert.Equal(1, logic.GetComponent<Inventory>().GetTotalItemsNumber());
 		Assert.True(GameObject.Find("WalkingStickPuzzle").GetComponent<WalkingStickPuzzle>().WalkingStickFound);
-		Assert.True(GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>().OpenDoorBool);
-		Assert.True(GameObject.Find("GeneratorPuzzle").GetComponent<Generator_Puzzle>().StartGeneratorBool);
-		Assert.True(GameObject.Find("BridgeAPuzzle").GetComponent<Bridge_A_Puzzle>().LowerBridgeBool);
+		Assert.True(GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>().PuzzleComplete);
+		Assert.True(GameObject.Find("GeneratorPuzzle").GetComponent<Generator_Puzzle>().PuzzleComplete);
+		Assert.True(GameObject.Find("BridgeAPuzzle").GetComponent<Bridge_A_Puzzle>().PuzzleComplete);
 		Bridge2_Puzzle bridge2 = GameObject.Find("Bridge2Puzzle").GetComponent<Bridge2_Puzzle>();
 		Assert.True(bridge2.IsHandleFound && bridge2.IsHandleInPlace);
 		Assert.True(GameObject.Find("Bridge2Puzzle").GetComponent<Bridge2_Rotator>().Rotating);
@@ -330,7 +296,7 @@ public class PersistenceTests : GameTest
 	{
 		GD.CheckPoint16_Started = true;
 		GD.CheckPoint7_Saved = true;
-		LoadIslandWith(() => PuzzlesUpTo(16));
+		LoadIslandWith(PuzzlesAfter11);
 		Host.Run(3.1f);
 
 		BrennansFollyPuzzle folly = GameObject.Find("BrennansFollyPuzzle").GetComponent<BrennansFollyPuzzle>();

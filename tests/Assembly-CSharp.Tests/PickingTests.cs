@@ -5,7 +5,7 @@ using Xunit;
 // The player's click and examine (RayCastingAndPicking), in the Island level from the Player's loader.
 public class PickingTests : GameTest
 {
-	static readonly Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
+	static Vector3 Eye { get { return Camera.main.transform.position; } }
 
 	// An object within reach, in its own direction from the player's eye.
 	static GameObject Near (string name, float angle, GameObject parent = null)
@@ -41,34 +41,29 @@ public class PickingTests : GameTest
 	public void ALockedDoorSaysSoAndAFullInventoryTakesNoMore ()
 	{
 		LoadIsland(() => {
-			GameObject.Find("WoodShedPuzzle").AddComponent<Wood_Shed_Puzzle>();
-			Near("Old Shed 01_Door", 180f);
 			for (int i = 1; i <= 6; i++) Collectable("Pebble" + i, -60f + 20f * i);
 		});
 		Host.Step();
-
-		Program.ClickOn("Old Shed 01_Door");
-		Assert.Equal(Localization.getThis_Door_Appears_Locked(), Feedback);
 
 		for (int i = 1; i <= 6; i++) Program.ClickOn("Pebble" + i);
 		Assert.Equal(5, Inventory.GetTotalItemsNumber());
 		Assert.Null(GameObject.Find("Pebble6").transform.parent);
 		Assert.Equal(Localization.getInventory_TooManyItems(), Feedback);
+
+		StandAt("WoodShedPuzzle");
+		Program.ClickOn("Old Shed 01_Door");
+		Assert.Equal(Localization.getThis_Door_Appears_Locked(), Feedback);
 		AssertPickingRan();
 	}
 
 	[Fact]
 	public void AFoundItemGoesOnItsReceptacleAndAMissingOneIsAskedFor ()
 	{
-		Bridge2_Puzzle bridge = null;
-		GameObject pivot = null, handle = null;
-		LoadIsland(() => {
-			bridge = GameObject.Find("Bridge2Puzzle").AddComponent<Bridge2_Puzzle>();
-			pivot = Near("Bridge2HandlePivot", 0f);
-			handle = Collectable("Bridge2_Handle", 30f);
-			Collectable("Pebble", -30f);
-		});
+		LoadIsland();
 		Host.Step();
+		Bridge2_Puzzle bridge = StandAt("Bridge2Puzzle").GetComponent<Bridge2_Puzzle>();
+		GameObject pivot = GameObject.Find("Bridge2HandlePivot"), handle = bridge.Handle;
+		Host.Build(() => Collectable("Pebble", -30f));
 
 		Program.ClickOn("Bridge2HandlePivot");
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);

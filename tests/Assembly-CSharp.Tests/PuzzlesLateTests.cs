@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 // Puzzles Z18-Z25 solved from the player's clicks, keys and time, in the Island level from the
-// Player's loader, each with its parts built in the test.
+// Player's loader, each with its parts built in the test (the tunnel building's are the level's).
 public class PuzzlesLateTests : GameTest
 {
 	static readonly Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
@@ -190,32 +190,11 @@ public class PuzzlesLateTests : GameTest
 	[Fact]
 	public void TheOpenedCageLetsTheButtonLightTheLampsAndOpenTheTunnelGate ()
 	{
-		TunnelBuildingPuzzle tunnel = null;
-		Light bulb = null;
-		GameObject glass = null;
-		LoadIsland(() => {
-			tunnel = Holder<TunnelBuildingPuzzle>("TunnelBuildingPuzzle");
-			tunnel.ButtonCage = Near("LeverOnWoodCage", 0f);
-			tunnel.Button = Near("LeverOnWoodButton", 30f);
-			tunnel.ButtonLightMat = Host.Material("ButtonLight");
-			tunnel.PLight = new GameObject("PLight").AddComponent<Light>();
-			tunnel.TunnelGate = Near("TunnelGate", -60f);
-			tunnel.TunnelGateLightMat = Host.Material("GateLight");
-			tunnel.TunnelGateLight = new GameObject("GateLight").AddComponent<Light>();
-			TunnelLamps lamps = tunnel.TunnelLampsScript = new GameObject("TunnelLamps").AddComponent<TunnelLamps>();
-			GameObject lamp = new GameObject("Lamp");
-			lamp.AddComponent<AudioSource>();
-			bulb = new GameObject("Bulb").AddComponent<Light>();
-			bulb.transform.parent = lamp.transform;
-			bulb.enabled = false;
-			bulb.gameObject.AddComponent<LightFlicker>().enabled = false;
-			glass = new GameObject("LampGlass");
-			glass.AddComponent<MeshRenderer>();
-			lamps.lights = new[] { bulb };
-			lamps.lampGlasses = new[] { glass };
-			lamps.lampGlassMaterial = Host.Material("LampGlass");
-		});
+		LoadIsland();
 		Host.Step();
+		TunnelBuildingPuzzle tunnel = StandAt("TunnelBuildingPuzzle").GetComponent<TunnelBuildingPuzzle>();
+		Light bulb = tunnel.TunnelLampsScript.lights[0];
+		GameObject glass = tunnel.TunnelLampsScript.lampGlasses[0];
 		Assert.Equal(Color.red, tunnel.TunnelGateLightMat.color);
 		Assert.False(tunnel.PLight.enabled);
 

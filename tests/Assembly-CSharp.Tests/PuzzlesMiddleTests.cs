@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 // Puzzles Z10-Z17 solved from the player's aim, clicks, keys and steps, in the Island level from the
-// Player's loader plus each puzzle's objects.
+// Player's loader: beside the level's puzzles, or with a puzzle's objects built in the test.
 public class PuzzlesMiddleTests : GameTest
 {
 	static Vector3 Eye { get { return Camera.main.transform.position; } }
@@ -137,27 +137,12 @@ public class PuzzlesMiddleTests : GameTest
 	[Fact]
 	public void TheHandlePutOnItsPivotSwingsTheSecondBridgeRoundAndSavesCheckpoint7 ()
 	{
-		Bridge2_Puzzle bridge = null;
-		Bridge2_Rotator rotator = null;
-		LoadIsland(() => {
-			GlobalData.Instance.CheckPoint0_Started = true;
-			GameObject holder = GameObject.Find("Bridge2Puzzle");
-			bridge = holder.AddComponent<Bridge2_Puzzle>();
-			bridge.Handle = Collectable("Bridge2_Handle", 30f);
-			bridge.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-			bridge.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
-			rotator = holder.AddComponent<Bridge2_Rotator>();
-			rotator.TopTransform = new GameObject("Bridge2_Top").transform;
-			rotator.Cog1Transform = new GameObject("Bridge2_Cog1").transform;
-			rotator.Cog2Transform = new GameObject("Bridge2_Cog2").transform;
-			rotator.Handle = bridge.Handle;
-			rotator.MaxTopSpeed = 20f;
-			rotator.AudioSource = holder.AddComponent<AudioSource>();
-			rotator.BridgeSound01 = Host.Clip("BridgeSound01", 2f);
-			rotator.BridgeSound02 = Host.Clip("BridgeSound02", 2f);
-			Near("Bridge2HandlePivot", 0f);
-		});
+		GlobalData.Instance.CheckPoint0_Started = true;
+		LoadIsland();
 		Host.Step();
+		GameObject holder = StandAt("Bridge2Puzzle");
+		Bridge2_Puzzle bridge = holder.GetComponent<Bridge2_Puzzle>();
+		Bridge2_Rotator rotator = holder.GetComponent<Bridge2_Rotator>();
 
 		Program.ClickOn("Bridge2_Handle");
 		Program.ClickOn("Bridge2HandlePivot");
@@ -178,29 +163,11 @@ public class PuzzlesMiddleTests : GameTest
 	[Fact]
 	public void TheThreadAndOarOnTheSpindleTurnedSixTimesOpenTheCaveDoorAndSaveCheckpoint8 ()
 	{
-		Vector3 cave = new Vector3(-77.96f, 5.6f, -27.5f);
-		CaveDoor_Puzzle puzzle = null;
-		CaveDoorMechanism mechanism = null;
-		LoadIsland(() => {
-			GlobalData.Instance.CheckPoint0_Started = true;
-			GameObject.Find("Player").transform.position = cave;
-			GameObject holder = GameObject.Find("CaveDoorPuzzle");
-			puzzle = holder.AddComponent<CaveDoor_Puzzle>();
-			puzzle.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
-			puzzle.BridgeGateGO = new GameObject("BridgeGate");
-			mechanism = puzzle.CaveDoorMechanismScript = holder.AddComponent<CaveDoorMechanism>();
-			mechanism.Spindle = new GameObject("CaveDoorSpindle");
-			mechanism.Carriage = new GameObject("CaveDoorLifter");
-			mechanism.Pole = new GameObject("CaveDoorPole");
-			mechanism.Door = new GameObject("CaveDoor");
-			mechanism.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-			new GameObject("CaveCollidersParent");
-			At("WoodenLifterTop", new Vector3(-77.96f, 6f, -26.38f)).AddComponent<Item>();
-			Collectable("WoodenLifterThread", 40f);
-			Collectable("BrokenOar", -40f);
-		});
+		GlobalData.Instance.CheckPoint0_Started = true;
+		LoadIsland();
 		Host.Step();
-		GameObject.Find("Player").transform.position = cave;
+		CaveDoor_Puzzle puzzle = StandAt("CaveDoorPuzzle").GetComponent<CaveDoor_Puzzle>();
+		CaveDoorMechanism mechanism = puzzle.CaveDoorMechanismScript;
 
 		Program.ClickOn("WoodenLifterThread");
 		Program.ClickOn("WoodenLifterTop");
@@ -225,32 +192,7 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
-	// Z13, Z14: generator 2, its street lamp and the four puzzle gates it lights
-	static Generator_Puzzle2 Generator2 ()
-	{
-		Generator_Puzzle2 generator = GameObject.Find("GeneratorPuzzle2").AddComponent<Generator_Puzzle2>();
-		generator.Generator = Near("Old Generator 2", 0f);
-		generator.GeneratorScript = generator.Generator.AddComponent<Generator>();
-		generator.GeneratorScript.Body = generator.GeneratorScript.HandlePivot = new GameObject("Generator2_Handle");
-		generator.EngineRunningSound = generator.Generator.AddComponent<AudioSource>();
-		generator.EngineRunningSound.clip = Host.Clip("EngineRunning", 5f);
-		generator.EngineRunningSound.loop = true;
-		generator.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
-		Collectable("Generator Jerry Can 2", 40f);
-		GameObject lamp = new GameObject("StreetLamp");
-		lamp.tag = "EnvironmentLamps2";
-		lamp.AddComponent<MeshRenderer>().sharedMaterials = new[] { Host.Material("Pole"), Host.Material("Bulb") };
-		lamp.AddComponent<SpinnerLights>().BulbLight = lamp.AddComponent<Light>();
-		for (int i = 1; i <= 4; i++) {
-			PuzzleGate_Gate gate = Add<PuzzleGate_Gate>("PuzzleGate_Frame" + i);
-			gate.Light = gate.gameObject.AddComponent<Light>();
-			gate.Gate = new GameObject("PuzzleGate_Gate" + i);
-			gate.LightMaterial = Host.Material("PuzzleGate_Light" + i);
-			gate.SoundSource = gate.gameObject.AddComponent<AudioSource>();
-		}
-		return generator;
-	}
-
+	// Z13, Z14: generator 2, its street lamp and the four puzzle gates it lights, and the plinth beside it
 	static void StartGenerator2 ()
 	{
 		Program.ClickOn("Generator Jerry Can 2");
@@ -262,12 +204,10 @@ public class PuzzlesMiddleTests : GameTest
 	[Fact]
 	public void Generator2WoundUpLightsTheLampAndThePuzzleGatesAndSavesCheckpoint9 ()
 	{
-		Generator_Puzzle2 generator = null;
-		LoadIsland(() => {
-			GlobalData.Instance.CheckPoint0_Started = true;
-			generator = Generator2();
-		});
+		GlobalData.Instance.CheckPoint0_Started = true;
+		LoadIsland();
 		Host.Step();
+		Generator_Puzzle2 generator = StandAt("GeneratorPuzzle2").GetComponent<Generator_Puzzle2>();
 
 		Program.ClickOn("Old Generator 2");
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
@@ -277,7 +217,7 @@ public class PuzzlesMiddleTests : GameTest
 		Assert.True(generator.PuzzleComplete && generator.GeneratorScript.Running);
 		Assert.True(generator.EngineRunningSound.isPlaying);
 		Assert.True(File.Exists(Path.Combine(DataPath, "GameItems9.xml")) && GlobalData.Instance.CheckPoint9_Saved);
-		Assert.True(GameObject.Find("StreetLamp").light.enabled);
+		Assert.True(GameObject.Find("StreetLamp").GetComponent<SpinnerLights>().BulbLight.enabled);
 		PuzzleGate_Gate gate4 = GameObject.Find("PuzzleGate_Frame4").GetComponent<PuzzleGate_Gate>();
 		Assert.True(gate4.Light.enabled);
 		Assert.Equal(Color.red, gate4.LightMaterial.color);
@@ -287,24 +227,10 @@ public class PuzzlesMiddleTests : GameTest
 	[Fact]
 	public void TheFourOrnateStonesOnThePoweredPlinthOpenTheFourGatesAndSaveCheckpoint10 ()
 	{
-		PuzzleGatePuzzle gates = null;
-		LoadIsland(() => {
-			GlobalData.Instance.CheckPoint0_Started = true;
-			Generator2();
-			gates = GameObject.Find("PuzzleGates").AddComponent<PuzzleGatePuzzle>();
-			gates.PlinthTop = Near("PuzzleGatePlinth_Top", -40f);
-			gates.PlinthTop.AddComponent<Item>();
-			gates.PlinthTop.GetComponent<BoxCollider>().size = Vector3.one * 0.5f;
-			for (int i = 1; i <= 4; i++) typeof(PuzzleGatePuzzle).GetField("Piece" + i).SetValue(gates, Collectable("PuzzleGatePieces_" + i, -80f - 20f * i));
-			gates.Gate1 = GameObject.Find("PuzzleGate_Frame1").GetComponent<PuzzleGate_Gate>();
-			gates.Gate2 = GameObject.Find("PuzzleGate_Frame2").GetComponent<PuzzleGate_Gate>();
-			gates.Gate3 = GameObject.Find("PuzzleGate_Frame3").GetComponent<PuzzleGate_Gate>();
-			gates.Gate4 = GameObject.Find("PuzzleGate_Frame4").GetComponent<PuzzleGate_Gate>();
-			gates.SoundSource = gates.gameObject.AddComponent<AudioSource>();
-			gates.CheckPointReachedPrefab = Host.Prefab("CheckPointReached");
-			gates.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-		});
+		GlobalData.Instance.CheckPoint0_Started = true;
+		LoadIsland();
 		Host.Step();
+		PuzzleGatePuzzle gates = StandAt("PuzzleGates").GetComponent<PuzzleGatePuzzle>();
 
 		Program.ClickOn("PuzzleGatePlinth_Top");
 		Assert.Equal(Localization.getPuzzle_PuzzleGates_NoElec(), Feedback);
@@ -462,8 +388,7 @@ public class PuzzlesMiddleTests : GameTest
 			dock.SpotLightBeams = Enumerable.Range(1, 4).Select(i => Add<MeshRenderer>("DockBeam" + i).gameObject).ToArray();
 			dock.minLightIntensity = 0.5f;
 			dock.flare = new Flare();
-			GameObject.Find("GeneratorPuzzle2").AddComponent<Generator_Puzzle2>();
-			Collectable("Generator Jerry Can 2", 40f);
+			GameObject.Find("Generator Jerry Can 2").transform.position = Eye + Quaternion.Euler(0f, 40f, 0f) * new Vector3(0f, 0f, 1.2f);
 			Collectable("Generator Jerry Can 3", -40f);
 		});
 		Host.Step();

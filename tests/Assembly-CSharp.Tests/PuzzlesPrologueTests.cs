@@ -4,60 +4,18 @@ using UnityEngine;
 using Xunit;
 
 // The prologue's puzzles (Z1-Z9), solved from the player's clicks, keys and time in the Island level
-// from the Player's loader, each with its puzzle script on its holder and its parts within reach.
+// from the Player's loader, where the player stands beside each puzzle.
 public class PuzzlesPrologueTests : GameTest
 {
-	static readonly Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
-
 	// A new game, as the checkpoint screen starts it
 	public PuzzlesPrologueTests () { GlobalData.Instance.CheckPoint0_Started = true; }
 
-	// A part within reach, in its own direction from the player's eye.
-	static GameObject Part (string name, float angle)
-	{
-		GameObject go = new GameObject(name);
-		go.transform.position = Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
-		go.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;
-		go.AddComponent<MeshRenderer>();
-		return go;
-	}
-
-	static GameObject Collectable (string name, float angle)
-	{
-		GameObject go = Part(name, angle);
-		go.tag = "highlightable";
-		go.AddComponent<rotateobject>();
-		Item item = go.AddComponent<Item>();
-		item.OriginalMaterial = item.RimShadedMaterial = Host.Material(name);
-		return go;
-	}
-
-	static T Holder<T> (string name) where T : Component { return GameObject.Find(name).AddComponent<T>(); }
-
-	static AudioSource Sound (GameObject go, float seconds)
-	{
-		AudioSource source = go.AddComponent<AudioSource>();
-		source.clip = Host.Clip(go.name, seconds);
-		return source;
-	}
-
 	static RayCastingAndPicking Picking { get { return GameObject.Find("__Player Logic").GetComponent<RayCastingAndPicking>(); } }
-
-	static GameObject FeedbackPrefab { get { return Picking.PuzzleFeedbackTextPrefab; } }
 
 	// The newest feedback text: two made in one frame both stay, as each destroys only the one before
 	static string Feedback { get { return ((PuzzleFeedbackText)Object.FindObjectsOfType(typeof(PuzzleFeedbackText)).Last()).guiText.text; } }
 
 	static CharacterMotor Motor { get { return GameObject.Find("Player").GetComponent<CharacterMotor>(); } }
-
-	// The "checkpoint reached" banner
-	static GameObject Banner ()
-	{
-		GameObject banner = Host.Prefab("CheckPointReached");
-		banner.AddComponent<GUITexture>();
-		banner.AddComponent<CheckPointReached>();
-		return banner;
-	}
 
 	static bool BannerShown { get { return Object.FindObjectsOfType(typeof(CheckPointReached)).Length > 0; } }
 
@@ -94,143 +52,12 @@ public class PuzzlesPrologueTests : GameTest
 		Host.Step();
 	}
 
-	// A lamp the generator lights: its glass is the second material
-	static SpinnerLights Lamp (string name)
-	{
-		GameObject go = new GameObject(name);
-		go.AddComponent<MeshRenderer>().sharedMaterials = new[] { Host.Material(name), Host.Material(name + "Glass") };
-		SpinnerLights lamp = go.AddComponent<SpinnerLights>();
-		lamp.BulbLight = new GameObject(name + "Bulb").AddComponent<Light>();
-		return lamp;
-	}
-
-	static PuzzleLightController CompletionLights ()
-	{
-		PuzzleLightController lights = new GameObject("PuzzleCompletionLight").AddComponent<PuzzleLightController>();
-		lights.Light1 = new GameObject("PuzzleLight1").AddComponent<Light>();
-		lights.Light2 = new GameObject("PuzzleLight2").AddComponent<Light>();
-		lights.Light3 = new GameObject("PuzzleLight3").AddComponent<Light>();
-		lights.Material1 = Host.Material("PuzzleLight1");
-		lights.Material2 = Host.Material("PuzzleLight2");
-		lights.Material3 = Host.Material("PuzzleLight3");
-		return lights;
-	}
-
-	static ElectricalBox1Puzzle ElectricalBox ()
-	{
-		ElectricalBox1Puzzle box = Holder<ElectricalBox1Puzzle>("ElectricBox1Puzzle");
-		box.Handle = Part("ElectricalBox1", -60f);
-		box.Gate = Part("ElectricalBox1Gate", -90f);
-		box.HandleAudioSource = Sound(box.Handle, 1f);
-		box.GateAudioSource = Sound(box.Gate, 1f);
-		box.SparksPrefab = Host.Prefab("Sparks");
-		box.Light1 = box.gameObject.AddComponent<Light>();
-		box.Material1 = Host.Material("ElectricalBox1Light");
-		return box;
-	}
-
-	// Generator 1 with its jerry can, and what it powers: the electrical box, two street lamps and the spinner holders
-	static Generator_Puzzle Generator ()
-	{
-		Generator_Puzzle puzzle = Holder<Generator_Puzzle>("GeneratorPuzzle");
-		puzzle.Generator = Part("Old Generator", 0f);
-		puzzle.GeneratorScript = puzzle.Generator.AddComponent<Generator>();
-		puzzle.GeneratorScript.Body = new GameObject("GeneratorBody");
-		puzzle.GeneratorScript.HandlePivot = new GameObject("GeneratorHandle");
-		puzzle.EngineRunningSound = Sound(puzzle.Generator, 5f);
-		puzzle.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-		puzzle.CheckPointReachedPrefab = Banner();
-		Collectable("Generator Jerry Can", 30f);
-		ElectricalBox();
-		Lamp("StreetLamp1").gameObject.tag = "EnvironmentLamps";
-		Lamp("StreetLamp2").gameObject.tag = "EnvironmentLamps";
-		for (int i = 1; i <= 4; i++) Lamp("SpinnerHolder" + i);
-		new GameObject("SpinnerHolderLight").AddComponent<Light>().enabled = false;
-		return puzzle;
-	}
-
-	static OverlookSculpture Overlook ()
-	{
-		OverlookSculpture overlook = Holder<OverlookSculpture>("OverlookPuzzle");
-		overlook.SculptureGO = Part("Sculpture01_Top", 0f);
-		overlook.PlayerCam = GameObject.Find("Camera").camera;
-		overlook.OverlookCam = new GameObject("OverlookCam").AddComponent<Camera>();
-		overlook.OverlookCam.enabled = false;
-		overlook.CharacterMotorScript = Motor;
-		overlook.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-		CompletionLights();
-		return overlook;
-	}
-
-	// The sundial beside the sculpture: its plinth, the gnomon to find, the reset handle and the time shown near it
-	static SundialPuzzle Sundial ()
-	{
-		OverlookSculpture overlook = Overlook();
-		SundialPuzzle sundial = overlook.gameObject.AddComponent<SundialPuzzle>();
-		GameObject plinth = Part("SundialPlinth", -45f);
-		sundial.SundialShadowCatcher = Collectable("SundialShadowCatcher", 45f);
-		sundial.SundialResetter = Part("SundialPlinth_resetHandle", -90f);
-		sundial.SundialTimeText = new GameObject("SundialTimeText").AddComponent<GUIText>();
-		SundialTextFade fade = sundial.SundialTimeText.gameObject.AddComponent<SundialTextFade>();
-		fade.PlayerTransform = GameObject.Find("Player").transform;
-		fade.PlinthTransform = plinth.transform;
-		sundial.OverlookSculptureScript = overlook;
-		sundial.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-		sundial.CheckPointReachedPrefab = Banner();
-		return sundial;
-	}
-
-	// Four barrels to find and four slots for them, behind the player; generator 1 in front
-	static Spinner_Puzzle Spinners (params int[] requirement)
-	{
-		Spinner_Puzzle spinners = Holder<Spinner_Puzzle>("SpinnerPuzzle");
-		spinners.GeneratorPuzzleScript = Generator();
-		GameObject[] barrels = new GameObject[4], slots = new GameObject[4];
-		for (int i = 0; i < 4; i++) {
-			barrels[i] = Collectable("Spinner" + (i + 1), 110f + 20f * i);
-			slots[i] = Part("Slot" + (i + 1), -110f - 20f * i);
-			slots[i].GetComponent<BoxCollider>().size = Vector3.one * 0.2f;
-		}
-		spinners.SpinnerBarrel1 = barrels[0]; spinners.SpinnerBarrel2 = barrels[1];
-		spinners.SpinnerBarrel3 = barrels[2]; spinners.SpinnerBarrel4 = barrels[3];
-		spinners.Slot1 = slots[0]; spinners.Slot2 = slots[1]; spinners.Slot3 = slots[2]; spinners.Slot4 = slots[3];
-		spinners.SpinnerHolder1 = GameObject.Find("SpinnerHolder1"); spinners.SpinnerHolder2 = GameObject.Find("SpinnerHolder2");
-		spinners.SpinnerHolder3 = GameObject.Find("SpinnerHolder3"); spinners.SpinnerHolder4 = GameObject.Find("SpinnerHolder4");
-		spinners.Spinner1Requirement = requirement[0]; spinners.Spinner2Requirement = requirement[1];
-		spinners.Spinner3Requirement = requirement[2]; spinners.Spinner4Requirement = requirement[3];
-		spinners.AirAudioSource = Sound(spinners.gameObject, 3f);
-		spinners.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-		spinners.CheckPointReachedPrefab = Banner();
-		CompletionLights();
-		return spinners;
-	}
-
 	static void TurnSpinner (Spinner_Puzzle spinners, int n, int turns)
 	{
 		for (int i = 0; i < turns; i++) {
 			Program.ClickOn("Spinner" + n);
 			Assert.True(Host.RunUntil(() => spinners.CanWeTurnSpinner, 3f));
 		}
-	}
-
-	static Bridge_A_Puzzle BridgeA ()
-	{
-		Bridge_A_Puzzle bridge = Holder<Bridge_A_Puzzle>("BridgeAPuzzle");
-		bridge.Bridge = new GameObject("BridgeA");
-		bridge.Wheel = Part("BridgeWheel", 60f);
-		bridge.Handle = Collectable("ValveHandle", -30f);
-		Part("ValveHandleBase", 30f);
-		bridge.AudioSource = Sound(bridge.Wheel, 1f);
-		bridge.AirEscapingAudioSource = Sound(bridge.Bridge, 1f);
-		bridge.PipesKnockingClip = Host.Clip("PipesKnocking", 2f);
-		bridge.BridgeSound01 = Host.Clip("BridgeSound01", 5f);
-		bridge.BridgeSound02 = Host.Clip("BridgeSound02", 5f);
-		bridge.InvisibleWallBlocker = new GameObject("InvisibleWallBlocker");
-		bridge.BirdProloguePosition = new GameObject("BirdProloguePosition").transform;
-		bridge.BirdProloguePosition.position = new Vector3(100f, 20f, -40f);
-		bridge.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-		bridge.CheckPointReachedPrefab = Banner();
-		return bridge;
 	}
 
 	void AssertCheckpointSaved (int n)
@@ -249,15 +76,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheWalkingStickSteadiesThePlayerAndReachesCheckpoint1 ()
 	{
-		WalkingStickPuzzle stick = null;
-		LoadIsland(() => {
-			stick = Holder<WalkingStickPuzzle>("WalkingStickPuzzle");
-			stick.CheckPointReachedPrefab = Banner();
-			stick.PlayerCameraMoverScript = GameObject.Find("Camera").AddComponent<PlayerCameraHeadMover>();
-			stick.CharacterMotorScript = Motor;
-			Part("WalkingStickGround", 0f).AddComponent<Item>();
-		});
+		LoadIsland();
 		Host.Step();
+		WalkingStickPuzzle stick = StandAt("WalkingStickPuzzle").GetComponent<WalkingStickPuzzle>();
 
 		Program.ClickOn("WalkingStickGround");
 
@@ -274,19 +95,13 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheShedKeysOpenTheDoorWithItsSoundsAndReachCheckpoint2 ()
 	{
-		Wood_Shed_Puzzle shed = null;
-		GameObject door = null;
-		LoadIsland(() => {
-			shed = GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>();
-			shed.CheckPointReachedPrefab = Banner();
-			shed.PuzzleFeedbackTextPrefab = FeedbackPrefab;
-			shed.WoodShedAudioSource = Sound(shed.gameObject, 1f);
-			shed.CreakingDoorClip = Host.Clip("Creak", 2f);
-			shed.Door = door = Part("Old Shed 01_Door", 30f);
-		});
+		LoadIsland();
 		Host.Step();
+		Wood_Shed_Puzzle shed = GameObject.Find("WoodShedPuzzle").GetComponent<Wood_Shed_Puzzle>();
+		GameObject door = shed.Door;
 
 		Program.ClickOn("Wood Shed Keys");
+		StandAt("WoodShedPuzzle");
 		Program.ClickOn("Old Shed 01_Door");
 		Host.Step();
 		Assert.Equal(Localization.getPuzzle_WoodShed_Complete(), Feedback);
@@ -309,9 +124,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void AHandlerClickOffTheMarkStartsItAgainAndEscapeLetsGo ()
 	{
-		Generator_Puzzle generator = null;
-		LoadIsland(() => generator = Generator());
+		LoadIsland();
 		Host.Step();
+		Generator_Puzzle generator = StandAt("GeneratorPuzzle").GetComponent<Generator_Puzzle>();
 		Program.ClickOn("Generator Jerry Can");
 		Program.ClickOn("Old Generator");
 		CirclularHandler handler = Handler;
@@ -370,9 +185,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheGeneratorStartsPowersTheBoxAndLightsTheLampsAtCheckpoint3 ()
 	{
-		Generator_Puzzle generator = null;
-		LoadIsland(() => generator = Generator());
+		LoadIsland();
 		Host.Step();
+		Generator_Puzzle generator = StandAt("GeneratorPuzzle").GetComponent<Generator_Puzzle>();
 		Program.ClickOn("Old Generator");
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 
@@ -400,12 +215,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheBoxLeverWorksOnlyWithPowerAndThenOpensTheGate ()
 	{
-		ElectricalBox1Puzzle box = null;
-		LoadIsland(() => {
-			Generator();
-			box = GameObject.Find("ElectricBox1Puzzle").GetComponent<ElectricalBox1Puzzle>();
-		});
+		LoadIsland();
 		Host.Step();
+		ElectricalBox1Puzzle box = StandAt("ElectricBox1Puzzle").GetComponent<ElectricalBox1Puzzle>();
 		Program.ClickOn("ElectricalBox1");
 		Assert.Equal(Localization.getPuzzle_ElectricalBox_NoElec(), Feedback);
 		Host.Run(2f);
@@ -442,9 +254,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void LookingThroughTheSculptureTurnsItAndARightClickAfterwardsComesBack ()
 	{
-		OverlookSculpture overlook = null;
-		LoadIsland(() => overlook = Overlook());
+		LoadIsland();
 		Host.Step();
+		OverlookSculpture overlook = StandAt("OverlookPuzzle").GetComponent<OverlookSculpture>();
 		Camera playerCam = overlook.PlayerCam;
 
 		Program.ClickOn("Sculpture01_Top");
@@ -476,9 +288,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheGnomonSetAtTenPastTenOrTwentyTwoSolvesTheSundialAtCheckpoint4 ()
 	{
-		SundialPuzzle sundial = null;
-		LoadIsland(() => sundial = Sundial());
+		LoadIsland();
 		Host.Step();
+		SundialPuzzle sundial = StandAt("OverlookPuzzle").GetComponent<SundialPuzzle>();
 		Program.ClickOn("SundialPlinth");
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 		Program.ClickOn("SundialShadowCatcher");
@@ -515,9 +327,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheSpinnersTurnedToTheirPlacesWithThePowerOnReachCheckpoint5 ()
 	{
-		Spinner_Puzzle spinners = null;
-		LoadIsland(() => spinners = Spinners(1, 2, 0, 1));
+		LoadIsland();
 		Host.Step();
+		Spinner_Puzzle spinners = StandAt("SpinnerPuzzle").GetComponent<Spinner_Puzzle>();
 		Program.ClickOn("Slot1");
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 		for (int i = 1; i <= 4; i++) Program.ClickOn("Spinner" + i);
@@ -555,8 +367,12 @@ public class PuzzlesPrologueTests : GameTest
 	{
 		AchievementData.Instance.FLASHING_LIGHTS = true;
 		Spinner_Puzzle spinners = null;
-		LoadIsland(() => spinners = Spinners(1, 0, 0, 0));
+		LoadIsland(() => {
+			spinners = GameObject.Find("SpinnerPuzzle").GetComponent<Spinner_Puzzle>();
+			spinners.Spinner2Requirement = spinners.Spinner4Requirement = 0;
+		});
 		Host.Step();
+		StandAt("SpinnerPuzzle");
 		StartGenerator();
 		Program.ClickOn("Spinner1");
 		Program.ClickOn("Slot1");
@@ -571,9 +387,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheValveHandleLowersTheBridgeAtCheckpoint6 ()
 	{
-		Bridge_A_Puzzle bridge = null;
-		LoadIsland(() => bridge = BridgeA());
+		LoadIsland();
 		Host.Step();
+		Bridge_A_Puzzle bridge = StandAt("BridgeAPuzzle").GetComponent<Bridge_A_Puzzle>();
 		Program.ClickOn("ValveHandleBase");
 		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 		Program.ClickOn("ValveHandle");
