@@ -328,5 +328,27 @@ public class PersistenceTests : GameTest
 		Assert.True(GD.CheckPoint11_Started);
 		Assert.Contains("Number of Journal Items Loaded: 0", Host.Log);
 		Assert.DoesNotContain("File does not exist", Host.Log);
+		Assert.Equal(new Vector3(77.26f, 17.43f, -214.83f), GameObject.Find("Player").transform.position);
+		Assert.Empty(Host.Exceptions);
+	}
+
+	// Each earlier checkpoint offered on the checkpoint screen and chosen: its replay puts the player at its place.
+	[Fact]
+	public void EachEarlierCheckpointChosenPutsThePlayerAtItsPlace ()
+	{
+		float[] places = { 164.59f, 5.62f, -58.73f, 133.37f, 7.46f, -72.08f, 88.13f, 7.3f, -62.42f, 88.01f, 7.188f, -60.82f,
+			65.55f, 6.53f, -99.22f, 58.86f, 7.91f, -100.74f, -6.77f, 4.78f, -44.92f, -76.92f, 5.41f, -28.15f,
+			50.02f, 11.21f, -128.95f, 52.43f, 14.57f, -153.38f };
+		for (int n = 1; n <= 10; n++) {
+			Restart();
+			typeof(GlobalData).GetField("CheckPoint" + n + "_Available").SetValue(GD, true);
+			LoadLevel("Checkpoints");
+			Host.Step();
+			Program.ClickOn("Checkpoint_" + n);
+			Assert.True(Host.RunUntil(() => Application.loadedLevelName == "Island", 10f));
+			Host.Run(2f);
+			Assert.Equal(new Vector3(places[3 * n - 3], places[3 * n - 2], places[3 * n - 1]), GameObject.Find("Player").transform.position);
+			Assert.Empty(Host.Exceptions);
+		}
 	}
 }
