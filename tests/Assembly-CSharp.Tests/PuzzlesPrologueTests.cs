@@ -156,9 +156,9 @@ public class PuzzlesPrologueTests : GameTest
 	[Fact]
 	public void TheHorizontalHandlerCountsClicksAtItsEndsAndGoesWhenDone ()
 	{
-		Bridge_A_Puzzle bridge = null;
-		LoadIsland(() => bridge = BridgeA());
+		LoadIsland();
 		Host.Step();
+		Bridge_A_Puzzle bridge = StandAt("BridgeAPuzzle").GetComponent<Bridge_A_Puzzle>();
 		Program.ClickOn("ValveHandle");
 		Program.ClickOn("ValveHandleBase");
 		HorizontalHandler handler = (HorizontalHandler)Object.FindObjectsOfType(typeof(HorizontalHandler)).Single();
