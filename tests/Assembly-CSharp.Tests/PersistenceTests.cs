@@ -22,7 +22,7 @@ public class PersistenceTests : GameTest
 	static string Saved (string file) { return Path.Combine(Application.persistentDataPath, file); }
 
 	// P1: what a checkpoint saves comes back when the next run's main menu reads the PlayerPrefs; the playing
-	// time is added only when the game is left.
+	// time is added to the total, which the in-game stats line goes on showing.
 	[Fact]
 	public void StatisticsAndAchievementsSavedAtACheckpointComeBackInTheNextRun ()
 	{
@@ -32,11 +32,12 @@ public class PersistenceTests : GameTest
 		AchievementData.Instance.CROSS3_FOUND = true;
 		AchievementData.Instance.HOW_MANY_CROSSES_FOUND = 1;
 		FileIO.SaveQuitData();
+		Assert.Equal((25, 0), (StatisticsData.Instance.TimePlayingSeconds, StatisticsData.Instance.TimePlayingSeconds_Local));
 
 		Restart();
 		LoadLevel("Main Menu");
 		Assert.Equal(500, StatisticsData.Instance.FootStepsTaken);
-		Assert.Equal(0, StatisticsData.Instance.TimePlayingSeconds);
+		Assert.Equal(25, StatisticsData.Instance.TimePlayingSeconds);
 		Assert.True(AchievementData.Instance.WALKING_STICK && AchievementData.Instance.CROSS3_FOUND);
 		Assert.Equal(1, AchievementData.Instance.HOW_MANY_CROSSES_FOUND);
 	}

@@ -1118,6 +1118,7 @@ public static class FileIO
 		int timePlayingSeconds_Local = StatisticsData.Instance.TimePlayingSeconds_Local;
 		int @int = PlayerPrefs.GetInt("TimePlayingSeconds1");
 		PlayerPrefs.SetInt("TimePlayingSeconds1", timePlayingSeconds_Local + @int);
+		StatisticsData.Instance.TimePlayingSeconds += timePlayingSeconds_Local;
 		StatisticsData.Instance.TimePlayingSeconds_Local = 0;
 	}
 
@@ -2171,6 +2172,7 @@ public static class FileIO
 		FileIO.WriteFootstepsTaken();
 		FileIO.WriteKMWalked();
 		FileIO.WriteObjectsExamined();
+		FileIO.WriteTimePlayingSeconds();
 		FileIO.WriteAchievementsFound();
 		FileIO.WriteHowManyBeachesWalkedOn();
 		FileIO.WriteGravesFound();
