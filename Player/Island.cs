@@ -244,10 +244,16 @@ public static partial class Scenes
 		go.transform.position = cameraGo.transform.position + cameraGo.transform.rotation * new Vector3(x, -0.4f, 1.2f);
 		go.AddComponent<BoxCollider>().size = new Vector3(0.25f, 0.25f, 0.25f);
 		go.AddComponent<MeshRenderer>();
-		Item item = go.AddComponent<Item>();
-		item.OriginalMaterial = go.renderer.material = Host.Material(name);
-		item.RimShadedMaterial = Host.Material("RimShaded");
+		Described(go);
 		return go;
+	}
+
+	// An Item on an object with a renderer: the object's own material, and the rim-shaded one while aimed at.
+	static void Described (GameObject go)
+	{
+		Item item = go.AddComponent<Item>();
+		item.OriginalMaterial = go.renderer.material = Host.Material(go.name);
+		item.RimShadedMaterial = Host.Material("RimShaded");
 	}
 
 	// The examine caption: an English and an Irish line that fade in and out.

@@ -151,9 +151,7 @@ public static partial class Scenes
 		tunnel.TunnelGate = Part("TunnelGate", holder, -60f, 0.2f);
 		foreach (GameObject part in new[] { tunnel.ButtonCage, tunnel.Button, tunnel.TunnelGate }) {
 			part.AddComponent<AudioSource>();
-			Item item = part.AddComponent<Item>();
-			item.OriginalMaterial = part.renderer.material = Host.Material(part.name);
-			item.RimShadedMaterial = Host.Material("RimShaded");
+			Described(part);
 		}
 		tunnel.TunnelGateMeshRenderer = tunnel.TunnelGate.GetComponent<MeshRenderer>();
 		tunnel.ButtonLightMat = Host.Material("ButtonLight");
@@ -245,9 +243,7 @@ public static partial class Scenes
 		GameObject go = Part(name, holder, angle);
 		go.tag = "highlightable";
 		go.AddComponent<rotateobject>();
-		Item item = go.AddComponent<Item>();
-		item.OriginalMaterial = go.renderer.material = Host.Material(name);
-		item.RimShadedMaterial = Host.Material("RimShaded");
+		Described(go);
 		return go;
 	}
 
