@@ -181,6 +181,8 @@ public static partial class Scenes
 		mechanism.Pole = Obj("CaveDoorPole");
 		mechanism.Door = Obj("CaveDoor");
 		mechanism.PuzzleFeedbackTextPrefab = feedbackPrefab;
+		// each turn of the spindle tips the pole and opens the door by 0.025 of a revolution (9 degrees), to 90 at the tenth
+		mechanism.PoleRotation = mechanism.DoorRotation0 = mechanism.DoorRotation1 = mechanism.DoorRotation2 = mechanism.DoorRotation3 = mechanism.DoorRotation8 = 0.025f;
 		Obj("CaveCollidersParent");
 		GameObject top = Obj("WoodenLifterTop", -77.96f, 6f, -26.38f);
 		top.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;

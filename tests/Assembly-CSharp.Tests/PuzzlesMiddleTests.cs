@@ -180,6 +180,8 @@ public class PuzzlesMiddleTests : GameTest
 			Program.ClickOn("WoodenLifterThread");
 			Host.Run(5.1f);
 			if (turn == 1) Assert.Equal(Localization.getPuzzle_CaveDoor_Mechanism(), Feedback);
+			Assert.Equal(9f * turn, mechanism.Door.transform.eulerAngles.z, 1);
+			Assert.Equal(360f - 9f * turn, mechanism.Pole.transform.eulerAngles.z, 1);
 		}
 
 		Assert.True(puzzle.PuzzleComplete);
