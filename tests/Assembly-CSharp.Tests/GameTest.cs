@@ -28,7 +28,7 @@ public abstract class GameTest : IDisposable
 	}
 
 	// The game's own statics: its singletons are created afresh, items are numbered from 1 again.
-	static void ResetGame ()
+	protected static void ResetGame ()
 	{
 		foreach (Type type in new[] { typeof(GlobalData), typeof(AchievementData), typeof(StatisticsData) })
 			type.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);

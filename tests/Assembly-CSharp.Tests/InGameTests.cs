@@ -860,7 +860,7 @@ public class InGameTests : GameTest
 	}
 
 	[Fact]
-	public void TheLastSecretCrossGraveAndCandleCompleteTheirSetsAndSaySo ()
+	public void TheLastSecretCrossGraveAndCandleCompleteTheirSetsSaySoAndStayCompletedInTheNextRun ()
 	{
 		AchievementData found = AchievementData.Instance;
 		for (int i = 1; i <= 21; i++) {
@@ -885,6 +885,22 @@ public class InGameTests : GameTest
 		Assert.Equal(4, found.ACHIEVEMENTS_FOUND);
 		Assert.Equal((5, 22, 5, 6), (found.HOW_MANY_SECRETS_FOUND, found.HOW_MANY_CROSSES_FOUND, found.HOW_MANY_GRAVES_FOUND, found.HOW_MANY_CANDLES_FOUND));
 		Assert.Null(Find("StBrigidCross_22"));
+
+		// F9: the next run's statistics screen shows the sets completed, and the candles are not counted again
+		FileIO.SaveQuitData();
+		Host.Reset();
+		ResetGame();
+		LoadLevel("Main Menu");
+		LoadLevel("Statistics");
+		Host.Step();
+		Assert.Equal(4, Host.ScreenTexts().Count(t => t.EndsWith("(Completed)")));
+		LoadIsland(() => {
+			Find("HeatFanPuzzle").AddComponent<HeatFan_Puzzle>();
+			Part("CandleShaft", Prop("Candle6", 60f, true).transform).AddComponent<MeshRenderer>();
+		});
+		Host.Run(0.6f);
+		Program.ClickOn("Candle6");
+		Assert.Equal(4, AchievementData.Instance.ACHIEVEMENTS_FOUND);
 	}
 
 	// G13 Operate props ----------------------------------------------------------------------------

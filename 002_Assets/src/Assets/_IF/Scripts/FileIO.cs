@@ -1188,6 +1188,9 @@ public static class FileIO
 		PlayerPrefs.SetInt("FLASHING_LIGHTS", Convert.ToInt32(AchievementData.Instance.FLASHING_LIGHTS));
 		PlayerPrefs.SetInt("SWEET_MUSIC", Convert.ToInt32(AchievementData.Instance.SWEET_MUSIC));
 		PlayerPrefs.SetInt("MCLAUGHLINS_GRAVES", Convert.ToInt32(AchievementData.Instance.MCLAUGHLINS_GRAVES));
+		PlayerPrefs.SetInt("SECRETS", Convert.ToInt32(AchievementData.Instance.SECRETS));
+		PlayerPrefs.SetInt("STBRIDGETS_CROSSES", Convert.ToInt32(AchievementData.Instance.STBRIDGETS_CROSSES));
+		PlayerPrefs.SetInt("HEATFAN", Convert.ToInt32(AchievementData.Instance.HEATFAN));
 		PlayerPrefs.SetInt("FOUND_4_SPINNERS", Convert.ToInt32(AchievementData.Instance.FOUND_4_SPINNERS));
 		PlayerPrefs.SetInt("HOW_MANY_SPINNERS_FOUND", AchievementData.Instance.HOW_MANY_SPINNERS_FOUND);
 		PlayerPrefs.SetInt("LOOKED_AT_25_OBJECTS", Convert.ToInt32(AchievementData.Instance.LOOKED_AT_25_OBJECTS));
@@ -1231,6 +1234,9 @@ public static class FileIO
 		AchievementData.Instance.SWEET_MUSIC = (int14 != 0);
 		int int15 = PlayerPrefs.GetInt("MCLAUGHLINS_GRAVES");
 		AchievementData.Instance.MCLAUGHLINS_GRAVES = (int15 != 0);
+		AchievementData.Instance.SECRETS = (PlayerPrefs.GetInt("SECRETS") != 0);
+		AchievementData.Instance.STBRIDGETS_CROSSES = (PlayerPrefs.GetInt("STBRIDGETS_CROSSES") != 0);
+		AchievementData.Instance.HEATFAN = (PlayerPrefs.GetInt("HEATFAN") != 0);
 		int int16 = PlayerPrefs.GetInt("FOUND_4_SPINNERS");
 		AchievementData.Instance.FOUND_4_SPINNERS = (int16 != 0);
 		int int17 = PlayerPrefs.GetInt("HOW_MANY_SPINNERS_FOUND");
