@@ -154,31 +154,41 @@ public class NarrationTests : GameTest
 		Assert.InRange(excerpt.Text[0].guiText.material.color.a, 0.001f, 0.6f);
 		Assert.Equal(0f, excerpt.Text[1].guiText.material.color.a);
 		Assert.Equal(0.035f, excerpt.Background.guiTexture.color.a, 3);
-		Host.Run(1.7f);
+		GameObject firstLine = excerpt.Text[0];
+		Host.Run(20.7f);
 		Assert.Equal(0.638f, excerpt.MusicSource.volume, 3);
 		Assert.Equal(0.8f, sea.volume);
-		GameObject firstLine = excerpt.Text[0];
 		Host.Run(3f);
 		Assert.True(excerpt == null);
 		Assert.Null(voice.clip);
-		Assert.Equal(new Color(1f, 1f, 0f, 0.65f), firstLine.guiText.material.color);
-		Assert.Contains(Line(typeof(NarrationExcerpt02), 1), Host.ScreenTexts());
+		Assert.True(firstLine == null);
 	}
 
-	// The demo build: walking ahead from its start, the player enters excerpt 02 and then 03, whose English
-	// voices play under their subtitles, not ducked with the level's sounds.
-	[Fact]
-	public void InTheDemoWalkingAheadPlaysExcerptTwoThenThree ()
+	// The demo build: walking ahead from its start, the player enters excerpt 02 and then 03, whose voices
+	// (the scene's in English, from Resources in French) play under their subtitles, not ducked with the
+	// level's sounds; each line fades in and out before the voice is over (N1).
+	[Theory]
+	[InlineData(Language.ENGLISH)]
+	[InlineData(Language.FRENCH)]
+	public void InTheDemoWalkingAheadPlaysExcerptTwoThenThree (Language language)
 	{
 		GlobalData.Instance.ThisBuildIsADemo = true;
+		GlobalData.Instance.Language = language;
 		LoadIsland();
 		Host.Run(0.6f);
 		Host.Press(KeyCode.W);
 		foreach (Type type in new[] { typeof(NarrationExcerpt02), typeof(NarrationExcerpt03) }) {
 			Assert.True(Host.RunUntil(() => Host.ScreenTexts().Contains(Line(type, 1)), 35f));
-			Assert.Equal("ENGLISH_VO" + type.Name.Substring(17), Player.audio.clip.name);
+			Assert.Equal(language + "_VO" + type.Name.Substring(17), Player.audio.clip.name);
 			Assert.True(Player.audio.isPlaying && Player.audio.volume == 1f);
 			Assert.True(GameObject.Find("__Audio Events").GetComponent<AudioSourcesNotNarration>().LowerAudioVolumes);
+			GameObject[] text = (GameObject[])Get(UnityEngine.Object.FindObjectsOfType(type).Single(), "Text");
+			float[] peak = new float[text.Length];
+			Assert.True(Host.RunUntil(() => {
+				for (int i = 0; i < text.Length; i++) if (text[i] != null) peak[i] = Math.Max(peak[i], text[i].guiText.material.color.a);
+				return text.All(t => t == null);
+			}, 30f));
+			Assert.All(peak, a => Assert.Equal(0.65f, a));
 		}
 		Assert.Empty(Host.Exceptions);
 	}
@@ -243,7 +253,7 @@ public class NarrationTests : GameTest
 		Host.Run(0.12f);
 		Assert.True(Player.audio.isPlaying);
 		Assert.Equal(width, ((GameObject)Get(excerpt, "Background")).guiTexture.pixelInset.width);
-		Host.Run(6.2f);
+		Host.Run(25.2f);
 		Assert.True(excerpt == null);
 	}
 
