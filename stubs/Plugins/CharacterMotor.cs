@@ -2,7 +2,8 @@
 // Controllers), and its movement settings, written from the game's calls. Each frame, while
 // canControl, it moves its transform by inputMoveDirection (a world direction of length up to 1): the
 // direction's sideways and forward/backward parts, seen from the transform, are scaled by the speed
-// allowed for each, times Time.deltaTime. No gravity, jumping or collisions.
+// allowed for each, times Time.deltaTime. As it walks, its feet (a metre below it) keep to the ground under
+// them, from a step of 0.3 m up to 10 m down. No gravity, jumping or other collisions.
 using UnityEngine;
 
 public class CharacterMotor : MonoBehaviour
@@ -18,6 +19,9 @@ public class CharacterMotor : MonoBehaviour
 		float forward = local.z >= 0 ? movement.maxForwardSpeed : movement.maxBackwardsSpeed;
 		Vector3 velocity = new Vector3(local.x * movement.maxSidewaysSpeed, 0, local.z * forward);
 		transform.position += transform.rotation * velocity * Time.deltaTime;
+		RaycastHit hit;
+		if (velocity != Vector3.zero && Physics.Raycast(transform.position + Vector3.down * 0.7f, Vector3.down, out hit, 10f))
+			transform.position = hit.point + Vector3.up;
 	}
 }
 

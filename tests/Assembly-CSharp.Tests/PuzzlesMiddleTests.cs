@@ -224,6 +224,27 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
+	// Played on from checkpoint 8: the walk from the cave door climbs the slope to generator 2, within reach of its parts
+	[Fact]
+	public void FromCheckpoint8TheWalkUpToGenerator2ReachesItsParts ()
+	{
+		GlobalData.Instance.CheckPoint8_Started = true;
+		LoadIsland();
+		Host.Step();
+		Transform player = GameObject.Find("Player").transform, generator = GameObject.Find("GeneratorPuzzle2").transform;
+		Vector3 way = generator.position - player.position;
+		player.rotation = Quaternion.LookRotation(new Vector3(way.x, 0f, way.z), Vector3.up);
+		Host.Run(0.6f);
+		Host.Press(KeyCode.W);
+		Assert.True(Host.RunUntil(() => Vector3.Distance(player.position, generator.position) < 0.2f, 80f));
+		Host.Release(KeyCode.W);
+		Host.Run(0.1f);
+
+		StartGenerator2();
+		Assert.True(generator.GetComponent<Generator_Puzzle2>().PuzzleComplete);
+		AssertRan();
+	}
+
 	[Fact]
 	public void TheFourOrnateStonesOnThePoweredPlinthOpenTheFourGatesAndSaveCheckpoint10 ()
 	{
