@@ -89,7 +89,7 @@ public static class Program
 	}
 
 	// Aims at the named object and clicks: a GUI element at the middle of its screen rectangle; in the
-	// Island level the player's camera turns to the object and clicks at the middle of the screen;
+	// Island level the player turns to the object, its camera tilting, and clicks at the middle of the screen;
 	// elsewhere the mouse goes to where the main camera shows the object.
 	public static void ClickOn (string name)
 	{
@@ -106,7 +106,9 @@ public static class Program
 		if (box != null) target = go.transform.TransformPoint(box.center);
 		Camera cam = Camera.main;
 		if (Application.loadedLevelName == "Island") {
-			cam.transform.LookAt(target);
+			Transform body = GameObject.Find("Player").transform;
+			body.LookAt(new Vector3(target.x, body.position.y, target.z));
+			body.Find("Camera Pivot/Camera").LookAt(target);
 			Host.Click(Screen.width / 2f, Screen.height / 2f);
 			return;
 		}

@@ -329,7 +329,9 @@ public class InGameTests : GameTest
 	public void ClickingTheKeysPutsThemInTheInventoryThatTheIKeyShowsAndHides ()
 	{
 		// standing inside the checkpoint-11 volume (until its trigger goes, at the end of the click's frame)
-		LoadIsland(() => Find("Checkpoint11").transform.position = Find("Player").transform.position);
+		LoadIsland();
+		Host.Step();
+		Find("Checkpoint11").transform.position = Find("Player").transform.position;
 		GameObject keys = Find("Wood Shed Keys");
 		Program.ClickOn("Wood Shed Keys");
 		Inventory inventory = Logic<Inventory>();
@@ -358,6 +360,7 @@ public class InGameTests : GameTest
 	public void TheInventoryKeysStepThroughTheItemsWithinTheirCount ()
 	{
 		LoadIsland(() => Prop("Safe_Combination", 0f, true));
+		Host.Step();
 		Program.ClickOn("Wood Shed Keys");
 		Program.ClickOn("Safe_Combination");
 		Host.Run(0.5f);

@@ -55,9 +55,10 @@ public class PuzzlesMiddleTests : GameTest
 
 	static string Feedback { get { return GameObject.Find("FeedbackText").guiText.text; } }
 
-	// Walks forward (W) until the condition holds; the keys are read half a second after the level starts.
+	// Walks forward (W), facing as a new game starts, until the condition holds; the keys are read half a second after the level starts.
 	static void WalkUntil (System.Func<bool> arrived)
 	{
+		GameObject.Find("Player").transform.rotation = Facing;
 		Host.Run(0.6f);
 		Host.Press(KeyCode.W);
 		Assert.True(Host.RunUntil(arrived, 3f));

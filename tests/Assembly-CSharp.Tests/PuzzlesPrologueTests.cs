@@ -276,6 +276,8 @@ public class PuzzlesPrologueTests : GameTest
 		Assert.Equal(0.29f * 360f, overlook.SculptureGO.transform.eulerAngles.y, 1);
 		Assert.Equal(0.6f, overlook.OverlookCam.transform.position.z, 3);
 		Assert.True(overlook.OverlookCam.fieldOfView < 25f);
+		Program.ClickOn("SundialPlinth");
+		Assert.Equal(Localization.getI_Need_To_Find_An_Object(), Feedback);
 		Host.Tap(KeyCode.Mouse1);
 		Assert.True(Motor.canControl && playerCam.enabled);
 		Assert.False(overlook.OverlookCam.enabled);
