@@ -26,6 +26,7 @@ public static partial class Scenes
 		player.AddComponent<CharacterController>();
 		CharacterMotor motor = player.AddComponent<CharacterMotor>();
 		MouseLook bodyLook = player.AddComponent<MouseLook>();
+		bodyLook.axes = MouseLook.RotationAxes.MouseX;
 		player.AddComponent<AudioSource>();
 		Script<PlayerInputController>(player);
 		GameObject cameraPivot = Obj("Camera Pivot", 0f, 0.8f, 0f, player);
@@ -37,6 +38,7 @@ public static partial class Scenes
 		cameraGo.AddComponent<AudioListener>();
 		cameraGo.AddComponent<AudioSource>();
 		MouseLook headLook = cameraGo.AddComponent<MouseLook>();
+		headLook.axes = MouseLook.RotationAxes.MouseY;
 		BlurEffect blur = cameraGo.AddComponent<BlurEffect>();
 		blur.enabled = false;
 		GameObject body = Obj("Fisherman_Modified_02_ExportTest2@injured_walk_1", 0f, -0.9f, 0f, player);

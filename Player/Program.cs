@@ -62,8 +62,13 @@ public static class Program
 			Host.Step();
 			break;
 		case "mouse":
+			// For a frame the mouse axes follow the move, 0.1 a pixel as in the Input Manager
+			Host.SetAxis("Mouse X", (Number(words[1]) - Input.mousePosition.x) * 0.1f);
+			Host.SetAxis("Mouse Y", (Number(words[2]) - Input.mousePosition.y) * 0.1f);
 			Host.MoveMouse(Number(words[1]), Number(words[2]));
 			Host.Step();
+			Host.SetAxis("Mouse X", 0);
+			Host.SetAxis("Mouse Y", 0);
 			break;
 		case "click":
 			if (words.Length == 3 && float.TryParse(words[1], out x) && float.TryParse(words[2], out y)) Host.Click(x, y);

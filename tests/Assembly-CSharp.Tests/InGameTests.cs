@@ -174,6 +174,19 @@ public class InGameTests : GameTest
 		Assert.Equal(3, footsteps.AudioSource.Plays);
 	}
 
+	// In the Player a click on a name and the mouse turn the body and tilt only the camera (up to 60°), so W walks where it looks.
+	[Fact]
+	public void InThePlayersIslandAClickAndTheMouseTurnTheBodySoThatWalkingFollowsTheLook ()
+	{
+		Program.Play(new StringReader("wait 30\nclick Explore the island\nwait 5\nclick Checkpoint_Prologue_StartingPoint\nwait 1\nclick ConfirmationButton\n"
+			+ "wait 12\nclick Kettle\nmouse 980 640\nhold W\n"), new StringWriter());
+		Transform player = Find("Player").transform;
+		Vector3 look = Find("Camera").transform.rotation * Vector3.forward, from = player.position;
+		Host.Run(0.5f);
+		Assert.Equal(0.866f, look.y, 2);
+		Near(new Vector3(look.x, 0f, look.z).normalized, (player.position - from).normalized);
+	}
+
 	[Fact]
 	public void TheBodyIdlesLimpsOrWalksWithTheStickAndRaisesTheSextant ()
 	{
