@@ -62,8 +62,13 @@ public static class Program
 			Host.Step();
 			break;
 		case "mouse":
+			// For a frame the mouse axes follow the move, 0.1 a pixel as in the Input Manager
+			Host.SetAxis("Mouse X", (Number(words[1]) - Input.mousePosition.x) * 0.1f);
+			Host.SetAxis("Mouse Y", (Number(words[2]) - Input.mousePosition.y) * 0.1f);
 			Host.MoveMouse(Number(words[1]), Number(words[2]));
 			Host.Step();
+			Host.SetAxis("Mouse X", 0);
+			Host.SetAxis("Mouse Y", 0);
 			break;
 		case "click":
 			if (words.Length == 3 && float.TryParse(words[1], out x) && float.TryParse(words[2], out y)) Host.Click(x, y);
@@ -89,7 +94,7 @@ public static class Program
 	}
 
 	// Aims at the named object and clicks: a GUI element at the middle of its screen rectangle; in the
-	// Island level the player's camera turns to the object and clicks at the middle of the screen;
+	// Island level the player turns to the object, its camera tilting, and clicks at the middle of the screen;
 	// elsewhere the mouse goes to where the main camera shows the object.
 	public static void ClickOn (string name)
 	{
@@ -106,7 +111,9 @@ public static class Program
 		if (box != null) target = go.transform.TransformPoint(box.center);
 		Camera cam = Camera.main;
 		if (Application.loadedLevelName == "Island") {
-			cam.transform.LookAt(target);
+			Transform body = GameObject.Find("Player").transform;
+			body.LookAt(new Vector3(target.x, body.position.y, target.z));
+			body.Find("Camera Pivot/Camera").LookAt(target);
 			Host.Click(Screen.width / 2f, Screen.height / 2f);
 			return;
 		}
