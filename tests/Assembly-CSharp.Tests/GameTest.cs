@@ -53,6 +53,29 @@ public abstract class GameTest : IDisposable
 		if (build != null) Host.Build(build);
 	}
 
+	protected static Vector3 Eye { get { return Camera.main.transform.position; } }
+
+	// An object within reach, in its own direction from the player's eye.
+	protected static GameObject Near (string name, float angle, GameObject parent = null)
+	{
+		GameObject go = new GameObject(name);
+		go.transform.position = Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
+		if (parent != null) go.transform.parent = parent.transform;
+		go.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;
+		go.AddComponent<MeshRenderer>();
+		return go;
+	}
+
+	protected static GameObject Collectable (string name, float angle)
+	{
+		GameObject go = Near(name, angle);
+		go.tag = "highlightable";
+		go.AddComponent<rotateobject>();
+		Item item = go.AddComponent<Item>();
+		item.OriginalMaterial = item.RimShadedMaterial = Host.Material(name);
+		return go;
+	}
+
 	// Puts the player where a puzzle of the Island is played, at its holder's place; gives the holder.
 	protected static GameObject StandAt (string holder)
 	{

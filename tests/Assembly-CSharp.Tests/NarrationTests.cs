@@ -612,7 +612,7 @@ public class NarrationTests : GameTest
 	}
 
 	// The eye that opens on a new game: an animated eye level drives the double vision of the player's camera.
-	static PlayerEye Eye ()
+	static new PlayerEye Eye ()
 	{
 		PlayerEye eye = new GameObject("PlayerEye").AddComponent<PlayerEye>();
 		eye.gameObject.AddComponent<Animation>().clip = new AnimationClip { name = "EyeOpen" };

@@ -5,29 +5,6 @@ using Xunit;
 // The player's click and examine (RayCastingAndPicking), in the Island level from the Player's loader.
 public class PickingTests : GameTest
 {
-	static Vector3 Eye { get { return Camera.main.transform.position; } }
-
-	// An object within reach, in its own direction from the player's eye.
-	static GameObject Near (string name, float angle, GameObject parent = null)
-	{
-		GameObject go = new GameObject(name);
-		go.transform.position = Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
-		if (parent != null) go.transform.parent = parent.transform;
-		go.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;
-		go.AddComponent<MeshRenderer>();
-		return go;
-	}
-
-	static GameObject Collectable (string name, float angle)
-	{
-		GameObject go = Near(name, angle);
-		go.tag = "highlightable";
-		go.AddComponent<rotateobject>();
-		Item item = go.AddComponent<Item>();
-		item.OriginalMaterial = item.RimShadedMaterial = Host.Material(name);
-		return go;
-	}
-
 	static Inventory Inventory { get { return GameObject.Find("__Player Logic").GetComponent<Inventory>(); } }
 
 	static string Feedback { get { return GameObject.Find("FeedbackText").guiText.text; } }

@@ -7,7 +7,7 @@ using Xunit;
 // Player's loader, each with its parts built in the test (the tunnel building's are the level's).
 public class PuzzlesLateTests : GameTest
 {
-	static readonly Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
+	static readonly new Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
 
 	public PuzzlesLateTests ()
 	{
@@ -16,7 +16,7 @@ public class PuzzlesLateTests : GameTest
 
 	// A part within reach, in its own direction from the player's eye; as an Item, the crosshair
 	// can light it up.
-	static GameObject Near (string name, float angle, GameObject parent = null)
+	static new GameObject Near (string name, float angle, GameObject parent = null)
 	{
 		GameObject go = new GameObject(name);
 		go.transform.position = Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
@@ -29,7 +29,7 @@ public class PuzzlesLateTests : GameTest
 		return go;
 	}
 
-	static GameObject Collectable (string name, float angle)
+	static new GameObject Collectable (string name, float angle)
 	{
 		GameObject go = Near(name, angle);
 		go.tag = "highlightable";

@@ -7,8 +7,6 @@ using Xunit;
 // Player's loader: beside the level's puzzles, or with a puzzle's objects built in the test.
 public class PuzzlesMiddleTests : GameTest
 {
-	static Vector3 Eye { get { return Camera.main.transform.position; } }
-
 	// The way the player faces when a new game starts (ProcessCheckPoints)
 	static readonly Quaternion Facing = new Quaternion(0f, 0.9f, 0f, -0.4f).Normalized();
 
@@ -19,22 +17,6 @@ public class PuzzlesMiddleTests : GameTest
 		if (parent != null) go.transform.parent = parent.transform;
 		go.AddComponent<BoxCollider>().size = Vector3.one * 0.3f;
 		go.AddComponent<MeshRenderer>();
-		return go;
-	}
-
-	// An object within reach, in its own direction from the player's eye.
-	static GameObject Near (string name, float angle, GameObject parent = null)
-	{
-		return At(name, Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f), parent);
-	}
-
-	static GameObject Collectable (string name, float angle)
-	{
-		GameObject go = Near(name, angle);
-		go.tag = "highlightable";
-		go.AddComponent<rotateobject>();
-		Item item = go.AddComponent<Item>();
-		item.OriginalMaterial = item.RimShadedMaterial = Host.Material(name);
 		return go;
 	}
 
