@@ -177,8 +177,8 @@ public static partial class Scenes
 		menu.CharacterMotorScript = motor;
 		menu.MouseLook1 = bodyLook;
 		menu.MouseLook2 = headLook;
-		menu.audioSource1 = player.audio;
-		menu.audioSource2 = cameraGo.audio;
+		menu.audioSource1 = cameraGo.audio;
+		menu.audioSource2 = player.audio;
 		picking._leaveTheIslandText_NEW = menu;
 
 		// The camera-track shots that the level's triggers hand to the cutscene camera

@@ -219,12 +219,13 @@ public static partial class Scenes
 		gates.CheckPointReachedPrefab = banner;
 		gates.PuzzleFeedbackTextPrefab = feedbackPrefab;
 		// the ground that the walk from the cave door climbs to them: a plane through the player's feet at checkpoint
-		// 8's place and at theirs, wide enough for a walk that does not go straight
+		// 8's place and at theirs, wide enough for a walk that does not go straight, and clear of bridge 2,
+		// generator 1 and bridge A, some 30 m to the side
 		Vector3 beach = new Vector3(-76.92f, 4.41f, -28.15f), slope = holder.transform.position + Vector3.down;
 		GameObject ground = Obj("MulligansSlope");
 		ground.transform.position = (beach + slope) / 2;
 		ground.transform.rotation = Quaternion.LookRotation(slope - beach, Vector3.up);
-		ground.AddComponent<BoxCollider>().size = new Vector3(140f, 0f, 200f);
+		ground.AddComponent<BoxCollider>().size = new Vector3(30f, 0f, 200f);
 	}
 
 	// A puzzle's holder, at the place where the player stands to play it.

@@ -655,7 +655,7 @@ public class InGameTests : GameTest
 	{
 		LoadIsland();
 		LeaveThisIsland_NEW menu = Find("Pause Menu").GetComponent<LeaveThisIsland_NEW>();
-		AudioSource voice = menu.audioSource2;
+		AudioSource voice = Find("Player").audio;
 		voice.clip = Host.Clip("FRENCH_VO2", 30f);
 		voice.Play();
 		Host.Tap(KeyCode.Escape);

@@ -424,4 +424,23 @@ public class PuzzlesPrologueTests : GameTest
 		Assert.Null(GameObject.Find("BridgeAPuzzle"));
 		AssertRan();
 	}
+
+	// From a new game, where the Island has no ground to climb, the player walks to bridge A, clicks its
+	// handle and base from below them, and walks on to bridge 2, whose handle and pivot take the clicks.
+	[Fact]
+	public void FromANewGameTheWalksToBridgeAAndOnToBridge2ReachTheirParts ()
+	{
+		Program.Play(new StringReader("wait 30\nclick Explore the island\nwait 5\nclick Checkpoint_Prologue_StartingPoint\nwait 1\nclick ConfirmationButton\n"
+			+ "wait 5\nclick ValveHandle\nhold W\nwait 18.2\nrelease W\nclick ValveHandle\nclick ValveHandleBase\n"), new StringWriter());
+		WindTheHorizontalHandler();
+		AssertCheckpointSaved(6);
+		Program.ClickOn("Bridge2_Handle");
+		Host.Press(KeyCode.W);
+		Host.Run(14.25f);
+		Host.Release(KeyCode.W);
+		Program.ClickOn("Bridge2_Handle");
+		Program.ClickOn("Bridge2HandlePivot");
+		Program.ClickOn("Bridge2_Handle");
+		AssertCheckpointSaved(7);
+	}
 }
