@@ -14,15 +14,11 @@ public class PuzzlesLateTests : GameTest
 		GlobalData.Instance.CheckPoint0_Started = true;
 	}
 
-	// A part within reach, in its own direction from the player's eye; as an Item, the crosshair
-	// can light it up.
+	// A smaller part within reach, with a sound of its own; as an Item, the crosshair can light it up.
 	static new GameObject Near (string name, float angle, GameObject parent = null)
 	{
-		GameObject go = new GameObject(name);
-		go.transform.position = Eye + Quaternion.Euler(0f, angle, 0f) * new Vector3(0f, 0f, 1.2f);
-		if (parent != null) go.transform.parent = parent.transform;
-		go.AddComponent<BoxCollider>().size = Vector3.one * 0.2f;
-		go.AddComponent<MeshRenderer>();
+		GameObject go = GameTest.Near(name, angle, parent);
+		go.GetComponent<BoxCollider>().size = Vector3.one * 0.2f;
 		go.AddComponent<AudioSource>();
 		Item item = go.AddComponent<Item>();
 		item.OriginalMaterial = item.RimShadedMaterial = Host.Material(name);
