@@ -503,6 +503,14 @@ public class AmbientTests : GameTest
 		Assert.DoesNotContain(true, linked());
 		Assert.Equal(0.004f, fog.globalDensity);
 		Assert.Equal(60f, fog.startDistance);
+
+		// the fog that clearing skies switched off comes back with the next storm
+		weather.weatherForecaster = 6;
+		Host.Run(8f);
+		Assert.False(fog.enabled);
+		weather.weatherForecaster = 3;
+		Host.Step();
+		Assert.True(fog.enabled);
 	}
 
 	[Fact]

@@ -247,6 +247,7 @@ public class UniStormWeatherSystem : MonoBehaviour
 			{
 				fogScript.startDistance = 50f;
 			}
+			fogScript.enabled = true;
 			sunShaftScript = (SunShafts)cameraThing.camera.GetComponent(typeof(SunShafts));
 			sunShaftScript.sunShaftIntensity = sunShaftFade;
 			if (!AudioSourcesNotNarrationScript.LowerAudioVolumes)
@@ -333,6 +334,7 @@ public class UniStormWeatherSystem : MonoBehaviour
 			sunShaftScript = (SunShafts)cameraThing.camera.GetComponent(typeof(SunShafts));
 			sunShaftScript.sunShaftIntensity = sunShaftFade;
 			fogScript = (GlobalFog)cameraThing.camera.GetComponent(typeof(GlobalFog));
+			fogScript.enabled = true;
 			fogScript.globalDensity = fogScript.globalDensity - 0.0001f * Time.deltaTime;
 			fogScript.startDistance = fogScript.startDistance + 1f * Time.deltaTime;
 			if (!(fogScript.globalDensity > 0.004f))
