@@ -65,7 +65,7 @@ public class LeaveTheIslandText : MonoBehaviour
 							InGameGUICrosshairFader.InGameConfirmationShowing = true;
 							Screen.showCursor = true;	
 							GUICrosshair.enabled = false;
-				if(audioSource1.clip != null && audioSource1.clip.name.Contains("_VO"))
+				if(audioSource1.clip != null && audioSource1.isPlaying && audioSource1.clip.name.Contains("_VO"))
 				{
 					audioSource1.Pause();
 					_checkNaration = true;
@@ -73,7 +73,7 @@ public class LeaveTheIslandText : MonoBehaviour
 				
 				if(audioSource2.clip != null)
 				{
-					if(audioSource2.clip.name.Contains("_VO"))
+					if(audioSource2.isPlaying && audioSource2.clip.name.Contains("_VO"))
 					{
 						audioSource2.Pause();
 						_checkNaration = true;
