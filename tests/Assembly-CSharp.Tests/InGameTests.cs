@@ -206,6 +206,9 @@ public class InGameTests : GameTest
 		Assert.Equal("RightArmUp", body.animation.Playing);
 		Assert.False(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.9f));
 		Assert.True(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.2f));
+		body.GetComponent<PlayerAnimations>().PlaySextantUpAnimation = true;
+		Host.Step();
+		Assert.Equal("RightArmUp", body.animation.Playing);
 	}
 
 	// G3 Aim at things -----------------------------------------------------------------------------

@@ -106,6 +106,7 @@ public class PlayerAnimations : MonoBehaviour
 		animation.CrossFade ("RightArmUp", 1.0f);
 		yield return new WaitForSeconds(1.0f);
 		animation.CrossFadeQueued("RightArmSextantIdle", 0.5f);
+		_playSextantUp = true;
 		
 	}
 	
@@ -118,6 +119,7 @@ public class PlayerAnimations : MonoBehaviour
 		animation.CrossFade ("RightArmRainBlocker_UP", 1.0f);
 		yield return new WaitForSeconds(1.0f);
 		animation.CrossFadeQueued("RightArmRainBlocker_IDLE", 0.5f);
+		_playRainShieldUp = true;
 		
 	}
 	
