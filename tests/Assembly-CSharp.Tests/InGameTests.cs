@@ -677,6 +677,14 @@ public class InGameTests : GameTest
 		Assert.False(menu.BlurEffect.enabled);
 		Host.Run(1.5f);
 		Assert.DoesNotContain(Localization.getResume_Game(), Host.ScreenTexts());
+
+		// a voice that has ended stays ended when the menu closes
+		Host.Run(30f);
+		Host.Tap(KeyCode.Escape);
+		Host.Step();
+		Program.ClickOn("Resume Game");
+		Host.Step(2);
+		Assert.False(voice.isPlaying);
 	}
 
 	[Fact]

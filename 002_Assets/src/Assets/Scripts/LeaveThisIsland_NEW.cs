@@ -83,7 +83,7 @@ public class LeaveThisIsland_NEW : MonoBehaviour
 			}
 		}
 		
-		if(Input.GetKeyUp(KeyCode.Joystick1Button7) )
+		if(Input.GetKeyUp(KeyCode.Joystick1Button7) && _inGameKeysScript.CanEscapeBeActivated)
 		{
 			ShowText = !ShowText;
 			
@@ -119,13 +119,16 @@ public class LeaveThisIsland_NEW : MonoBehaviour
 							||audioSource1.clip.name.Equals("RUSSIAN_VO1")
 							||audioSource1.clip.name.Equals("SPANISH_VO1")) 
 					{
-						audioSource1.Pause();
-						_checkNaration = true;
+						if(audioSource1.isPlaying)
+						{
+							audioSource1.Pause();
+							_checkNaration = true;
+						}
 	
 					}
 				}
 				
-				if(audioSource2.clip != null)
+				if(audioSource2.clip != null && audioSource2.isPlaying)
 				{
 					if (audioSource2.clip.name.Equals("ENGLISH_VO1")
 							|| audioSource2.clip.name.Equals("ENGLISH_VO2")
@@ -425,7 +428,10 @@ public class LeaveThisIsland_NEW : MonoBehaviour
 							||audioSource1.clip.name.Equals("RUSSIAN_VO1")
 							||audioSource1.clip.name.Equals("SPANISH_VO1")) 
 						{
-							audioSource1.Play();
+							if(GlobalData.Instance.NarrationOn)
+							{
+								audioSource1.Play();
+							}
 							_checkNaration = false;
 						}
 					}
