@@ -134,6 +134,10 @@ public class OptimisePlacedTerrainAssets : MonoBehaviour {
 						mRender.receiveShadows = true;
 					}
 				}
+				else if(tmpObjs[count].name.Equals("StBrigidCross_01"))
+				{
+					BrigidsCrosses++;
+				}
    			}
 		}
 	}
