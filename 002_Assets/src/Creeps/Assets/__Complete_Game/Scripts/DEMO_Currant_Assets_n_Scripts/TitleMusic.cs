@@ -5,6 +5,7 @@ public class DontDestroyOnLoadTitleMusic : MonoBehaviour {
 	// Use this for initialization
 	void Start () 
 	{
+		GameObject existingTitleMusic = GameObject.Find("TitleMusic");
 		gameObject.name = "TitleMusic";
 		if ( Application.loadedLevel == 0 ) 
 		{
@@ -13,9 +14,9 @@ public class DontDestroyOnLoadTitleMusic : MonoBehaviour {
 		}
 		else if (Application.loadedLevel == 1)
 		{
-			AudioSource titleMusicSource = GameObject.Find("TitleMusic").GetComponent<AudioSource>();
+			AudioSource titleMusicSource = ( existingTitleMusic != null && existingTitleMusic != gameObject ) ? existingTitleMusic.GetComponent<AudioSource>() : null;
 			
-			if ( titleMusicSource.isPlaying == false )
+			if ( titleMusicSource == null || titleMusicSource.isPlaying == false )
 			{
 				DontDestroyOnLoad(gameObject);
 				audio.Play();
