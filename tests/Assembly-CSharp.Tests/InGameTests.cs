@@ -964,11 +964,12 @@ public class InGameTests : GameTest
 		Host.Run(1.6f);
 		Assert.False(chest.LeftDrawOpen);
 		Host.Run(1.5f);
-		Assert.True(chest.LeftDrawOpen && chest.DoorOpen && box.LidLeftUp && stove.DoorOpen);
+		Assert.True(chest.LeftDrawOpen && box.LidLeftUp);
 		Near(leftDrawAt + leftDraw.rotation * new Vector3(0f, 0f, 0.26f), leftDraw.position);
 		Near(drawerAt + drawer.transform.rotation * new Vector3(0f, 0f, 0.5f), drawer.transform.position);
 		Turned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
 		Host.Run(2f);
+		Assert.True(chest.DoorOpen && stove.DoorOpen);
 		Turned(Quaternion.Euler(0f, 93.6f, 0f), door.rotation);
 		Turned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
 

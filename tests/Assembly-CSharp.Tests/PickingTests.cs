@@ -68,13 +68,23 @@ public class PickingTests : GameTest
 			Near("OldStoveDoor", 0f, stove.gameObject);
 		});
 		Host.Step();
+		Quaternion closed = stove.Door.transform.rotation;
 
 		Program.ClickOn("OldStoveDoor");
-		Host.Run(4f);
+		Host.Run(5.1f);
 		Assert.True(stove.DoorOpen);
 		Program.ClickOn("OldStoveDoor");
-		Host.Run(4f);
+		Host.Run(5.1f);
 		Assert.False(stove.DoorOpen);
+
+		// a click while the door still swings open lets it finish, and the next click shuts it square
+		Program.ClickOn("OldStoveDoor");
+		Host.Run(3.5f);
+		Program.ClickOn("OldStoveDoor");
+		Host.Run(2f);
+		Program.ClickOn("OldStoveDoor");
+		Host.Run(5.1f);
+		Assert.True(Vector3.Distance(closed * Vector3.forward, stove.Door.transform.rotation * Vector3.forward) < 0.01f);
 		AssertPickingRan();
 	}
 }

@@ -64,7 +64,7 @@ public class StoveMechanism : MonoBehaviour
 			audio.Play();
 		}
 		
-		yield return new WaitForSeconds(3);
+		yield return new WaitForSeconds((float)_openDoorHT["time"]);
 		
 		_openDoor = true;
 		DoorOpen = true;
@@ -84,7 +84,7 @@ public class StoveMechanism : MonoBehaviour
 			audio.Play();
 		}
 		
-		yield return new WaitForSeconds(3);
+		yield return new WaitForSeconds((float)_closeDoorHT["time"]);
 		
 		_closeDoor = true;
 		DoorOpen = false;
