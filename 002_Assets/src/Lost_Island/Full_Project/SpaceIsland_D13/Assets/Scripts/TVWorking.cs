@@ -6,6 +6,8 @@ public class TVWorking : MonoBehaviour
 	
 	private Transform _dialTransform;
 	
+	private Quaternion _dialBaseRotation;
+	
 	public Texture2D PlainTexture;
 	public Texture2D Setting1Texture;
 	public Texture2D Setting2Texture;
@@ -33,6 +35,7 @@ public class TVWorking : MonoBehaviour
 		ScreenMaterial = transform.FindChild("TV").gameObject.renderer.materials[0];
 		
 		_dialTransform = _dial.transform;
+		_dialBaseRotation = _dialTransform.localRotation;
 		
 		On = false;
 		ScreenMaterial.SetTexture("_StaticTex", PlainTexture);
@@ -100,6 +103,7 @@ public class TVWorking : MonoBehaviour
 			
 			if (_settingOld != Setting)
 			{
+				_dialTransform.localRotation = _dialBaseRotation;
 				_dialTransform.RotateAroundLocal(Vector3.forward, 40.0f);
 			}
 			
@@ -133,6 +137,7 @@ public class TVWorking : MonoBehaviour
 			
 			if (_settingOld != Setting)
 			{
+				_dialTransform.localRotation = _dialBaseRotation;
 				_dialTransform.RotateAroundLocal(Vector3.forward, 80.0f);
 			}
 			
@@ -166,6 +171,7 @@ public class TVWorking : MonoBehaviour
 			
 			if (_settingOld != Setting)
 			{
+				_dialTransform.localRotation = _dialBaseRotation;
 				_dialTransform.RotateAroundLocal(Vector3.forward, 140.0f);
 			}
 			
@@ -198,6 +204,7 @@ public class TVWorking : MonoBehaviour
 			
 			if (_settingOld != Setting)
 			{
+				_dialTransform.localRotation = _dialBaseRotation;
 				_dialTransform.RotateAroundLocal(Vector3.forward, 200.0f);
 			}
 			
