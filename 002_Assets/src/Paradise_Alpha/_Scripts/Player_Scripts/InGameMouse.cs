@@ -38,7 +38,7 @@ public class InGameMouse : MonoBehaviour
        
         ScreenMousePosition.z = Cam.transform.position.y;                                                                                   // change the z axis to the focal length of the camera to enable object to screen pos
         WorldMousePosition = Cam.ScreenToWorldPoint(ScreenMousePosition);                                     // convert Screen position of mouse to World position - THIS LINE DOES THE STUFF! :-)
-        MouseWorldDelta.x = WorldMousePosition.x + PlayerTransform.position.x;                          // calculate World position of mouse
+        MouseWorldDelta.x = WorldMousePosition.x - PlayerTransform.position.x;                          // calculate World position of mouse
         MouseWorldDelta.z = WorldMousePosition.z - PlayerTransform.position.z;                                                                            // calculate worldMousePos  
 
         // calc cursor pos
