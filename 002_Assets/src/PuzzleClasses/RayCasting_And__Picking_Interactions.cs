@@ -437,12 +437,12 @@ public partial class RayCastingAndPicking : MonoBehaviour
 				GetMechanism<SemaphoreGate>(go).OpenLatch = true;
 			}
 		}
-		else if (go.name.Equals("Folly_Gate"))
+		else if (go.name.Equals("Folly_Gate") && GetMechanism<FollyGate>(go))
 		{
 			FollyGate follyGate = GetMechanism<FollyGate>(go);
 			OpenLatchOrGate(go, ref follyGate.OpenLatch, ref follyGate.OpenGate);
 		}
-		else if (go.name.Equals("Semaphore_Gate"))
+		else if (go.name.Equals("Semaphore_Gate") && GetMechanism<SemaphoreGate>(go))
 		{
 			SemaphoreGate semaphoreGate = GetMechanism<SemaphoreGate>(go);
 			OpenLatchOrGate(go, ref semaphoreGate.OpenLatch, ref semaphoreGate.OpenGate);
