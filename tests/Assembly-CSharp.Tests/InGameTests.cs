@@ -370,6 +370,14 @@ public class InGameTests : GameTest
 		Assert.Equal(0.5f, label.material.color.a);
 		Host.Tap(KeyCode.I);
 		Assert.False(inventory.ShowInventoryBool || keys.renderer.enabled);
+
+		// shut again while its label still fades in, the inventory's label then fades out
+		Host.Run(1.1f);
+		Host.Tap(KeyCode.I);
+		Host.Step();
+		Host.Tap(KeyCode.I);
+		Host.Run(2.5f);
+		Assert.False(label.enabled);
 	}
 
 	[Fact]

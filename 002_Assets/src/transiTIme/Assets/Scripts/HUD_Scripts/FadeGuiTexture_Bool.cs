@@ -54,7 +54,7 @@ public class FadeGuiTexture_Bool : MonoBehaviour
 
         yield return new WaitForSeconds(FadeInTime);
         _canWeChangeText = true;
-        ShowTextOld = ShowText;
+        ShowTextOld = true;
     }
 
     IEnumerator FadeOutText(float fadeOutTime)
@@ -66,6 +66,6 @@ public class FadeGuiTexture_Bool : MonoBehaviour
         yield return new WaitForSeconds(FadeOutTime);
         guiText.enabled = false;
         _canWeChangeText = true;
-        ShowTextOld = ShowText;
+        ShowTextOld = false;
     }
 }
