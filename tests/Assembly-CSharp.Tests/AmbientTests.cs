@@ -266,7 +266,7 @@ public class AmbientTests : GameTest
 		LoadIsland(() => {
 			bell = Add<AudioSource>("Buoy Bell");
 			bell.clip = Host.Clip("Bell", 1f);
-			bell.gameObject.AddComponent<BuoyBelll>();
+			bell.gameObject.AddComponent<BuoyBell>();
 		});
 		List<float> chimes = new List<float>();
 		for (int i = 0; i < 400; i++, Host.Step())

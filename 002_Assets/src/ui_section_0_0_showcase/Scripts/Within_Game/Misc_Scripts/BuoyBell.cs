@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public class BuoyBelll : MonoBehaviour {
+public class BuoyBell : MonoBehaviour {
 
 	private float _clipLength;
 	
