@@ -117,8 +117,6 @@ public static partial class Scenes
 	static TextMesh Sized (TextMesh text)
 	{
 		text.transform.localScale = new Vector3(3f, 3f, 1f);
-		BoxCollider box = text.GetComponent<BoxCollider>();
-		if (box != null) box.size = box.size / 3f;
 		Script<SetFontSize>(text.gameObject);
 		return text;
 	}
