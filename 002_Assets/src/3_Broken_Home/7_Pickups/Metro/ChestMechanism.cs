@@ -175,7 +175,7 @@ public class ChestMechanism : MonoBehaviour {
 			this.audio.clip = DoorSqueak; 
 			this.audio.Play();
 		}
-		yield return new WaitForSeconds(3.0f);
+		yield return new WaitForSeconds(5.0f);
 		_openDoor = true;
 		DoorOpen = true;
 	}
@@ -191,7 +191,7 @@ public class ChestMechanism : MonoBehaviour {
 			this.audio.clip = DoorSqueak; 
 			this.audio.Play();
 		}
-		yield return new WaitForSeconds(3.0f);
+		yield return new WaitForSeconds(5.0f);
 		_closeDoor = true;
 		DoorOpen = false;
 	}
