@@ -58,7 +58,7 @@ public class DrawerOpen : MonoBehaviour
 		iTween.MoveBy(_drawerGO,_open);
 		yield return new WaitForSeconds (1);
 		_drawerMoving = false;
-		_drawOpenBool_Old = DrawerOpenBool;
+		_drawOpenBool_Old = true;
 		AbleToOpen = true;
 	}
 	
@@ -73,7 +73,7 @@ public class DrawerOpen : MonoBehaviour
 		iTween.MoveBy(_drawerGO,_close);
 		yield return new WaitForSeconds (1);
 		_drawerMoving = false;
-		_drawOpenBool_Old = DrawerOpenBool;
+		_drawOpenBool_Old = false;
 		AbleToOpen = true;
 	}
 }
