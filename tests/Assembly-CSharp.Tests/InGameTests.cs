@@ -206,6 +206,9 @@ public class InGameTests : GameTest
 		Assert.Equal("RightArmUp", body.animation.Playing);
 		Assert.False(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.9f));
 		Assert.True(Host.RunUntil(() => body.animation.Queued.Contains("RightArmSextantIdle"), 0.2f));
+		body.GetComponent<PlayerAnimations>().PlaySextantUpAnimation = true;
+		Host.Step();
+		Assert.Equal("RightArmUp", body.animation.Playing);
 	}
 
 	// G3 Aim at things -----------------------------------------------------------------------------
@@ -367,6 +370,14 @@ public class InGameTests : GameTest
 		Assert.Equal(0.5f, label.material.color.a);
 		Host.Tap(KeyCode.I);
 		Assert.False(inventory.ShowInventoryBool || keys.renderer.enabled);
+
+		// shut again while its label still fades in, the inventory's label then fades out
+		Host.Run(1.1f);
+		Host.Tap(KeyCode.I);
+		Host.Step();
+		Host.Tap(KeyCode.I);
+		Host.Run(2.5f);
+		Assert.False(label.enabled);
 	}
 
 	[Fact]
@@ -674,6 +685,14 @@ public class InGameTests : GameTest
 		Assert.False(menu.BlurEffect.enabled);
 		Host.Run(1.5f);
 		Assert.DoesNotContain(Localization.getResume_Game(), Host.ScreenTexts());
+
+		// a voice that has ended stays ended when the menu closes
+		Host.Run(30f);
+		Host.Tap(KeyCode.Escape);
+		Host.Step();
+		Program.ClickOn("Resume Game");
+		Host.Step(2);
+		Assert.False(voice.isPlaying);
 	}
 
 	[Fact]
@@ -953,11 +972,12 @@ public class InGameTests : GameTest
 		Host.Run(1.6f);
 		Assert.False(chest.LeftDrawOpen);
 		Host.Run(1.5f);
-		Assert.True(chest.LeftDrawOpen && chest.DoorOpen && box.LidLeftUp && stove.DoorOpen);
+		Assert.True(chest.LeftDrawOpen && box.LidLeftUp);
 		Near(leftDrawAt + leftDraw.rotation * new Vector3(0f, 0f, 0.26f), leftDraw.position);
 		Near(drawerAt + drawer.transform.rotation * new Vector3(0f, 0f, 0.5f), drawer.transform.position);
 		Turned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
 		Host.Run(2f);
+		Assert.True(chest.DoorOpen && stove.DoorOpen);
 		Turned(Quaternion.Euler(0f, 93.6f, 0f), door.rotation);
 		Turned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
 
