@@ -2,7 +2,7 @@
 // logic objects, the HUD and the pause menu, and the puzzles that a replay of a checkpoint reaches
 // (IslandPuzzles.cs). The other puzzles and props of the island are not built here: their holder
 // objects stand empty under the names the player's scripts look for, and the tests give them the
-// scripts and parts that a job needs.
+// scripts and parts that a test needs.
 using UnityEngine;
 
 public static partial class Scenes

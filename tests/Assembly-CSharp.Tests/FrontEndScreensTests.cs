@@ -24,7 +24,7 @@ public class FrontEndScreensTests : GameTest
 
 	static readonly string[] Hidden = { "Background Island", "Cloud1", "Cloud2", "Montagues", "Mount" };
 
-	// F8
+	// The quit confirmation
 	[Fact]
 	public void QuittingFromTheMainMenuAsksThenSavesTheStatisticsAndQuits ()
 	{
@@ -65,7 +65,7 @@ public class FrontEndScreensTests : GameTest
 		Assert.True(Host.QuitRequested);
 	}
 
-	// F9
+	// The statistics screen
 	[Fact]
 	public void TheStatisticsScreenShowsTheSavedStatisticsAndBackFadesToTheMainMenu ()
 	{
@@ -111,7 +111,7 @@ public class FrontEndScreensTests : GameTest
 		Assert.Equal(new Rect(-1920 / 4.69f / 2, -1080 / 11.13f / 2, 1920 / 4.69f, 1080 / 11.13f), title.StatisticsTex.pixelInset);
 	}
 
-	// F10
+	// The credits
 	[Fact]
 	public void TheCreditsScrollUpAndBackFadesToTheMainMenu ()
 	{
@@ -150,7 +150,7 @@ public class FrontEndScreensTests : GameTest
 		}
 	}
 
-	// F11
+	// The checkpoint screen
 	[Fact]
 	public void AReachedCheckpointShowsItsThumbnailAndStartsTheIslandFromIt ()
 	{
@@ -215,7 +215,7 @@ public class FrontEndScreensTests : GameTest
 		Assert.Equal(1f, loading.material.color.a);
 	}
 
-	// F12
+	// A new game from the checkpoint screen
 	[Fact]
 	public void TheStartThumbnailAsksThenStartsANewGame ()
 	{
@@ -254,7 +254,7 @@ public class FrontEndScreensTests : GameTest
 		Assert.False(GlobalData.Instance.StartedACheckpoint);
 	}
 
-	// F13
+	// The demo tutorial, the loaders and the preview
 	[Fact]
 	public void TheDemoTutorialFadesOnAKeyThenStartsTheIslandAsADemo ()
 	{

@@ -55,7 +55,7 @@ public class FrontEndTests : GameTest
 		Host.Step(2);
 	}
 
-	// F1
+	// The logos, and the resolution and screen they start on
 	[Fact]
 	public void TheLogosFadeInTurnThenTheMenuComesWithTheTitleMusicStillPlaying ()
 	{
@@ -103,7 +103,7 @@ public class FrontEndTests : GameTest
 		Assert.Equal(1024 / 1.23f, Picture("MontaguesMountTitle").pixelInset.width, 3);
 	}
 
-	// F2
+	// The main menu
 	[Fact]
 	public void ClickingSettingsFadesTheMenuOutAndOpensTheSettings ()
 	{
@@ -188,7 +188,7 @@ public class FrontEndTests : GameTest
 		Assert.Equal(0.5f, Alpha("Settingsshadow"), 2);
 	}
 
-	// F3
+	// The settings screen and its tabs
 	[Fact]
 	public void TheVideoTabOpensAndBackFadesTheSettingsIntoTheMainMenu ()
 	{
@@ -228,7 +228,7 @@ public class FrontEndTests : GameTest
 		Assert.False(Logic<SettingsMenu>().AudioSettings.activeSelf);
 	}
 
-	// F4
+	// The key bindings
 	[Fact]
 	public void AKeyInUseIsRefusedAndAFreeOneIsBoundAndKeptAfterARestart ()
 	{
@@ -268,7 +268,7 @@ public class FrontEndTests : GameTest
 		Assert.Equal(keys, new[] { g.Key_Forward, g.Key_Back, g.Key_Strafe_Left, g.Key_Strafe_Right, g.Key_Compass, g.Key_ObjectInformation, g.Key_Inventory, g.Key_Inventory_Left, g.Key_Inventory_Right });
 	}
 
-	// F5
+	// The audio and shadow boxes
 	[Fact]
 	public void MusicIsSwitchedOffWithItsBoxAndStaysOffAfterARestart ()
 	{
@@ -320,7 +320,7 @@ public class FrontEndTests : GameTest
 		Assert.Equal(1f, Alpha("Small Objects Receive Text"));
 	}
 
-	// F6
+	// The video settings and the resolution
 	[Fact]
 	public void TheArrowsChangeTheVideoSettingsAndTheResolutionIsAppliedOnConfirmation ()
 	{
@@ -409,7 +409,7 @@ public class FrontEndTests : GameTest
 		Assert.Equal(1200, GlobalData.Instance.InGameResolution.height);
 	}
 
-	// F7
+	// The language
 	[Fact]
 	public void FrenchIsChosenConfirmedAndShownByTheMenusAfterARestart ()
 	{
@@ -466,7 +466,7 @@ public class FrontEndTests : GameTest
 		Assert.Equal(1, PlayerPrefs.GetInt("LanguageIndex"));
 	}
 
-	// P1: the system language counts only until a language is chosen, English too
+	// The system language counts only until a language is chosen, English too
 	[Fact]
 	public void OnAGermanSystemTheFirstRunIsInGermanUntilEnglishIsChosen ()
 	{

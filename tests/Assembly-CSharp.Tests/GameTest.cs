@@ -46,7 +46,7 @@ public abstract class GameTest : IDisposable
 		Host.Step();
 	}
 
-	// The Player's Island level, plus the objects a job needs, created before the level's first frame.
+	// The Player's Island level, plus the objects a test needs, created before the level's first frame.
 	protected static void LoadIsland (Action build = null)
 	{
 		LoadLevel("Island");

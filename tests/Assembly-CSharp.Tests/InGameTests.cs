@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The player in the Island: input, walking, aiming, items, the HUD and the pause menu (jobs G1-G13).
+// The player in the Island: input, walking, aiming, items, the HUD and the pause menu.
 public class InGameTests : GameTest
 {
 	static GameObject Find (string name) { return GameObject.Find(name); }
@@ -71,7 +71,7 @@ public class InGameTests : GameTest
 		Assert.Equal(1, Logic<Inventory>().GetTotalItemsNumber());
 	}
 
-	// G1 Read player input ------------------------------------------------------------------------
+	// Read player input ------------------------------------------------------------------------
 
 	[Fact]
 	public void HoldingForwardWalksAndKeepsThePauseMenuShut ()
@@ -151,7 +151,7 @@ public class InGameTests : GameTest
 		Assert.False(Logic<Inventory>().ShowInventoryBool);
 	}
 
-	// G2 Move the player ---------------------------------------------------------------------------
+	// Move the player ---------------------------------------------------------------------------
 
 	[Fact]
 	public void ForwardAndStrafeWalkTheDiagonalWithFootstepsFromTheGround ()
@@ -211,7 +211,7 @@ public class InGameTests : GameTest
 		Assert.Equal("RightArmUp", body.animation.Playing);
 	}
 
-	// G3 Aim at things -----------------------------------------------------------------------------
+	// Aim at things -----------------------------------------------------------------------------
 
 	[Fact]
 	public void AimingAtTheKeysShowsTheHandAndHighlightsThemUntilTheAimLeaves ()
@@ -308,7 +308,7 @@ public class InGameTests : GameTest
 		Assert.True(on.Mat.GetColor("_Emission").r > 0f);
 	}
 
-	// G4 Drag loose objects -------------------------------------------------------------------------
+	// Drag loose objects -------------------------------------------------------------------------
 
 	[Fact]
 	public void TheRightButtonDragsALooseBodyOnOneSpringAndLetsItGo ()
@@ -339,7 +339,7 @@ public class InGameTests : GameTest
 		Assert.Equal((0f, 0.05f), (barrel.drag, barrel.angularDrag));
 	}
 
-	// G5 Pick items up into the inventory ----------------------------------------------------------
+	// Pick items up into the inventory ----------------------------------------------------------
 
 	[Fact]
 	public void ClickingTheKeysPutsThemInTheInventoryThatTheIKeyShowsAndHides ()
@@ -404,7 +404,7 @@ public class InGameTests : GameTest
 		Assert.False(label.enabled);
 	}
 
-	// G6 Examine objects ---------------------------------------------------------------------------
+	// Examine objects ---------------------------------------------------------------------------
 
 	[Fact]
 	public void ExaminingTheKettleCaptionsItInEnglishAndIrishAndJournalsItOnce ()
@@ -488,7 +488,7 @@ public class InGameTests : GameTest
 		Assert.True(text == null);
 	}
 
-	// G7 Compass ------------------------------------------------------------------------------------
+	// Compass ------------------------------------------------------------------------------------
 
 	[Fact]
 	public void HoldingQRaisesTheCompassTurnedWithThePlayerAndLettingGoHidesIt ()
@@ -512,7 +512,7 @@ public class InGameTests : GameTest
 		Assert.False(clock.enabled || dial.enabled);
 	}
 
-	// G8 HUD messages and overlays ------------------------------------------------------------------
+	// HUD messages and overlays ------------------------------------------------------------------
 
 	[Fact]
 	public void AFeedbackLineFadesInWhiteThenOutRedAndGoesAtItsPlace ()
@@ -572,7 +572,7 @@ public class InGameTests : GameTest
 		Assert.Equal(1.06f, stats.transform.position.y, 3);
 		Assert.False(stats.guiText.enabled);
 
-		// the time line counts the hours past sixty (S14)
+		// the time line counts the hours past sixty
 		StatisticsData.Instance.TimePlayingSeconds = 61 * 3600 + 5;
 		Assert.True(Host.RunUntil(() => stats.guiText.text.StartsWith(Localization.getStats_Time_Exploring()), 60f));
 		Assert.StartsWith("Time spent exploring = 61 hours, 0 minutes and ", stats.guiText.text);
@@ -593,7 +593,7 @@ public class InGameTests : GameTest
 		Assert.True(fade == null);
 	}
 
-	// G9 Place-name caption ---------------------------------------------------------------------------
+	// Place-name caption ---------------------------------------------------------------------------
 
 	static TriggerItem Trigger (TriggerText text, float z)
 	{
@@ -659,7 +659,7 @@ public class InGameTests : GameTest
 		Assert.True(shed == null && secret == null);
 	}
 
-	// G10 Pause menu -------------------------------------------------------------------------------
+	// Pause menu -------------------------------------------------------------------------------
 
 	[Fact]
 	public void EscapePausesTheIslandAndResumeGameGivesItBack ()
@@ -755,7 +755,7 @@ public class InGameTests : GameTest
 		Assert.False(voice.isPlaying);
 	}
 
-	// G11 Level start-up ---------------------------------------------------------------------------
+	// Level start-up ---------------------------------------------------------------------------
 
 	[Fact]
 	public void TheIslandStartsWithTheChosenQualityShadowsAndEffectsAndNoTitles ()
@@ -849,7 +849,7 @@ public class InGameTests : GameTest
 		Assert.False(mid.collider.enabled || far.enabled || far.collider.enabled || farLamp.enabled);
 	}
 
-	// G12 Collectibles -----------------------------------------------------------------------------
+	// Collectibles -----------------------------------------------------------------------------
 
 	// A secret's postcard within reach, joined to the player's scripts as the Island joins it
 	static Postcard PostcardAt (string name, float angle)
@@ -921,7 +921,7 @@ public class InGameTests : GameTest
 		Assert.Equal((5, 22, 5, 6), (found.HOW_MANY_SECRETS_FOUND, found.HOW_MANY_CROSSES_FOUND, found.HOW_MANY_GRAVES_FOUND, found.HOW_MANY_CANDLES_FOUND));
 		Assert.Null(Find("StBrigidCross_22"));
 
-		// F9: the next run's statistics screen shows the sets completed, and the candles are not counted again
+		// the next run's statistics screen shows the sets completed, and the candles are not counted again
 		FileIO.SaveQuitData();
 		Host.Reset();
 		ResetGame();
@@ -938,7 +938,7 @@ public class InGameTests : GameTest
 		Assert.Equal(4, AchievementData.Instance.ACHIEVEMENTS_FOUND);
 	}
 
-	// G13 Operate props ----------------------------------------------------------------------------
+	// Operate props ----------------------------------------------------------------------------
 
 	[Fact]
 	public void ClicksOpenTheChestDrawerHintBoxAndStove ()

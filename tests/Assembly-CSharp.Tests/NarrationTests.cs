@@ -166,7 +166,7 @@ public class NarrationTests : GameTest
 
 	// The demo build: walking ahead from its start, the player enters excerpt 02 and then 03, whose voices
 	// (the scene's in English, from Resources in French) play under their subtitles, not ducked with the
-	// level's sounds; each line fades in and out before the voice is over (N1).
+	// level's sounds; each line fades in and out before the voice is over.
 	[Theory]
 	[InlineData(Language.ENGLISH)]
 	[InlineData(Language.FRENCH)]
@@ -195,7 +195,7 @@ public class NarrationTests : GameTest
 
 	// In English the scene's clip plays; every line fades in to yellow in turn, fades out after
 	// FadeOutTime and destroys itself; the excerpt goes when the voice is over (01, which has none,
-	// when its background has faded). The fade-out starts once, not every frame after (S37).
+	// when its background has faded). The fade-out starts once, not every frame after.
 	[Theory]
 	[InlineData(typeof(NarrationExcerpt01), 11)]
 	[InlineData(typeof(NarrationExcerpt02), 13)]

@@ -21,7 +21,7 @@ public class PersistenceTests : GameTest
 
 	static string Saved (string file) { return Path.Combine(Application.persistentDataPath, file); }
 
-	// P1: what a checkpoint saves comes back when the next run's main menu reads the PlayerPrefs; the playing
+	// What a checkpoint saves comes back when the next run's main menu reads the PlayerPrefs; the playing
 	// time is added to the total, which the in-game stats line goes on showing.
 	[Fact]
 	public void StatisticsAndAchievementsSavedAtACheckpointComeBackInTheNextRun ()
@@ -52,7 +52,7 @@ public class PersistenceTests : GameTest
 		Assert.Equal(0, StatisticsData.Instance.TimePlayingSeconds_Local);
 	}
 
-	// P2
+	// The journal and the items saved at a checkpoint
 	[Fact]
 	public void TheJournalSavedAtACheckpointIsLoadedBack ()
 	{
@@ -126,7 +126,7 @@ public class PersistenceTests : GameTest
 		Assert.Contains("File does not exist", Host.Log);
 	}
 
-	// P3
+	// Reaching a checkpoint
 	[Fact]
 	public void WalkingIntoCheckpoint11SavesTheProgressAndShowsTheBanner ()
 	{
@@ -167,7 +167,7 @@ public class PersistenceTests : GameTest
 		Assert.Null(GameObject.Find("Checkpoint11"));
 	}
 
-	// P4: the Island as a replay finds it, with the puzzles that come after those of the level (checkpoint 11).
+	// The Island as a replay finds it, with the puzzles that come after those of the level (checkpoint 11).
 	// The test's objects come first in the level's build, as the puzzles come before the scene logic in the
 	// game's scene: all exist before any Awake (ProcessCheckPoints looks the puzzles up in its Awake), and the
 	// puzzles' Starts, some of which reset flags that the replay sets, come before the replay's.
@@ -353,7 +353,7 @@ public class PersistenceTests : GameTest
 		}
 	}
 
-	// F9, P1: the Player run twice. A new game walks forward for 9 s and quits; the next run's statistics screen
+	// The Player run twice. A new game walks forward for 9 s and quits; the next run's statistics screen
 	// shows a footstep for each step of the footstep sounds (one every 0.45 s and a frame), the distance walked
 	// (less the two frames before the walk is noticed) and the 13.5 s spent in the Island (from its load to the
 	// pause menu).

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Puzzles Z18-Z25 solved from the player's clicks, keys and time, in the Island level from the
+// The puzzles from generator 4 to the latched gates, solved from the player's clicks, keys and time, in the Island level from the
 // Player's loader, each with its parts built in the test (the tunnel building's are the level's).
 public class PuzzlesLateTests : GameTest
 {
@@ -70,7 +70,7 @@ public class PuzzlesLateTests : GameTest
 		return grave;
 	}
 
-	// Z18: the plinth's handle waits for generator 4, whose jerry can must be found first.
+	// The plinth's handle waits for generator 4, whose jerry can must be found first.
 	[Fact]
 	public void Generator4StartsAndOpensThePlinthWhoseHandleOpensThePuzzleLids ()
 	{
@@ -119,7 +119,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// Z18: the shallow grave's gate is locked until the rusty key opens its lock.
+	// The shallow grave's gate is locked until the rusty key opens its lock.
 	[Fact]
 	public void TheRustyKeyOpensTheShallowGraveLockAndThenItsGate ()
 	{
@@ -147,7 +147,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// Z19: the well's spindle wants its crank; the grate then rises and the key below can be reached.
+	// The well's spindle wants its crank; the grate then rises and the key below can be reached.
 	[Fact]
 	public void TheSmallCrankOnTheSpindleRaisesTheWellGrateAlongItsOwnUp ()
 	{
@@ -182,7 +182,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// Z20: the button in the cage does nothing until the cage is open.
+	// The button in the cage does nothing until the cage is open.
 	[Fact]
 	public void TheOpenedCageLetsTheButtonLightTheLampsAndOpenTheTunnelGate ()
 	{
@@ -232,7 +232,7 @@ public class PuzzlesLateTests : GameTest
 		}
 	}
 
-	// Z21: the handle refuses a wrong combination and opens the door on the right one.
+	// The handle refuses a wrong combination and opens the door on the right one.
 	[Fact]
 	public void TheSafeRefusesAWrongCombinationAndOpensOnTheRightOne ()
 	{
@@ -287,7 +287,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// Z22: the handle moves nothing while a cog is missing.
+	// The handle moves nothing while a cog is missing.
 	[Fact]
 	public void ThreeCogsInPlaceLetTheHandleDriveTheRodAndSaveCheckpoint14 ()
 	{
@@ -353,7 +353,7 @@ public class PuzzlesLateTests : GameTest
 		return candle;
 	}
 
-	// Z23: a holder wants its candle; each candle lit raises the lifter a step.
+	// A holder wants its candle; each candle lit raises the lifter a step.
 	[Fact]
 	public void SixCandlesOnTheirHoldersRaiseTheLifterAndSaveCheckpoint15 ()
 	{
@@ -416,7 +416,7 @@ public class PuzzlesLateTests : GameTest
 		}
 	}
 
-	// Z24: the semaphore case is locked until the copper key opens it; its disks turn once it is up.
+	// The semaphore case is locked until the copper key opens it; its disks turn once it is up.
 	[Fact]
 	public void TheCopperKeyOpensTheSemaphoreCaseWhoseDisksSetRightSaveCheckpoint16 ()
 	{
@@ -457,7 +457,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// Z24: Brennan's sign, the stone store and the metal box.
+	// Brennan's sign, the stone store and the metal box.
 	[Fact]
 	public void TheSignTurnsOverAndTheStoneStoreAndMetalBoxOpenAndClose ()
 	{
@@ -497,7 +497,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// Z25: the latches are stuck until the bronze key frees them, and a gate stays shut until its latch is up.
+	// The latches are stuck until the bronze key frees them, and a gate stays shut until its latch is up.
 	[Fact]
 	public void TheBronzeKeyFreesTheLatchesSoTheFollyAndSemaphoreGatesOpen ()
 	{
@@ -545,7 +545,7 @@ public class PuzzlesLateTests : GameTest
 		Assert.Empty(Host.Exceptions);
 	}
 
-	// Z25: the wooden gates, the generic one with its camera fly-by in a new game.
+	// The wooden gates, the generic one with its camera fly-by in a new game.
 	[Fact]
 	public void AWoodenGateOpensOnceItsLatchIsUpAndTheGenericOneFliesTheCameraBy ()
 	{

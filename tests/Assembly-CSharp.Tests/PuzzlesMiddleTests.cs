@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Puzzles Z10-Z17 solved from the player's aim, clicks, keys and steps, in the Island level from the
+// The puzzles from the sextant to the dock generator, solved from the player's aim, clicks, keys and steps, in the Island level from the
 // Player's loader: beside the level's puzzles, or with a puzzle's objects built in the test.
 public class PuzzlesMiddleTests : GameTest
 {
@@ -59,7 +59,7 @@ public class PuzzlesMiddleTests : GameTest
 		Assert.True(Host.Exceptions.Count == 0, string.Join("\n", Host.Exceptions));
 	}
 
-	// Z10
+	// The sextant and its plinth
 	static Sextant_A_Puzzle SextantPuzzle ()
 	{
 		Sextant_A_Puzzle sextant = Add<Sextant_A_Puzzle>("SextantAPuzzle");
@@ -116,7 +116,7 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
-	// Z11
+	// The second bridge's handle
 	[Fact]
 	public void TheHandlePutOnItsPivotSwingsTheSecondBridgeRoundAndSavesCheckpoint7 ()
 	{
@@ -142,7 +142,7 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
-	// Z12: the thread and the oar go on the spindle where the checkpoint loader puts them
+	// The thread and the oar go on the spindle where the checkpoint loader puts them
 	[Fact]
 	public void TheThreadAndOarOnTheSpindleTurnedSixTimesOpenTheCaveDoorAndSaveCheckpoint8 ()
 	{
@@ -177,7 +177,7 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
-	// Z13, Z14: generator 2, its street lamp and the four puzzle gates it lights, and the plinth beside it
+	// Generator 2, its street lamp and the four puzzle gates it lights, and the plinth beside it
 	static void StartGenerator2 ()
 	{
 		Program.ClickOn("Generator Jerry Can 2");
@@ -260,7 +260,7 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
-	// Z15: three plates one after another ahead of the player, each with its wooden top beside it
+	// Three plates one after another ahead of the player, each with its wooden top beside it
 	static TriPuzzle Tri ()
 	{
 		TriPuzzle tri = Add<TriPuzzle>("TriPuzzle");
@@ -339,7 +339,7 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
-	// Z16
+	// The gramophone
 	[Fact]
 	public void TheRecordOnTheTurntableWoundUpPlaysWhenSwitchedOn ()
 	{
@@ -384,7 +384,7 @@ public class PuzzlesMiddleTests : GameTest
 		AssertRan();
 	}
 
-	// Z17
+	// The dock generator
 	[Fact]
 	public void TheDockGeneratorStartedFlickersItsSpotlights ()
 	{

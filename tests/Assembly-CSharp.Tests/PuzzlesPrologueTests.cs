@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The prologue's puzzles (Z1-Z9), solved from the player's clicks, keys and time in the Island level
+// The prologue's puzzles, solved from the player's clicks, keys and time in the Island level
 // from the Player's loader, where the player stands beside each puzzle.
 public class PuzzlesPrologueTests : GameTest
 {
