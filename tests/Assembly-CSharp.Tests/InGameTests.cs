@@ -8,12 +8,12 @@ public class InGameTests : GameTest
 {
 	static GameObject Find (string name) { return GameObject.Find(name); }
 	static T Logic<T> () where T : Component { return Find("__Player Logic").GetComponent<T>(); }
-	static void Near (Vector3 expected, Vector3 actual) { Assert.True(Vector3.Distance(expected, actual) < 0.01f, expected + " vs " + actual); }
-	static void Turned (Quaternion expected, Quaternion actual)
+	static void AssertNear (Vector3 expected, Vector3 actual) { Assert.True(Vector3.Distance(expected, actual) < 0.01f, expected + " vs " + actual); }
+	static void AssertTurned (Quaternion expected, Quaternion actual)
 	{
 		expected = expected.Normalized();
-		Near(expected * Vector3.forward, actual * Vector3.forward);
-		Near(expected * Vector3.up, actual * Vector3.up);
+		AssertNear(expected * Vector3.forward, actual * Vector3.forward);
+		AssertNear(expected * Vector3.up, actual * Vector3.up);
 	}
 
 	// A part within reach, in its own direction from the player's eye, under its mechanism if it has one
@@ -166,8 +166,8 @@ public class InGameTests : GameTest
 		Host.Run(1.2f);
 
 		Quaternion facing = Find("Player").transform.rotation;
-		Near(facing * new Vector3(0.7071f, 0f, 0.7071f), Find("Player").GetComponent<CharacterMotor>().inputMoveDirection);
-		Near(facing * Vector3.forward, Camera.main.transform.rotation * Vector3.forward);
+		AssertNear(facing * new Vector3(0.7071f, 0f, 0.7071f), Find("Player").GetComponent<CharacterMotor>().inputMoveDirection);
+		AssertNear(facing * Vector3.forward, Camera.main.transform.rotation * Vector3.forward);
 		Vector3 walked = Quaternion.Inverse(facing) * (Find("Player").transform.position - start);
 		Assert.Equal(walked.x, walked.z, 3);
 		Assert.Equal("LeavesSoundClip", footsteps.AudioSource.clip.name);
@@ -184,7 +184,7 @@ public class InGameTests : GameTest
 		Vector3 look = Find("Camera").transform.rotation * Vector3.forward, from = player.position;
 		Host.Run(0.5f);
 		Assert.Equal(0.866f, look.y, 2);
-		Near(new Vector3(look.x, 0f, look.z).normalized, (player.position - from).normalized);
+		AssertNear(new Vector3(look.x, 0f, look.z).normalized, (player.position - from).normalized);
 	}
 
 	[Fact]
@@ -324,12 +324,12 @@ public class InGameTests : GameTest
 		Assert.Same(barrel, joint.connectedBody);
 		Assert.True(joint.gameObject.GetComponent<Rigidbody>().isKinematic);
 		Assert.Equal((50f, 5f, 0.2f, 10f), (joint.spring, joint.damper, joint.maxDistance, barrel.drag));
-		Near(picking.Ray.GetPoint(1.075f), joint.transform.position);
+		AssertNear(picking.Ray.GetPoint(1.075f), joint.transform.position);
 		Assert.Single(Engine.Coroutines, c => c.owner == picking && !c.done && c.routine.GetType().Name.Contains("DragMyObject"));
 		Vector3 grabbedAt = barrel.transform.position;
 		Host.MoveMouse(Screen.width * 0.9f, Screen.height / 2f);
 		Host.Step();
-		Near(Camera.main.ScreenPointToRay(Input.mousePosition).GetPoint(1.075f), joint.transform.position);
+		AssertNear(Camera.main.ScreenPointToRay(Input.mousePosition).GetPoint(1.075f), joint.transform.position);
 		Host.Step(10);
 		Assert.True(Vector3.Distance(barrel.transform.position, grabbedAt) > 0.3f);
 
@@ -356,7 +356,7 @@ public class InGameTests : GameTest
 		Assert.Equal("Untagged", keys.tag);
 		Assert.DoesNotContain(keys, Find("__Game Logic").GetComponent<WorldItems>().ItemsHighlightable);
 		Assert.Same(Find("Inventory Camera").transform, keys.transform.parent);
-		Near(new Vector3(-4f, -1002.25f, 5f), keys.transform.position);
+		AssertNear(new Vector3(-4f, -1002.25f, 5f), keys.transform.position);
 		Assert.Equal(12, keys.layer);
 		Assert.False(keys.renderer.enabled);
 		Host.Run(0.5f);
@@ -483,7 +483,7 @@ public class InGameTests : GameTest
 		Assert.Equal("Boat", english.text);
 		Assert.Equal(1f, english.renderer.material.color.a);
 		Assert.Equal(new Vector3(-1f, 1f, 1f), english.transform.localScale);
-		Near((Find("Player").transform.position - english.transform.position).normalized, english.transform.rotation * Vector3.forward);
+		AssertNear((Find("Player").transform.position - english.transform.position).normalized, english.transform.rotation * Vector3.forward);
 		Host.Run(4.1f);
 		Assert.True(text == null);
 	}
@@ -505,7 +505,7 @@ public class InGameTests : GameTest
 		Assert.InRange(clock.material.color.a, 0.4f, 0.6f);
 		Host.Run(0.7f);
 		Assert.Equal(1f, dial.material.color.a);
-		Turned(Quaternion.Euler(30f - 270f, 90f, 270f), compass.transform.rotation);
+		AssertTurned(Quaternion.Euler(30f - 270f, 90f, 270f), compass.transform.rotation);
 
 		Host.Release(KeyCode.Q);
 		Host.Run(1.1f);
@@ -523,7 +523,7 @@ public class InGameTests : GameTest
 		feedback.Txt = "X";
 		feedback.ShowTextCentre = true;
 		Host.Run(2.2f);
-		Near(new Vector3(0.5f, 0.4f, 0f), feedback.transform.position);
+		AssertNear(new Vector3(0.5f, 0.4f, 0f), feedback.transform.position);
 		Assert.Equal(Color.white, feedback.guiText.material.color);
 		Assert.Contains("X", Host.ScreenTexts());
 		Host.Run(2.3f);
@@ -887,7 +887,7 @@ public class InGameTests : GameTest
 		Program.ClickOn("Secret2_Postcard");
 		Assert.False(AchievementData.Instance.SECRET2_FOUND);
 		Host.Run(7.2f);
-		Turned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
+		AssertTurned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
 		Host.Run(7.9f);
 		Assert.True(picking.CanWeExamineAnObject && motor.canControl && card.MouseLook2.enabled);
 		Host.Run(1.1f);
@@ -973,17 +973,17 @@ public class InGameTests : GameTest
 		Assert.False(chest.LeftDrawOpen);
 		Host.Run(1.5f);
 		Assert.True(chest.LeftDrawOpen && box.LidLeftUp);
-		Near(leftDrawAt + leftDraw.rotation * new Vector3(0f, 0f, 0.26f), leftDraw.position);
-		Near(drawerAt + drawer.transform.rotation * new Vector3(0f, 0f, 0.5f), drawer.transform.position);
-		Turned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
+		AssertNear(leftDrawAt + leftDraw.rotation * new Vector3(0f, 0f, 0.26f), leftDraw.position);
+		AssertNear(drawerAt + drawer.transform.rotation * new Vector3(0f, 0f, 0.5f), drawer.transform.position);
+		AssertTurned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
 		Host.Run(2f);
 		Assert.True(chest.DoorOpen && stove.DoorOpen);
-		Turned(Quaternion.Euler(0f, 93.6f, 0f), door.rotation);
-		Turned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
+		AssertTurned(Quaternion.Euler(0f, 93.6f, 0f), door.rotation);
+		AssertTurned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
 
 		Program.ClickOn("Drawer");
 		Host.Run(1.1f);
-		Near(drawerAt, drawer.transform.position);
+		AssertNear(drawerAt, drawer.transform.position);
 		Assert.Equal(2, drawer.audio.Plays);
 	}
 
@@ -1042,9 +1042,9 @@ public class InGameTests : GameTest
 		Host.Run(3f);
 		Assert.True(dock.BuildingLight.enabled);
 		Assert.InRange(dock.BuildingLight.intensity, 1.45f, 1.5f);
-		Turned(new Quaternion(-0.2f, -0.4f, -0.1f, 0.9f), dock.Switch.transform.rotation);
+		AssertTurned(new Quaternion(-0.2f, -0.4f, -0.1f, 0.9f), dock.Switch.transform.rotation);
 		Assert.False(hall.BuildingLight.enabled);
-		Turned(new Quaternion(0f, -0.4f, 0f, 0.9f), hall.Switch.transform.rotation);
+		AssertTurned(new Quaternion(0f, -0.4f, 0f, 0.9f), hall.Switch.transform.rotation);
 
 		Program.ClickOn("BuildingLights_Switch");
 		Program.ClickOn("BuildingLights_Switch");
