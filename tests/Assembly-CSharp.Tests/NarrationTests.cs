@@ -612,7 +612,7 @@ public class NarrationTests : GameTest
 	}
 
 	// The eye that opens on a new game: an animated eye level drives the double vision of the player's camera.
-	static new PlayerEye Eye ()
+	static PlayerEye PlayerEye ()
 	{
 		PlayerEye eye = new GameObject("PlayerEye").AddComponent<PlayerEye>();
 		eye.gameObject.AddComponent<Animation>().clip = new AnimationClip { name = "EyeOpen" };
@@ -645,7 +645,7 @@ public class NarrationTests : GameTest
 			pan.StartTitlesGO = new GameObject("Starting Titles");
 			pan.GUICrosshair = GameObject.Find("Information Pointer").guiTexture;
 			Wire(pan);
-			eye = Eye();
+			eye = PlayerEye();
 		});
 		Host.Step(2);
 		float start = Time.time;
@@ -696,7 +696,7 @@ public class NarrationTests : GameTest
 	public void FromACheckpointTheEyeStaysOpen ()
 	{
 		PlayerEye eye = null;
-		LoadIsland(() => eye = Eye());
+		LoadIsland(() => eye = PlayerEye());
 		CC_DoubleVision doubleVision = eye.DoubleVision;
 		Host.Step(2);
 		Assert.True(eye == null && doubleVision == null);
