@@ -7,8 +7,6 @@ using Xunit;
 // Player's loader, each with its parts built in the test (the tunnel building's are the level's).
 public class PuzzlesLateTests : GameTest
 {
-	static readonly new Vector3 Eye = new Vector3(157.89f, 6.97f, -53.67f);
-
 	public PuzzlesLateTests ()
 	{
 		GlobalData.Instance.CheckPoint0_Started = true;
