@@ -61,9 +61,7 @@ public static partial class Scenes
 		menu.Montagues = mainText.MontaguesTex.gameObject;
 		menu.Mount = mainText.MountTex.gameObject;
 		menu.Copyright = Label("Copyright", 0.8f, 0.04f).gameObject;
-		GUITexture movie = Picture("Movie", 0.5f, 0.5f, Screen.width, Screen.height);
-		movie.color = new Color(0, 0, 0, 0);
-		menu.Movie = movie.gameObject;
+		menu.Movie = Movie();
 
 		GameObject threeD = Obj("ThreeDText", -166f, -65.51f, MenuDepth);
 		Script<PositionTextBasedOnRes>(logic).ThreeDText = threeD;
