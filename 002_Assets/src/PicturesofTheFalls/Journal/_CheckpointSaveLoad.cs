@@ -114,7 +114,6 @@ public class _CheckpointSaveLoad : MonoBehaviour
 		XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
 
 		xs.Serialize(xmlTextWriter, pObject);
-		memoryStream = (MemoryStream)xmlTextWriter.BaseStream;
 
 		return new UTF8Encoding().GetString(memoryStream.ToArray());
 	}
