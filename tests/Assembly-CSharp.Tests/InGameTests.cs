@@ -3,17 +3,17 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The player in the Island: input, walking, aiming, items, the HUD and the pause menu (jobs G1-G13).
+// The player in the Island: input, walking, aiming, items, the HUD and the pause menu.
 public class InGameTests : GameTest
 {
 	static GameObject Find (string name) { return GameObject.Find(name); }
 	static T Logic<T> () where T : Component { return Find("__Player Logic").GetComponent<T>(); }
-	static void Near (Vector3 expected, Vector3 actual) { Assert.True(Vector3.Distance(expected, actual) < 0.01f, expected + " vs " + actual); }
-	static void Turned (Quaternion expected, Quaternion actual)
+	static void AssertNear (Vector3 expected, Vector3 actual) { Assert.True(Vector3.Distance(expected, actual) < 0.01f, expected + " vs " + actual); }
+	static void AssertTurned (Quaternion expected, Quaternion actual)
 	{
 		expected = expected.Normalized();
-		Near(expected * Vector3.forward, actual * Vector3.forward);
-		Near(expected * Vector3.up, actual * Vector3.up);
+		AssertNear(expected * Vector3.forward, actual * Vector3.forward);
+		AssertNear(expected * Vector3.up, actual * Vector3.up);
 	}
 
 	// A part within reach, in its own direction from the player's eye, under its mechanism if it has one
@@ -71,7 +71,7 @@ public class InGameTests : GameTest
 		Assert.Equal(1, Logic<Inventory>().GetTotalItemsNumber());
 	}
 
-	// G1 Read player input ------------------------------------------------------------------------
+	// Read player input ------------------------------------------------------------------------
 
 	[Fact]
 	public void HoldingForwardWalksAndKeepsThePauseMenuShut ()
@@ -151,7 +151,7 @@ public class InGameTests : GameTest
 		Assert.False(Logic<Inventory>().ShowInventoryBool);
 	}
 
-	// G2 Move the player ---------------------------------------------------------------------------
+	// Move the player ---------------------------------------------------------------------------
 
 	[Fact]
 	public void ForwardAndStrafeWalkTheDiagonalWithFootstepsFromTheGround ()
@@ -166,8 +166,8 @@ public class InGameTests : GameTest
 		Host.Run(1.2f);
 
 		Quaternion facing = Find("Player").transform.rotation;
-		Near(facing * new Vector3(0.7071f, 0f, 0.7071f), Find("Player").GetComponent<CharacterMotor>().inputMoveDirection);
-		Near(facing * Vector3.forward, Camera.main.transform.rotation * Vector3.forward);
+		AssertNear(facing * new Vector3(0.7071f, 0f, 0.7071f), Find("Player").GetComponent<CharacterMotor>().inputMoveDirection);
+		AssertNear(facing * Vector3.forward, Camera.main.transform.rotation * Vector3.forward);
 		Vector3 walked = Quaternion.Inverse(facing) * (Find("Player").transform.position - start);
 		Assert.Equal(walked.x, walked.z, 3);
 		Assert.Equal("LeavesSoundClip", footsteps.AudioSource.clip.name);
@@ -184,7 +184,7 @@ public class InGameTests : GameTest
 		Vector3 look = Find("Camera").transform.rotation * Vector3.forward, from = player.position;
 		Host.Run(0.5f);
 		Assert.Equal(0.866f, look.y, 2);
-		Near(new Vector3(look.x, 0f, look.z).normalized, (player.position - from).normalized);
+		AssertNear(new Vector3(look.x, 0f, look.z).normalized, (player.position - from).normalized);
 	}
 
 	[Fact]
@@ -211,7 +211,7 @@ public class InGameTests : GameTest
 		Assert.Equal("RightArmUp", body.animation.Playing);
 	}
 
-	// G3 Aim at things -----------------------------------------------------------------------------
+	// Aim at things -----------------------------------------------------------------------------
 
 	[Fact]
 	public void AimingAtTheKeysShowsTheHandAndHighlightsThemUntilTheAimLeaves ()
@@ -308,7 +308,7 @@ public class InGameTests : GameTest
 		Assert.True(on.Mat.GetColor("_Emission").r > 0f);
 	}
 
-	// G4 Drag loose objects -------------------------------------------------------------------------
+	// Drag loose objects -------------------------------------------------------------------------
 
 	[Fact]
 	public void TheRightButtonDragsALooseBodyOnOneSpringAndLetsItGo ()
@@ -324,12 +324,12 @@ public class InGameTests : GameTest
 		Assert.Same(barrel, joint.connectedBody);
 		Assert.True(joint.gameObject.GetComponent<Rigidbody>().isKinematic);
 		Assert.Equal((50f, 5f, 0.2f, 10f), (joint.spring, joint.damper, joint.maxDistance, barrel.drag));
-		Near(picking.Ray.GetPoint(1.075f), joint.transform.position);
+		AssertNear(picking.Ray.GetPoint(1.075f), joint.transform.position);
 		Assert.Single(Engine.Coroutines, c => c.owner == picking && !c.done && c.routine.GetType().Name.Contains("DragMyObject"));
 		Vector3 grabbedAt = barrel.transform.position;
 		Host.MoveMouse(Screen.width * 0.9f, Screen.height / 2f);
 		Host.Step();
-		Near(Camera.main.ScreenPointToRay(Input.mousePosition).GetPoint(1.075f), joint.transform.position);
+		AssertNear(Camera.main.ScreenPointToRay(Input.mousePosition).GetPoint(1.075f), joint.transform.position);
 		Host.Step(10);
 		Assert.True(Vector3.Distance(barrel.transform.position, grabbedAt) > 0.3f);
 
@@ -339,7 +339,7 @@ public class InGameTests : GameTest
 		Assert.Equal((0f, 0.05f), (barrel.drag, barrel.angularDrag));
 	}
 
-	// G5 Pick items up into the inventory ----------------------------------------------------------
+	// Pick items up into the inventory ----------------------------------------------------------
 
 	[Fact]
 	public void ClickingTheKeysPutsThemInTheInventoryThatTheIKeyShowsAndHides ()
@@ -356,7 +356,7 @@ public class InGameTests : GameTest
 		Assert.Equal("Untagged", keys.tag);
 		Assert.DoesNotContain(keys, Find("__Game Logic").GetComponent<WorldItems>().ItemsHighlightable);
 		Assert.Same(Find("Inventory Camera").transform, keys.transform.parent);
-		Near(new Vector3(-4f, -1002.25f, 5f), keys.transform.position);
+		AssertNear(new Vector3(-4f, -1002.25f, 5f), keys.transform.position);
 		Assert.Equal(12, keys.layer);
 		Assert.False(keys.renderer.enabled);
 		Host.Run(0.5f);
@@ -404,7 +404,7 @@ public class InGameTests : GameTest
 		Assert.False(label.enabled);
 	}
 
-	// G6 Examine objects ---------------------------------------------------------------------------
+	// Examine objects ---------------------------------------------------------------------------
 
 	[Fact]
 	public void ExaminingTheKettleCaptionsItInEnglishAndIrishAndJournalsItOnce ()
@@ -483,12 +483,12 @@ public class InGameTests : GameTest
 		Assert.Equal("Boat", english.text);
 		Assert.Equal(1f, english.renderer.material.color.a);
 		Assert.Equal(new Vector3(-1f, 1f, 1f), english.transform.localScale);
-		Near((Find("Player").transform.position - english.transform.position).normalized, english.transform.rotation * Vector3.forward);
+		AssertNear((Find("Player").transform.position - english.transform.position).normalized, english.transform.rotation * Vector3.forward);
 		Host.Run(4.1f);
 		Assert.True(text == null);
 	}
 
-	// G7 Compass ------------------------------------------------------------------------------------
+	// Compass ------------------------------------------------------------------------------------
 
 	[Fact]
 	public void HoldingQRaisesTheCompassTurnedWithThePlayerAndLettingGoHidesIt ()
@@ -505,14 +505,14 @@ public class InGameTests : GameTest
 		Assert.InRange(clock.material.color.a, 0.4f, 0.6f);
 		Host.Run(0.7f);
 		Assert.Equal(1f, dial.material.color.a);
-		Turned(Quaternion.Euler(30f - 270f, 90f, 270f), compass.transform.rotation);
+		AssertTurned(Quaternion.Euler(30f - 270f, 90f, 270f), compass.transform.rotation);
 
 		Host.Release(KeyCode.Q);
 		Host.Run(1.1f);
 		Assert.False(clock.enabled || dial.enabled);
 	}
 
-	// G8 HUD messages and overlays ------------------------------------------------------------------
+	// HUD messages and overlays ------------------------------------------------------------------
 
 	[Fact]
 	public void AFeedbackLineFadesInWhiteThenOutRedAndGoesAtItsPlace ()
@@ -523,7 +523,7 @@ public class InGameTests : GameTest
 		feedback.Txt = "X";
 		feedback.ShowTextCentre = true;
 		Host.Run(2.2f);
-		Near(new Vector3(0.5f, 0.4f, 0f), feedback.transform.position);
+		AssertNear(new Vector3(0.5f, 0.4f, 0f), feedback.transform.position);
 		Assert.Equal(Color.white, feedback.guiText.material.color);
 		Assert.Contains("X", Host.ScreenTexts());
 		Host.Run(2.3f);
@@ -572,7 +572,7 @@ public class InGameTests : GameTest
 		Assert.Equal(1.06f, stats.transform.position.y, 3);
 		Assert.False(stats.guiText.enabled);
 
-		// the time line counts the hours past sixty (S14)
+		// the time line counts the hours past sixty
 		StatisticsData.Instance.TimePlayingSeconds = 61 * 3600 + 5;
 		Assert.True(Host.RunUntil(() => stats.guiText.text.StartsWith(Localization.getStats_Time_Exploring()), 60f));
 		Assert.StartsWith("Time spent exploring = 61 hours, 0 minutes and ", stats.guiText.text);
@@ -593,7 +593,7 @@ public class InGameTests : GameTest
 		Assert.True(fade == null);
 	}
 
-	// G9 Place-name caption ---------------------------------------------------------------------------
+	// Place-name caption ---------------------------------------------------------------------------
 
 	static TriggerItem Trigger (TriggerText text, float z)
 	{
@@ -659,7 +659,7 @@ public class InGameTests : GameTest
 		Assert.True(shed == null && secret == null);
 	}
 
-	// G10 Pause menu -------------------------------------------------------------------------------
+	// Pause menu -------------------------------------------------------------------------------
 
 	[Fact]
 	public void EscapePausesTheIslandAndResumeGameGivesItBack ()
@@ -755,7 +755,7 @@ public class InGameTests : GameTest
 		Assert.False(voice.isPlaying);
 	}
 
-	// G11 Level start-up ---------------------------------------------------------------------------
+	// Level start-up ---------------------------------------------------------------------------
 
 	[Fact]
 	public void TheIslandStartsWithTheChosenQualityShadowsAndEffectsAndNoTitles ()
@@ -849,7 +849,7 @@ public class InGameTests : GameTest
 		Assert.False(mid.collider.enabled || far.enabled || far.collider.enabled || farLamp.enabled);
 	}
 
-	// G12 Collectibles -----------------------------------------------------------------------------
+	// Collectibles -----------------------------------------------------------------------------
 
 	// A secret's postcard within reach, joined to the player's scripts as the Island joins it
 	static Postcard PostcardAt (string name, float angle)
@@ -887,7 +887,7 @@ public class InGameTests : GameTest
 		Program.ClickOn("Secret2_Postcard");
 		Assert.False(AchievementData.Instance.SECRET2_FOUND);
 		Host.Run(7.2f);
-		Turned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
+		AssertTurned(Quaternion.Euler(0f, 180f, 0f), card.transform.rotation);
 		Host.Run(7.9f);
 		Assert.True(picking.CanWeExamineAnObject && motor.canControl && card.MouseLook2.enabled);
 		Host.Run(1.1f);
@@ -921,7 +921,7 @@ public class InGameTests : GameTest
 		Assert.Equal((5, 22, 5, 6), (found.HOW_MANY_SECRETS_FOUND, found.HOW_MANY_CROSSES_FOUND, found.HOW_MANY_GRAVES_FOUND, found.HOW_MANY_CANDLES_FOUND));
 		Assert.Null(Find("StBrigidCross_22"));
 
-		// F9: the next run's statistics screen shows the sets completed, and the candles are not counted again
+		// the next run's statistics screen shows the sets completed, and the candles are not counted again
 		FileIO.SaveQuitData();
 		Host.Reset();
 		ResetGame();
@@ -938,7 +938,7 @@ public class InGameTests : GameTest
 		Assert.Equal(4, AchievementData.Instance.ACHIEVEMENTS_FOUND);
 	}
 
-	// G13 Operate props ----------------------------------------------------------------------------
+	// Operate props ----------------------------------------------------------------------------
 
 	[Fact]
 	public void ClicksOpenTheChestDrawerHintBoxAndStove ()
@@ -973,17 +973,17 @@ public class InGameTests : GameTest
 		Assert.False(chest.LeftDrawOpen);
 		Host.Run(1.5f);
 		Assert.True(chest.LeftDrawOpen && box.LidLeftUp);
-		Near(leftDrawAt + leftDraw.rotation * new Vector3(0f, 0f, 0.26f), leftDraw.position);
-		Near(drawerAt + drawer.transform.rotation * new Vector3(0f, 0f, 0.5f), drawer.transform.position);
-		Turned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
+		AssertNear(leftDrawAt + leftDraw.rotation * new Vector3(0f, 0f, 0.26f), leftDraw.position);
+		AssertNear(drawerAt + drawer.transform.rotation * new Vector3(0f, 0f, 0.5f), drawer.transform.position);
+		AssertTurned(Quaternion.Euler(0f, 0f, -144f), box.LeftLid.transform.rotation);
 		Host.Run(2f);
 		Assert.True(chest.DoorOpen && stove.DoorOpen);
-		Turned(Quaternion.Euler(0f, 93.6f, 0f), door.rotation);
-		Turned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
+		AssertTurned(Quaternion.Euler(0f, 93.6f, 0f), door.rotation);
+		AssertTurned(Quaternion.Euler(0f, -93.6f, 0f), stove.Door.transform.rotation);
 
 		Program.ClickOn("Drawer");
 		Host.Run(1.1f);
-		Near(drawerAt, drawer.transform.position);
+		AssertNear(drawerAt, drawer.transform.position);
 		Assert.Equal(2, drawer.audio.Plays);
 	}
 
@@ -1042,9 +1042,9 @@ public class InGameTests : GameTest
 		Host.Run(3f);
 		Assert.True(dock.BuildingLight.enabled);
 		Assert.InRange(dock.BuildingLight.intensity, 1.45f, 1.5f);
-		Turned(new Quaternion(-0.2f, -0.4f, -0.1f, 0.9f), dock.Switch.transform.rotation);
+		AssertTurned(new Quaternion(-0.2f, -0.4f, -0.1f, 0.9f), dock.Switch.transform.rotation);
 		Assert.False(hall.BuildingLight.enabled);
-		Turned(new Quaternion(0f, -0.4f, 0f, 0.9f), hall.Switch.transform.rotation);
+		AssertTurned(new Quaternion(0f, -0.4f, 0f, 0.9f), hall.Switch.transform.rotation);
 
 		Program.ClickOn("BuildingLights_Switch");
 		Program.ClickOn("BuildingLights_Switch");

@@ -166,7 +166,7 @@ public class NarrationTests : GameTest
 
 	// The demo build: walking ahead from its start, the player enters excerpt 02 and then 03, whose voices
 	// (the scene's in English, from Resources in French) play under their subtitles, not ducked with the
-	// level's sounds; each line fades in and out before the voice is over (N1).
+	// level's sounds; each line fades in and out before the voice is over.
 	[Theory]
 	[InlineData(Language.ENGLISH)]
 	[InlineData(Language.FRENCH)]
@@ -195,7 +195,7 @@ public class NarrationTests : GameTest
 
 	// In English the scene's clip plays; every line fades in to yellow in turn, fades out after
 	// FadeOutTime and destroys itself; the excerpt goes when the voice is over (01, which has none,
-	// when its background has faded). The fade-out starts once, not every frame after (S37).
+	// when its background has faded). The fade-out starts once, not every frame after.
 	[Theory]
 	[InlineData(typeof(NarrationExcerpt01), 11)]
 	[InlineData(typeof(NarrationExcerpt02), 13)]
@@ -612,7 +612,7 @@ public class NarrationTests : GameTest
 	}
 
 	// The eye that opens on a new game: an animated eye level drives the double vision of the player's camera.
-	static new PlayerEye Eye ()
+	static PlayerEye PlayerEye ()
 	{
 		PlayerEye eye = new GameObject("PlayerEye").AddComponent<PlayerEye>();
 		eye.gameObject.AddComponent<Animation>().clip = new AnimationClip { name = "EyeOpen" };
@@ -645,7 +645,7 @@ public class NarrationTests : GameTest
 			pan.StartTitlesGO = new GameObject("Starting Titles");
 			pan.GUICrosshair = GameObject.Find("Information Pointer").guiTexture;
 			Wire(pan);
-			eye = Eye();
+			eye = PlayerEye();
 		});
 		Host.Step(2);
 		float start = Time.time;
@@ -696,7 +696,7 @@ public class NarrationTests : GameTest
 	public void FromACheckpointTheEyeStaysOpen ()
 	{
 		PlayerEye eye = null;
-		LoadIsland(() => eye = Eye());
+		LoadIsland(() => eye = PlayerEye());
 		CC_DoubleVision doubleVision = eye.DoubleVision;
 		Host.Step(2);
 		Assert.True(eye == null && doubleVision == null);
