@@ -6,33 +6,33 @@ public class Tip2_InteractWithItems : MonoBehaviour {
     {
         if (GlobalData.Instance.Language == Language.FRENCH)
         {
-            Texture tripuzzlebook = Resources.Load("French/Tip2") as Texture;
-            renderer.materials[0].mainTexture = tripuzzlebook;
+            Texture texture = Resources.Load("French/Tip2") as Texture;
+            renderer.materials[0].mainTexture = texture;
         }
         else if (GlobalData.Instance.Language == Language.GERMAN)
         {
-            Texture tripuzzlebook = Resources.Load("German/Tip2") as Texture;
-            renderer.materials[0].mainTexture = tripuzzlebook;
+            Texture texture = Resources.Load("German/Tip2") as Texture;
+            renderer.materials[0].mainTexture = texture;
         }
         else if (GlobalData.Instance.Language == Language.BRAZILIAN_PORTUGUESE)
         {
-            Texture tripuzzlebook = Resources.Load("Brazilian_Portuguese/Tip2") as Texture;
-            renderer.materials[0].mainTexture = tripuzzlebook;
+            Texture texture = Resources.Load("Brazilian_Portuguese/Tip2") as Texture;
+            renderer.materials[0].mainTexture = texture;
         }
         else if (GlobalData.Instance.Language == Language.POLISH)
         {
-            Texture tripuzzlebook = Resources.Load("Polish/Tip2") as Texture;
-            renderer.materials[0].mainTexture = tripuzzlebook;
+            Texture texture = Resources.Load("Polish/Tip2") as Texture;
+            renderer.materials[0].mainTexture = texture;
         }
         else if (GlobalData.Instance.Language == Language.RUSSIAN)
         {
-            Texture tripuzzlebook = Resources.Load("Russian/Tip2") as Texture;
-            renderer.materials[0].mainTexture = tripuzzlebook;
+            Texture texture = Resources.Load("Russian/Tip2") as Texture;
+            renderer.materials[0].mainTexture = texture;
         } 
         else if (GlobalData.Instance.Language == Language.SPANISH)
         {
-            Texture tripuzzlebook = Resources.Load("Spanish/Tip2") as Texture;
-            renderer.materials[0].mainTexture = tripuzzlebook;
+            Texture texture = Resources.Load("Spanish/Tip2") as Texture;
+            renderer.materials[0].mainTexture = texture;
         }
 	}
 }
