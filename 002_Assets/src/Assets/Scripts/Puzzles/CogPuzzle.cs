@@ -128,9 +128,9 @@ public class CogPuzzle : MonoBehaviour
                         {
                             Destroy(GameObject.Find("FeedbackText"));
                         }
-                        var gameObject = Instantiate(PuzzleFeedbackTextPrefab) as GameObject;
-                        gameObject.name = "FeedbackText";
-                        var txtScript = gameObject.GetComponent<PuzzleFeedbackText>();
+                        var feedbackText = Instantiate(PuzzleFeedbackTextPrefab) as GameObject;
+                        feedbackText.name = "FeedbackText";
+                        var txtScript = feedbackText.GetComponent<PuzzleFeedbackText>();
                         txtScript.Txt = Localization.getPuzzle_CogPuzzle_Cog1NotInplace();
                     txtScript.ShowTextCentre = true;
                     }

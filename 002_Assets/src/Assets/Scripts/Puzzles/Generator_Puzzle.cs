@@ -50,9 +50,9 @@ public class Generator_Puzzle : MonoBehaviour
                 {
                     Destroy(GameObject.Find("FeedbackText"));
                 }
-                var gameObject = Instantiate(PuzzleFeedbackTextPrefab) as GameObject;
-                gameObject.name = "FeedbackText";
-                var txtScript = gameObject.GetComponent<PuzzleFeedbackText>();
+                var feedbackText = Instantiate(PuzzleFeedbackTextPrefab) as GameObject;
+                feedbackText.name = "FeedbackText";
+                var txtScript = feedbackText.GetComponent<PuzzleFeedbackText>();
                 txtScript.Txt = Localization.getThe_Old_Engine_Grinds_Into_Life();
                 txtScript.ShowTextCentre = true;
             }
