@@ -38,16 +38,16 @@ public class Sextant_A_Puzzle : MonoBehaviour
 				Debug.Log ("SextantFound");
 				if (!SextantPuzzleCreated)
 				{
-					GameObject g1;
-					g1 = Instantiate (SextantPrefab) as GameObject;
+					GameObject sextant;
+					sextant = Instantiate (SextantPrefab) as GameObject;
 					
-					g1.name = "SextantPuzzle";
+					sextant.name = "SextantPuzzle";
 					
-					Transform t1;
-					t1 = g1.transform;
-					t1.parent = RightHand.transform;
-					t1.localPosition = new Vector3 (0, 0, 0);
-					t1.localRotation = Quaternion.identity;
+					Transform sextantTransform;
+					sextantTransform = sextant.transform;
+					sextantTransform.parent = RightHand.transform;
+					sextantTransform.localPosition = new Vector3 (0, 0, 0);
+					sextantTransform.localRotation = Quaternion.identity;
 					
 					SextantPuzzleCreated = true;
 					
@@ -63,13 +63,13 @@ public class Sextant_A_Puzzle : MonoBehaviour
 						Destroy (GameObject.Find ("FeedbackText"));
 					}
 					
-					GameObject g2;
-					g2 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+					GameObject feedbackText;
+					feedbackText = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
 						
-					g2.name = "FeedbackText";
+					feedbackText.name = "FeedbackText";
 						
 					PuzzleFeedbackText _puzzleFeedbacktextScript;
-					_puzzleFeedbacktextScript = g2.GetComponent<PuzzleFeedbackText> ();
+					_puzzleFeedbacktextScript = feedbackText.GetComponent<PuzzleFeedbackText> ();
 						
 					_puzzleFeedbacktextScript.Txt = "Missing an item";
 					_puzzleFeedbacktextScript.ShowTextCentre = true;

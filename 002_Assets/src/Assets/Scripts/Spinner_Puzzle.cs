@@ -149,13 +149,13 @@ public class Spinner_Puzzle : MonoBehaviour
 					Destroy (GameObject.Find ("FeedbackText"));
 				}
 				
-				GameObject g1;
-				g1 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+				GameObject feedbackText;
+				feedbackText = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
 				
-				g1.name = "FeedbackText";
+				feedbackText.name = "FeedbackText";
 				
 				PuzzleFeedbackText _puzzleFeedbacktextScript;
-				_puzzleFeedbacktextScript = g1.GetComponent<PuzzleFeedbackText> ();
+				_puzzleFeedbacktextScript = feedbackText.GetComponent<PuzzleFeedbackText> ();
 				
 				_puzzleFeedbacktextScript.Txt = Localization.getAchievement7();
 				_puzzleFeedbacktextScript.ShowTextCentre = true;

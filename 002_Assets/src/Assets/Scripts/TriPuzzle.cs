@@ -105,13 +105,13 @@ public class TriPuzzle : MonoBehaviour
 					Destroy (GameObject.Find ("FeedbackText"));
 				}
 				
-				GameObject g2;
-				g2 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+				GameObject feedbackText;
+				feedbackText = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
 				
-				g2.name = "FeedbackText";
+				feedbackText.name = "FeedbackText";
 				
 				PuzzleFeedbackText _puzzleFeedbacktextScript;
-				_puzzleFeedbacktextScript = g2.GetComponent<PuzzleFeedbackText> ();
+				_puzzleFeedbacktextScript = feedbackText.GetComponent<PuzzleFeedbackText> ();
 				
 				_puzzleFeedbacktextScript.Txt = Localization.getPuzzle_TriPuzzle_DEMOTEXT();
 				_puzzleFeedbacktextScript.ShowTextTop = true;
@@ -137,13 +137,13 @@ public class TriPuzzle : MonoBehaviour
 					Destroy (GameObject.Find ("FeedbackText"));
 				}
 				
-				GameObject g2;
-				g2 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+				GameObject feedbackText;
+				feedbackText = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
 				
-				g2.name = "FeedbackText";
+				feedbackText.name = "FeedbackText";
 				
 				PuzzleFeedbackText _puzzleFeedbacktextScript;
-				_puzzleFeedbacktextScript = g2.GetComponent<PuzzleFeedbackText> ();
+				_puzzleFeedbacktextScript = feedbackText.GetComponent<PuzzleFeedbackText> ();
 				
 				_puzzleFeedbacktextScript.Txt = Localization.getPuzzle_TriPuzzle_DEMOTEXT();
 				_puzzleFeedbacktextScript.ShowTextTop = true;
@@ -167,13 +167,13 @@ public class TriPuzzle : MonoBehaviour
 					Destroy (GameObject.Find ("FeedbackText"));
 				}
 				
-				GameObject g2;
-				g2 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+				GameObject feedbackText;
+				feedbackText = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
 				
-				g2.name = "FeedbackText";
+				feedbackText.name = "FeedbackText";
 				
 				PuzzleFeedbackText _puzzleFeedbacktextScript;
-				_puzzleFeedbacktextScript = g2.GetComponent<PuzzleFeedbackText> ();
+				_puzzleFeedbacktextScript = feedbackText.GetComponent<PuzzleFeedbackText> ();
 				
 				_puzzleFeedbacktextScript.Txt = Localization.getPuzzle_TriPuzzle_DEMOTEXT();
 				_puzzleFeedbacktextScript.ShowTextTop = true;
@@ -222,13 +222,13 @@ public class TriPuzzle : MonoBehaviour
 						Destroy (GameObject.Find ("FeedbackText"));
 					}
 					
-					GameObject g2;
-					g2 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+					GameObject feedbackText;
+					feedbackText = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
 					
-					g2.name = "FeedbackText";
+					feedbackText.name = "FeedbackText";
 					
 					PuzzleFeedbackText _puzzleFeedbacktextScript;
-					_puzzleFeedbacktextScript = g2.GetComponent<PuzzleFeedbackText> ();
+					_puzzleFeedbacktextScript = feedbackText.GetComponent<PuzzleFeedbackText> ();
 					
 					_puzzleFeedbacktextScript.Txt = Localization.getPuzzle_TriPuzzle_Complete();
 					_puzzleFeedbacktextScript.ShowTextCentre = true;
