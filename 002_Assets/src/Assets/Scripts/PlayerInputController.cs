@@ -62,16 +62,16 @@ public class PlayerInputController : MonoBehaviour
 		// Grab the length of the current movement.
 		if(deltaMovement != Vector3.zero)
 		{
-			float lengthSquared = deltaMovement.magnitude;
+			float directionLength = deltaMovement.magnitude;
 
 			// Normalize movement (So we don't move faster diagonaly).
-			deltaMovement /= lengthSquared;
+			deltaMovement /= directionLength;
 			
-			lengthSquared = Mathf.Min(1, lengthSquared);
+			directionLength = Mathf.Min(1, directionLength);
 			
-			lengthSquared *= lengthSquared;
+			directionLength *= directionLength;
 			
-			deltaMovement *= lengthSquared;
+			deltaMovement *= directionLength;
 		}
 		
 		// Move Output
