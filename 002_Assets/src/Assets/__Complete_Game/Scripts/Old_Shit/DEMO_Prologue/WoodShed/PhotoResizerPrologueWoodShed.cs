@@ -12,12 +12,12 @@ public class PhotoResizerPrologueWoodShed : MonoBehaviour {
 		
 		if ( GlobalData.Instance.CheckPoint2_Available )
 		{
-			backgroundTex = (GUITexture)this.guiTexture;
+			backgroundTex = this.guiTexture;
 			int width = Screen.width;
 			int height = Screen.height;
-			float heightOfTexture = width / 5.82f;
-			float widthOfTexture = heightOfTexture * 1.011f;
-			Rect thisRect = new Rect(width / 1.85f, height / 4.4f, heightOfTexture, widthOfTexture);
+			float widthOfTexture = width / 5.82f;
+			float heightOfTexture = widthOfTexture * 1.011f;
+			Rect thisRect = new Rect(width / 1.85f, height / 4.4f, widthOfTexture, heightOfTexture);
 			backgroundTex.pixelInset = thisRect;
 			
 			backgroundTex.enabled = true;

@@ -12,12 +12,12 @@ public class PhotoResizerTheCaves_Cave : MonoBehaviour {
 		
 		if ( GlobalData.Instance.CheckPoint13_Available )
 		{
-			backgroundTex = (GUITexture)this.guiTexture;
+			backgroundTex = this.guiTexture;
 			int width = Screen.width;
 			int height = Screen.height;
-			float heightOfTexture = width / 5.82f;
-			float widthOfTexture = heightOfTexture * 1.011f;
-			Rect thisRect = new Rect(width / 1.4f, -height / 0.739f, heightOfTexture, widthOfTexture);
+			float widthOfTexture = width / 5.82f;
+			float heightOfTexture = widthOfTexture * 1.011f;
+			Rect thisRect = new Rect(width / 1.4f, -height / 0.739f, widthOfTexture, heightOfTexture);
 			backgroundTex.pixelInset = thisRect;
 			
 			backgroundTex.enabled = true;
