@@ -11,7 +11,7 @@ public class BackgroundResizer_HeightOnly : MonoBehaviour {
 		int _screenWidth = Screen.width;
 		int _screenHeight = Screen.height;
 		
-		float widthHeightRatio = (float)BackgroundTex.texture.height / (float)BackgroundTex.texture.width;
+		float heightWidthRatio = (float)BackgroundTex.texture.height / (float)BackgroundTex.texture.width;
 		
 		float height, width;
 		
@@ -20,7 +20,7 @@ public class BackgroundResizer_HeightOnly : MonoBehaviour {
 		if ( BackgroundTex.texture.height >= _screenHeight )
 		{
 			height = _screenHeight;
-			width = _screenHeight / widthHeightRatio;
+			width = _screenHeight / heightWidthRatio;
 		}
 		else
 		{
