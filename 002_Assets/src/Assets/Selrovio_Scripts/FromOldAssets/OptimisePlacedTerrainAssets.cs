@@ -452,11 +452,11 @@ public class OptimisePlacedTerrainAssets : MonoBehaviour {
 	}
 	
 	//Check the boundary colliders
-	IEnumerator checkBoundaryColliders(int startAssetLONG, int endAssetLONG){
+	IEnumerator checkBoundaryColliders(int startCollider, int endCollider){
 	
 		_checkBoundaryColliders = true;
 		
-		for(int i = startAssetLONG; i < endAssetLONG; i++){
+		for(int i = startCollider; i < endCollider; i++){
 			
 			if(_boundaryCollidersTransform[i] != null)
 			{
