@@ -33,37 +33,37 @@ public class Language_LeftArrow_Process : MonoBehaviour {
 				
 				AnswerText.fontSize = 0;
 				
-				string s = System.String.Empty;				
+				string languageName = System.String.Empty;				
 				
 				if(GlobalData.Instance.LanguageIndex == (int)Language.ENGLISH) {
-					s = "English";
+					languageName = "English";
 				}
 				
 				if(GlobalData.Instance.LanguageIndex == (int)Language.FRENCH) {
-					s = "Français";
+					languageName = "Français";
 				}
 				
 				if(GlobalData.Instance.LanguageIndex == (int)Language.GERMAN) {
-					s = "Deutsch";
+					languageName = "Deutsch";
 				}
 				
 				if(GlobalData.Instance.LanguageIndex == (int)Language.SPANISH) {
-					s = "Español";
+					languageName = "Español";
 				}
 				
 				if(GlobalData.Instance.LanguageIndex == (int)Language.POLISH) {
-					s = "Polski";
+					languageName = "Polski";
 				}
 				
 				if(GlobalData.Instance.LanguageIndex == (int)Language.RUSSIAN) {
-					s = "Русский";
+					languageName = "Русский";
 				}
 				
 				if(GlobalData.Instance.LanguageIndex == (int)Language.BRAZILIAN_PORTUGUESE) {
-					s = "Português\nbrasileiro";
+					languageName = "Português\nbrasileiro";
 				}				
 								
-				AnswerText.text = "" + s;
+				AnswerText.text = "" + languageName;
 			}
 		}
 			

@@ -37,37 +37,37 @@ public class Language_RightArrow_Process : MonoBehaviour
 					
 					AnswerText.fontSize=0;
 					
-					string file = "";
+					string languageName = "";
 					if(GlobalData.Instance.LanguageIndex==0)
 					{
-						file="English";
+						languageName="English";
 					}
 					else if(GlobalData.Instance.LanguageIndex==1)
 					{
-						file="Français";
+						languageName="Français";
 					}
 					else if(GlobalData.Instance.LanguageIndex==2)
 					{
-						file="Deutsch";
+						languageName="Deutsch";
 					}
 					else if(GlobalData.Instance.LanguageIndex==3)
 					{
-						file="Español"; 
+						languageName="Español"; 
 					} 
 					else if(GlobalData.Instance.LanguageIndex==5)
 					{
-						file="Polski";
+						languageName="Polski";
 					}
 					else if(GlobalData.Instance.LanguageIndex==6)
 					{
-						file="Русский";
+						languageName="Русский";
 					}
 					else if(GlobalData.Instance.LanguageIndex==4)
 					{
-						file="Português\nbrasileiro";
+						languageName="Português\nbrasileiro";
 					}
 					
-					AnswerText.text=file;
+					AnswerText.text=languageName;
 					
 	     		}
 			}

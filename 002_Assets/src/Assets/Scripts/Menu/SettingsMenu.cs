@@ -161,40 +161,40 @@ public class SettingsMenu : MonoBehaviour {
         SoundFXTxt.GetComponent<TextMesh>().text = Localization.getSound_Fx_On_Off();
         SubtitlesTxt.GetComponent<TextMesh>().text = Localization.getSubtitles_On_Off();
         LanguageTxt.GetComponent<TextMesh>().text = Localization.getLanguage();
-        string temp = String.Empty;
+        string languageName = String.Empty;
         Debug.Log(GlobalData.Instance.Language);
         if (GlobalData.Instance.LanguageIndex == 0)
         {
-            temp = "English";
+            languageName = "English";
         }
         else if (GlobalData.Instance.LanguageIndex == 1)
         {
-            temp = "Français";
+            languageName = "Français";
         }
         else if (GlobalData.Instance.LanguageIndex == 2)
         {
-            temp = "Deutsch";
+            languageName = "Deutsch";
         }
         else if (GlobalData.Instance.LanguageIndex == 3)
         {
-            temp = "Español";
+            languageName = "Español";
         }        
         else if (GlobalData.Instance.LanguageIndex == 5)
         {
-            temp = "Polski";
+            languageName = "Polski";
         }
         else if (GlobalData.Instance.LanguageIndex == 6)
         {
-            temp = "Русский";
+            languageName = "Русский";
         }
         else if (GlobalData.Instance.LanguageIndex == 4)
         {
-            temp = "Português\nbrasileiro";
+            languageName = "Português\nbrasileiro";
         }
 
 
 
-        LanguageAnswer.GetComponent<TextMesh>().text = temp;
+        LanguageAnswer.GetComponent<TextMesh>().text = languageName;
         LanguageSetTxt.GetComponent<TextMesh>().text = Localization.getSet();
 
         GameObject.Find("Anti-Aliasing Text").GetComponent<TextMesh>().text = Localization.getAA_On_Off();
