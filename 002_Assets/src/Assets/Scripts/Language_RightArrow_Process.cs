@@ -38,31 +38,31 @@ public class Language_RightArrow_Process : MonoBehaviour
 					AnswerText.fontSize=0;
 					
 					string languageName = "";
-					if(GlobalData.Instance.LanguageIndex==0)
+					if(GlobalData.Instance.LanguageIndex == (int)Language.ENGLISH)
 					{
 						languageName="English";
 					}
-					else if(GlobalData.Instance.LanguageIndex==1)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.FRENCH)
 					{
 						languageName="Français";
 					}
-					else if(GlobalData.Instance.LanguageIndex==2)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.GERMAN)
 					{
 						languageName="Deutsch";
 					}
-					else if(GlobalData.Instance.LanguageIndex==3)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.SPANISH)
 					{
 						languageName="Español"; 
 					} 
-					else if(GlobalData.Instance.LanguageIndex==5)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.POLISH)
 					{
 						languageName="Polski";
 					}
-					else if(GlobalData.Instance.LanguageIndex==6)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.RUSSIAN)
 					{
 						languageName="Русский";
 					}
-					else if(GlobalData.Instance.LanguageIndex==4)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.BRAZILIAN_PORTUGUESE)
 					{
 						languageName="Português\nbrasileiro";
 					}

@@ -163,31 +163,31 @@ public class SettingsMenu : MonoBehaviour {
         LanguageTxt.GetComponent<TextMesh>().text = Localization.getLanguage();
         string languageName = String.Empty;
         Debug.Log(GlobalData.Instance.Language);
-        if (GlobalData.Instance.LanguageIndex == 0)
+        if (GlobalData.Instance.LanguageIndex == (int)Language.ENGLISH)
         {
             languageName = "English";
         }
-        else if (GlobalData.Instance.LanguageIndex == 1)
+        else if (GlobalData.Instance.LanguageIndex == (int)Language.FRENCH)
         {
             languageName = "Français";
         }
-        else if (GlobalData.Instance.LanguageIndex == 2)
+        else if (GlobalData.Instance.LanguageIndex == (int)Language.GERMAN)
         {
             languageName = "Deutsch";
         }
-        else if (GlobalData.Instance.LanguageIndex == 3)
+        else if (GlobalData.Instance.LanguageIndex == (int)Language.SPANISH)
         {
             languageName = "Español";
         }        
-        else if (GlobalData.Instance.LanguageIndex == 5)
+        else if (GlobalData.Instance.LanguageIndex == (int)Language.POLISH)
         {
             languageName = "Polski";
         }
-        else if (GlobalData.Instance.LanguageIndex == 6)
+        else if (GlobalData.Instance.LanguageIndex == (int)Language.RUSSIAN)
         {
             languageName = "Русский";
         }
-        else if (GlobalData.Instance.LanguageIndex == 4)
+        else if (GlobalData.Instance.LanguageIndex == (int)Language.BRAZILIAN_PORTUGUESE)
         {
             languageName = "Português\nbrasileiro";
         }

@@ -309,15 +309,15 @@ public static class FileIO
 			string text = Application.systemLanguage.ToString();
 			if (text.Equals("French"))
 			{
-				GlobalData.Instance.LanguageIndex = 1;
+				GlobalData.Instance.LanguageIndex = (int)Language.FRENCH;
 			}
 			else if (text.Equals("German"))
 			{
-				GlobalData.Instance.LanguageIndex = 2;
+				GlobalData.Instance.LanguageIndex = (int)Language.GERMAN;
 			}
 			else
 			{
-				GlobalData.Instance.LanguageIndex = 0;
+				GlobalData.Instance.LanguageIndex = (int)Language.ENGLISH;
 			}
 		}
 		else
