@@ -28,25 +28,25 @@ public class PlayerAnimations : MonoBehaviour
 		
 		animation.wrapMode = WrapMode.Loop;
 		
-		(animation["RightArmSextantIdle"] as AnimationState).wrapMode = WrapMode.Loop;
-		(animation["RightArmUp"] as AnimationState).wrapMode = WrapMode.Loop;
-		(animation["RightArmRainBlocker_UP"] as AnimationState).wrapMode = WrapMode.Loop;
-		(animation["RightArmRainBlocker_IDLE"] as AnimationState).wrapMode = WrapMode.PingPong;
-		(animation["RightArmRainBlocker_DOWN"] as AnimationState).wrapMode = WrapMode.Loop;
-		(animation["PickingUp"] as AnimationState).wrapMode = WrapMode.Once;
+		animation["RightArmSextantIdle"].wrapMode = WrapMode.Loop;
+		animation["RightArmUp"].wrapMode = WrapMode.Loop;
+		animation["RightArmRainBlocker_UP"].wrapMode = WrapMode.Loop;
+		animation["RightArmRainBlocker_IDLE"].wrapMode = WrapMode.PingPong;
+		animation["RightArmRainBlocker_DOWN"].wrapMode = WrapMode.Loop;
+		animation["PickingUp"].wrapMode = WrapMode.Once;
 		
-		(animation["RightArmSextantIdle"] as AnimationState).layer = 2;
-		(animation["RightArmUp"] as AnimationState).layer = 1;
-		(animation["RightArmRainBlocker_IDLE"] as AnimationState).layer = 2;
-		(animation["RightArmRainBlocker_UP"] as AnimationState).layer = 1;
-		(animation["RightArmRainBlocker_DOWN"] as AnimationState).layer = 1;
-		(animation["PickingUp"] as AnimationState).layer = 1;
+		animation["RightArmSextantIdle"].layer = 2;
+		animation["RightArmUp"].layer = 1;
+		animation["RightArmRainBlocker_IDLE"].layer = 2;
+		animation["RightArmRainBlocker_UP"].layer = 1;
+		animation["RightArmRainBlocker_DOWN"].layer = 1;
+		animation["PickingUp"].layer = 1;
 		
-		(animation["RightArmSextantIdle"] as AnimationState).AddMixingTransform (RightShoulder);
-		(animation["RightArmUp"] as AnimationState).AddMixingTransform (RightShoulder);
-		(animation["RightArmRainBlocker_IDLE"] as AnimationState).AddMixingTransform (RightShoulder);
-		(animation["RightArmRainBlocker_UP"] as AnimationState).AddMixingTransform (RightShoulder);
-		(animation["RightArmRainBlocker_DOWN"] as AnimationState).AddMixingTransform (RightShoulder);
+		animation["RightArmSextantIdle"].AddMixingTransform (RightShoulder);
+		animation["RightArmUp"].AddMixingTransform (RightShoulder);
+		animation["RightArmRainBlocker_IDLE"].AddMixingTransform (RightShoulder);
+		animation["RightArmRainBlocker_UP"].AddMixingTransform (RightShoulder);
+		animation["RightArmRainBlocker_DOWN"].AddMixingTransform (RightShoulder);
 		
 		PlaySextantDownAnimation = false;
 		PlaySextantUpAnimation = false;
