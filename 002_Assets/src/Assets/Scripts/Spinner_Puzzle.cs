@@ -142,7 +142,7 @@ public class Spinner_Puzzle : MonoBehaviour
 			if (AchievementData.Instance.FLASHING_LIGHTS == false)
 			{
 				AchievementData.Instance.FLASHING_LIGHTS = true;
-				AchievementData.Instance.ACHIEVEMENTS_FOUND = (short)(AchievementData.Instance.ACHIEVEMENTS_FOUND + 1);
+				AchievementData.Instance.ACHIEVEMENTS_FOUND = AchievementData.Instance.ACHIEVEMENTS_FOUND + 1;
 				
 				if (GameObject.Find ("FeedbackText"))
 				{
