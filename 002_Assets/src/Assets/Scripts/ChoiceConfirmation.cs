@@ -294,8 +294,7 @@ public class ChoiceConfirmation : MonoBehaviour
                     Destroy(gameObject);
 
                     Journal journal = GameObject.Find("__Player Logic").GetComponent<Journal>();
-                    System.Collections.Generic.List<JournalEntry> j = journal.ReturnJournal();
-                    j.Clear();
+                    journal.ReturnJournal().Clear();
                     GlobalData.Instance.Journal.Clear();
 
                     Item.staticNumber = 0;
@@ -589,8 +588,7 @@ public class ChoiceConfirmation : MonoBehaviour
                     Destroy(gameObject);
 
                     Journal journal = GameObject.Find("__Player Logic").GetComponent<Journal>();
-                    System.Collections.Generic.List<JournalEntry> j = journal.ReturnJournal();
-                    j.Clear();
+                    journal.ReturnJournal().Clear();
                     GlobalData.Instance.Journal.Clear();
 
                     Item.staticNumber = 0;
