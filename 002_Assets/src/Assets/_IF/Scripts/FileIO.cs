@@ -13,8 +13,7 @@ public static class FileIO
 		int @int = PlayerPrefs.GetInt("FOV");
 		if (@int == 0)
 		{
-			int FOV = 65;
-			GlobalData.Instance.FOV = FOV;
+			GlobalData.Instance.FOV = 65;
 		}
 		else
 		{
@@ -32,8 +31,7 @@ public static class FileIO
 		float @float = PlayerPrefs.GetFloat("GAMMA");
 		if (@float == 0f)
 		{
-			float gamma = 1f;
-			GlobalData.Instance.Gamma = gamma;
+			GlobalData.Instance.Gamma = 1f;
 		}
 		else
 		{
@@ -180,8 +178,7 @@ public static class FileIO
 		int @int = PlayerPrefs.GetInt("LIGHTMAPSHADOWDIST");
 		if (@int == 0)
 		{
-			int lightMapShadowDistance = 30;
-			GlobalData.Instance.LightMapShadowDistance = lightMapShadowDistance;
+			GlobalData.Instance.LightMapShadowDistance = 30;
 		}
 		else
 		{
@@ -199,8 +196,7 @@ public static class FileIO
 		int @int = PlayerPrefs.GetInt("OBJECTCLIPPINGDIST");
 		if (@int == 0)
 		{
-			int objectClippingDistance = 50;
-			GlobalData.Instance.ObjectClippingDistance = objectClippingDistance;
+			GlobalData.Instance.ObjectClippingDistance = 50;
 		}
 		else
 		{
@@ -218,8 +214,7 @@ public static class FileIO
 		int @int = PlayerPrefs.GetInt("TERRAINCLIPPINGDIST");
 		if (@int == 0)
 		{
-			int terrainClippingDistance = 140;
-			GlobalData.Instance.TerrainClippingDistance = terrainClippingDistance;
+			GlobalData.Instance.TerrainClippingDistance = 140;
 		}
 		else
 		{
@@ -237,8 +232,7 @@ public static class FileIO
 		int @int = PlayerPrefs.GetInt("OVERALLQUALITYSETTING");
 		if (@int == 0)
 		{
-			int overallQualitySetting = 3;
-			GlobalData.Instance.OverallQualitySetting = overallQualitySetting;
+			GlobalData.Instance.OverallQualitySetting = 3;
 		}
 		else
 		{
