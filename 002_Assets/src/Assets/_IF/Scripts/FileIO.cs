@@ -1104,7 +1104,7 @@ public static class FileIO
 	public static void ReadFootstepsTaken()
 	{
 		int @int = PlayerPrefs.GetInt("FootStepsTaken");
-		StatisticsData.Instance.FootStepsTaken = ((@int != 0) ? @int : 0);
+		StatisticsData.Instance.FootStepsTaken = @int;
 	}
 
 	public static void WriteTimePlayingSeconds()
@@ -1199,7 +1199,7 @@ public static class FileIO
 	public static void ReadAchievementsFound()
 	{
 		int @int = PlayerPrefs.GetInt("AchievementsFound");
-		AchievementData.Instance.ACHIEVEMENTS_FOUND = ((@int != 0) ? @int : 0);
+		AchievementData.Instance.ACHIEVEMENTS_FOUND = @int;
 		int int2 = PlayerPrefs.GetInt("OLD_HERMITS_SHACK");
 		AchievementData.Instance.OLD_HERMITS_SHACK = (int2 != 0);
 		int int3 = PlayerPrefs.GetInt("WALKING_STICK");
@@ -1211,7 +1211,7 @@ public static class FileIO
 		int int6 = PlayerPrefs.GetInt("WALKED_ON_4_BEACHES");
 		AchievementData.Instance.WALKED_ON_4_BEACHES = (int6 != 0);
 		int int7 = PlayerPrefs.GetInt("HOW_MANY_BEACHES_WALKED_ON");
-		AchievementData.Instance.HOW_MANY_BEACHES_WALKED_ON = ((int7 != 0) ? int7 : 0);
+		AchievementData.Instance.HOW_MANY_BEACHES_WALKED_ON = int7;
 		int int8 = PlayerPrefs.GetInt("WALKED_BEACH_1");
 		AchievementData.Instance.WALKED_BEACH_1 = (int8 != 0);
 		int int9 = PlayerPrefs.GetInt("WALKED_BEACH_2");
@@ -1234,7 +1234,7 @@ public static class FileIO
 		int int16 = PlayerPrefs.GetInt("FOUND_4_SPINNERS");
 		AchievementData.Instance.FOUND_4_SPINNERS = (int16 != 0);
 		int int17 = PlayerPrefs.GetInt("HOW_MANY_SPINNERS_FOUND");
-		AchievementData.Instance.HOW_MANY_SPINNERS_FOUND = ((int17 != 0) ? int17 : 0);
+		AchievementData.Instance.HOW_MANY_SPINNERS_FOUND = int17;
 		int int18 = PlayerPrefs.GetInt("LOOKED_AT_25_OBJECTS");
 		AchievementData.Instance.LOOKED_AT_25_OBJECTS = (int18 != 0);
 		int int19 = PlayerPrefs.GetInt("LOOKED_AT_100_OBJECTS");
