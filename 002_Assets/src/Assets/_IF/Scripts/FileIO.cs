@@ -10,14 +10,14 @@ public static class FileIO
 
 	public static void ReadFOV()
 	{
-		int @int = PlayerPrefs.GetInt("FOV");
-		if (@int == 0)
+		int fov = PlayerPrefs.GetInt("FOV");
+		if (fov == 0)
 		{
 			GlobalData.Instance.FOV = 65;
 		}
 		else
 		{
-			GlobalData.Instance.FOV = @int;
+			GlobalData.Instance.FOV = fov;
 		}
 	}
 
@@ -28,14 +28,14 @@ public static class FileIO
 
 	public static void ReadGamma()
 	{
-		float @float = PlayerPrefs.GetFloat("GAMMA");
-		if (@float == 0f)
+		float gamma = PlayerPrefs.GetFloat("GAMMA");
+		if (gamma == 0f)
 		{
 			GlobalData.Instance.Gamma = 1f;
 		}
 		else
 		{
-			GlobalData.Instance.Gamma = @float;
+			GlobalData.Instance.Gamma = gamma;
 		}
 	}
 
@@ -48,8 +48,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("AA"))
 		{
-			int @int = PlayerPrefs.GetInt("AA");
-			if (@int == 0)
+			int aa = PlayerPrefs.GetInt("AA");
+			if (aa == 0)
 			{
 				GlobalData.Instance.Gfx_AA_On = false;
 			}
@@ -73,8 +73,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("OBJECTHIGHLIGHT"))
 		{
-			int @int = PlayerPrefs.GetInt("OBJECTHIGHLIGHT");
-			if (@int == 0)
+			int objectHighlight = PlayerPrefs.GetInt("OBJECTHIGHLIGHT");
+			if (objectHighlight == 0)
 			{
 				GlobalData.Instance.ObjectHighlights_On = false;
 			}
@@ -98,8 +98,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("GRAIN"))
 		{
-			int @int = PlayerPrefs.GetInt("GRAIN");
-			if (@int == 0)
+			int grain = PlayerPrefs.GetInt("GRAIN");
+			if (grain == 0)
 			{
 				GlobalData.Instance.Gfx_Grain_On = false;
 			}
@@ -121,8 +121,8 @@ public static class FileIO
 
 	public static void ReadSmallObjectShadows()
 	{
-		int @int = PlayerPrefs.GetInt("SOCS");
-		if (@int == 0)
+		int smallObjectShadows = PlayerPrefs.GetInt("SOCS");
+		if (smallObjectShadows == 0)
 		{
 			GlobalData.Instance.Gfx_SmallObject_On = false;
 		}
@@ -139,8 +139,8 @@ public static class FileIO
 
 	public static void ReadSmallObjectCastShadows()
 	{
-		int @int = PlayerPrefs.GetInt("SOCCASTS");
-		if (@int == 0)
+		int smallObjectCastShadows = PlayerPrefs.GetInt("SOCCASTS");
+		if (smallObjectCastShadows == 0)
 		{
 			GlobalData.Instance.Gfx_SmallObject_Cast_On = false;
 		}
@@ -157,8 +157,8 @@ public static class FileIO
 
 	public static void ReadSmallObjectReceiveShadows()
 	{
-		int @int = PlayerPrefs.GetInt("SOCRECS");
-		if (@int == 0)
+		int smallObjectReceiveShadows = PlayerPrefs.GetInt("SOCRECS");
+		if (smallObjectReceiveShadows == 0)
 		{
 			GlobalData.Instance.Gfx_SmallObjects_Receive_On = false;
 		}
@@ -175,14 +175,14 @@ public static class FileIO
 
 	public static void ReadLightmapShadowDistance()
 	{
-		int @int = PlayerPrefs.GetInt("LIGHTMAPSHADOWDIST");
-		if (@int == 0)
+		int lightMapShadowDistance = PlayerPrefs.GetInt("LIGHTMAPSHADOWDIST");
+		if (lightMapShadowDistance == 0)
 		{
 			GlobalData.Instance.LightMapShadowDistance = 30;
 		}
 		else
 		{
-			GlobalData.Instance.LightMapShadowDistance = @int;
+			GlobalData.Instance.LightMapShadowDistance = lightMapShadowDistance;
 		}
 	}
 
@@ -193,14 +193,14 @@ public static class FileIO
 
 	public static void ReadObjectClippingDistance()
 	{
-		int @int = PlayerPrefs.GetInt("OBJECTCLIPPINGDIST");
-		if (@int == 0)
+		int objectClippingDistance = PlayerPrefs.GetInt("OBJECTCLIPPINGDIST");
+		if (objectClippingDistance == 0)
 		{
 			GlobalData.Instance.ObjectClippingDistance = 50;
 		}
 		else
 		{
-			GlobalData.Instance.ObjectClippingDistance = @int;
+			GlobalData.Instance.ObjectClippingDistance = objectClippingDistance;
 		}
 	}
 
@@ -211,14 +211,14 @@ public static class FileIO
 
 	public static void ReadTerrainClippingDistance()
 	{
-		int @int = PlayerPrefs.GetInt("TERRAINCLIPPINGDIST");
-		if (@int == 0)
+		int terrainClippingDistance = PlayerPrefs.GetInt("TERRAINCLIPPINGDIST");
+		if (terrainClippingDistance == 0)
 		{
 			GlobalData.Instance.TerrainClippingDistance = 140;
 		}
 		else
 		{
-			GlobalData.Instance.TerrainClippingDistance = @int;
+			GlobalData.Instance.TerrainClippingDistance = terrainClippingDistance;
 		}
 	}
 
@@ -229,14 +229,14 @@ public static class FileIO
 
 	public static void ReadOverallQualitySetting()
 	{
-		int @int = PlayerPrefs.GetInt("OVERALLQUALITYSETTING");
-		if (@int == 0)
+		int overallQualitySetting = PlayerPrefs.GetInt("OVERALLQUALITYSETTING");
+		if (overallQualitySetting == 0)
 		{
 			GlobalData.Instance.OverallQualitySetting = 3;
 		}
 		else
 		{
-			GlobalData.Instance.OverallQualitySetting = @int;
+			GlobalData.Instance.OverallQualitySetting = overallQualitySetting;
 		}
 	}
 
@@ -249,8 +249,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("SOUNDFX"))
 		{
-			int @int = PlayerPrefs.GetInt("SOUNDFX");
-			if (@int == 0)
+			int soundFX = PlayerPrefs.GetInt("SOUNDFX");
+			if (soundFX == 0)
 			{
 				GlobalData.Instance.SoundSFXOn = false;
 			}
@@ -274,8 +274,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("MUSIC"))
 		{
-			int @int = PlayerPrefs.GetInt("MUSIC");
-			if (@int == 0)
+			int music = PlayerPrefs.GetInt("MUSIC");
+			if (music == 0)
 			{
 				GlobalData.Instance.MusicOn = false;
 			}
@@ -297,7 +297,7 @@ public static class FileIO
 
 	public static void ReadLanguage()
 	{
-		int @int = PlayerPrefs.GetInt("LanguageIndex");
+		int languageIndex = PlayerPrefs.GetInt("LanguageIndex");
 		if (!PlayerPrefs.HasKey("LanguageIndex"))
 		{
 			string text = Application.systemLanguage.ToString();
@@ -316,7 +316,7 @@ public static class FileIO
 		}
 		else
 		{
-			GlobalData.Instance.LanguageIndex = @int;
+			GlobalData.Instance.LanguageIndex = languageIndex;
 		}
 		GlobalData.Instance.Language = (Language)GlobalData.Instance.LanguageIndex;
 	}
@@ -328,8 +328,8 @@ public static class FileIO
 
 	public static void ReadNarration()
 	{
-		int @int = PlayerPrefs.GetInt("NARRATION");
-		if (@int == 0)
+		int narration = PlayerPrefs.GetInt("NARRATION");
+		if (narration == 0)
 		{
 			GlobalData.Instance.NarrationOn = false;
 		}
@@ -348,8 +348,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("SUBTITLES"))
 		{
-			int @int = PlayerPrefs.GetInt("SUBTITLES");
-			if (@int == 0)
+			int subtitles = PlayerPrefs.GetInt("SUBTITLES");
+			if (subtitles == 0)
 			{
 				GlobalData.Instance.SubTitlesOn = false;
 			}
@@ -371,14 +371,14 @@ public static class FileIO
 
 	public static void ReadKey_Forward()
 	{
-		int @int = PlayerPrefs.GetInt("ForwardKey");
-		if (@int == 0)
+		int forwardKey = PlayerPrefs.GetInt("ForwardKey");
+		if (forwardKey == 0)
 		{
 			GlobalData.Instance.Key_Forward = KeyCode.W;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Forward = (KeyCode)@int;
+			GlobalData.Instance.Key_Forward = (KeyCode)forwardKey;
 		}
 	}
 
@@ -389,14 +389,14 @@ public static class FileIO
 
 	public static void ReadKey_Backwards()
 	{
-		int @int = PlayerPrefs.GetInt("BackwardsKey");
-		if (@int == 0)
+		int backwardsKey = PlayerPrefs.GetInt("BackwardsKey");
+		if (backwardsKey == 0)
 		{
 			GlobalData.Instance.Key_Back = KeyCode.S;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Back = (KeyCode)@int;
+			GlobalData.Instance.Key_Back = (KeyCode)backwardsKey;
 		}
 	}
 
@@ -407,14 +407,14 @@ public static class FileIO
 
 	public static void ReadKey_StrafeLeft()
 	{
-		int @int = PlayerPrefs.GetInt("StrafeLeftKey");
-		if (@int == 0)
+		int strafeLeftKey = PlayerPrefs.GetInt("StrafeLeftKey");
+		if (strafeLeftKey == 0)
 		{
 			GlobalData.Instance.Key_Strafe_Left = KeyCode.A;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Strafe_Left = (KeyCode)@int;
+			GlobalData.Instance.Key_Strafe_Left = (KeyCode)strafeLeftKey;
 		}
 	}
 
@@ -425,14 +425,14 @@ public static class FileIO
 
 	public static void ReadKey_StrafeRight()
 	{
-		int @int = PlayerPrefs.GetInt("StrafeRightKey");
-		if (@int == 0)
+		int strafeRightKey = PlayerPrefs.GetInt("StrafeRightKey");
+		if (strafeRightKey == 0)
 		{
 			GlobalData.Instance.Key_Strafe_Right = KeyCode.D;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Strafe_Right = (KeyCode)@int;
+			GlobalData.Instance.Key_Strafe_Right = (KeyCode)strafeRightKey;
 		}
 	}
 
@@ -443,14 +443,14 @@ public static class FileIO
 
 	public static void ReadKey_Compass()
 	{
-		int @int = PlayerPrefs.GetInt("CompassKey");
-		if (@int == 0)
+		int compassKey = PlayerPrefs.GetInt("CompassKey");
+		if (compassKey == 0)
 		{
 			GlobalData.Instance.Key_Compass = KeyCode.Q;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Compass = (KeyCode)@int;
+			GlobalData.Instance.Key_Compass = (KeyCode)compassKey;
 		}
 	}
 
@@ -461,14 +461,14 @@ public static class FileIO
 
 	public static void ReadKey_ObjectInformation()
 	{
-		int @int = PlayerPrefs.GetInt("ObjectInformationKey");
-		if (@int == 0)
+		int objectInformationKey = PlayerPrefs.GetInt("ObjectInformationKey");
+		if (objectInformationKey == 0)
 		{
 			GlobalData.Instance.Key_ObjectInformation = KeyCode.E;
 		}
 		else
 		{
-			GlobalData.Instance.Key_ObjectInformation = (KeyCode)@int;
+			GlobalData.Instance.Key_ObjectInformation = (KeyCode)objectInformationKey;
 		}
 	}
 
@@ -479,14 +479,14 @@ public static class FileIO
 
 	public static void ReadKey_Inventory()
 	{
-		int @int = PlayerPrefs.GetInt("InventoryKey");
-		if (@int == 0)
+		int inventoryKey = PlayerPrefs.GetInt("InventoryKey");
+		if (inventoryKey == 0)
 		{
 			GlobalData.Instance.Key_Inventory = KeyCode.I;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Inventory = (KeyCode)@int;
+			GlobalData.Instance.Key_Inventory = (KeyCode)inventoryKey;
 		}
 	}
 
@@ -497,14 +497,14 @@ public static class FileIO
 
 	public static void ReadKey_Inventory_Left()
 	{
-		int @int = PlayerPrefs.GetInt("InventoryLeftKey");
-		if (@int == 0)
+		int inventoryLeftKey = PlayerPrefs.GetInt("InventoryLeftKey");
+		if (inventoryLeftKey == 0)
 		{
 			GlobalData.Instance.Key_Inventory_Left = KeyCode.Z;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Inventory_Left = (KeyCode)@int;
+			GlobalData.Instance.Key_Inventory_Left = (KeyCode)inventoryLeftKey;
 		}
 	}
 
@@ -515,14 +515,14 @@ public static class FileIO
 
 	public static void ReadKey_Inventory_Right()
 	{
-		int @int = PlayerPrefs.GetInt("InventoryRightKey");
-		if (@int == 0)
+		int inventoryRightKey = PlayerPrefs.GetInt("InventoryRightKey");
+		if (inventoryRightKey == 0)
 		{
 			GlobalData.Instance.Key_Inventory_Right = KeyCode.X;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Inventory_Right = (KeyCode)@int;
+			GlobalData.Instance.Key_Inventory_Right = (KeyCode)inventoryRightKey;
 		}
 	}
 
@@ -533,14 +533,14 @@ public static class FileIO
 
 	public static void ReadKey_Journal()
 	{
-		int @int = PlayerPrefs.GetInt("JournalKey");
-		if (@int == 0)
+		int journalKey = PlayerPrefs.GetInt("JournalKey");
+		if (journalKey == 0)
 		{
 			GlobalData.Instance.Key_Journal = KeyCode.J;
 		}
 		else
 		{
-			GlobalData.Instance.Key_Journal = (KeyCode)@int;
+			GlobalData.Instance.Key_Journal = (KeyCode)journalKey;
 		}
 	}
 
@@ -584,8 +584,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("CheckPoint1_Available"))
 		{
-			int @int = PlayerPrefs.GetInt("CheckPoint1_Available");
-			if (@int == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint1_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint1_Available = false;
 			}
@@ -600,8 +600,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint1_Saved"))
 		{
-			int int2 = PlayerPrefs.GetInt("CheckPoint1_Saved");
-			if (int2 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint1_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint1_Saved = false;
 			}
@@ -616,8 +616,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint2_Available"))
 		{
-			int int3 = PlayerPrefs.GetInt("CheckPoint2_Available");
-			if (int3 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint2_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint2_Available = false;
 			}
@@ -632,8 +632,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint2_Saved"))
 		{
-			int int4 = PlayerPrefs.GetInt("CheckPoint2_Saved");
-			if (int4 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint2_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint2_Saved = false;
 			}
@@ -648,8 +648,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint3_Available"))
 		{
-			int int5 = PlayerPrefs.GetInt("CheckPoint3_Available");
-			if (int5 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint3_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint3_Available = false;
 			}
@@ -664,8 +664,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint3_Saved"))
 		{
-			int int6 = PlayerPrefs.GetInt("CheckPoint3_Saved");
-			if (int6 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint3_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint3_Saved = false;
 			}
@@ -680,8 +680,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint4_Available"))
 		{
-			int int7 = PlayerPrefs.GetInt("CheckPoint4_Available");
-			if (int7 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint4_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint4_Available = false;
 			}
@@ -696,8 +696,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint4_Saved"))
 		{
-			int int8 = PlayerPrefs.GetInt("CheckPoint4_Saved");
-			if (int8 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint4_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint4_Saved = false;
 			}
@@ -712,8 +712,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint5_Available"))
 		{
-			int int9 = PlayerPrefs.GetInt("CheckPoint5_Available");
-			if (int9 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint5_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint5_Available = false;
 			}
@@ -728,8 +728,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint5_Saved"))
 		{
-			int int10 = PlayerPrefs.GetInt("CheckPoint5_Saved");
-			if (int10 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint5_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint5_Saved = false;
 			}
@@ -744,8 +744,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint6_Available"))
 		{
-			int int11 = PlayerPrefs.GetInt("CheckPoint6_Available");
-			if (int11 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint6_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint6_Available = false;
 			}
@@ -760,8 +760,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint6_Saved"))
 		{
-			int int12 = PlayerPrefs.GetInt("CheckPoint6_Saved");
-			if (int12 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint6_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint6_Saved = false;
 			}
@@ -776,8 +776,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint7_Available"))
 		{
-			int int13 = PlayerPrefs.GetInt("CheckPoint7_Available");
-			if (int13 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint7_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint7_Available = false;
 			}
@@ -792,8 +792,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint7_Saved"))
 		{
-			int int14 = PlayerPrefs.GetInt("CheckPoint7_Saved");
-			if (int14 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint7_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint7_Saved = false;
 			}
@@ -808,8 +808,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint8_Available"))
 		{
-			int int15 = PlayerPrefs.GetInt("CheckPoint8_Available");
-			if (int15 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint8_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint8_Available = false;
 			}
@@ -824,8 +824,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint8_Saved"))
 		{
-			int int16 = PlayerPrefs.GetInt("CheckPoint8_Saved");
-			if (int16 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint8_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint8_Saved = false;
 			}
@@ -840,8 +840,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint9_Available"))
 		{
-			int int17 = PlayerPrefs.GetInt("CheckPoint9_Available");
-			if (int17 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint9_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint9_Available = false;
 			}
@@ -856,8 +856,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint9_Saved"))
 		{
-			int int18 = PlayerPrefs.GetInt("CheckPoint9_Saved");
-			if (int18 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint9_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint9_Saved = false;
 			}
@@ -872,8 +872,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint10_Available"))
 		{
-			int int19 = PlayerPrefs.GetInt("CheckPoint10_Available");
-			if (int19 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint10_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint10_Available = false;
 			}
@@ -888,8 +888,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint10_Saved"))
 		{
-			int int20 = PlayerPrefs.GetInt("CheckPoint10_Saved");
-			if (int20 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint10_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint10_Saved = false;
 			}
@@ -904,8 +904,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint11_Available"))
 		{
-			int int21 = PlayerPrefs.GetInt("CheckPoint11_Available");
-			if (int21 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint11_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint11_Available = false;
 			}
@@ -920,8 +920,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint11_Saved"))
 		{
-			int int22 = PlayerPrefs.GetInt("CheckPoint11_Saved");
-			if (int22 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint11_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint11_Saved = false;
 			}
@@ -936,8 +936,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint12_Available"))
 		{
-			int int23 = PlayerPrefs.GetInt("CheckPoint12_Available");
-			if (int23 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint12_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint12_Available = false;
 			}
@@ -952,8 +952,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint12_Saved"))
 		{
-			int int24 = PlayerPrefs.GetInt("CheckPoint12_Saved");
-			if (int24 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint12_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint12_Saved = false;
 			}
@@ -968,8 +968,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint13_Available"))
 		{
-			int int25 = PlayerPrefs.GetInt("CheckPoint13_Available");
-			if (int25 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint13_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint13_Available = false;
 			}
@@ -984,8 +984,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint13_Saved"))
 		{
-			int int26 = PlayerPrefs.GetInt("CheckPoint13_Saved");
-			if (int26 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint13_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint13_Saved = false;
 			}
@@ -1000,8 +1000,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint14_Available"))
 		{
-			int int27 = PlayerPrefs.GetInt("CheckPoint14_Available");
-			if (int27 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint14_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint14_Available = false;
 			}
@@ -1016,8 +1016,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint14_Saved"))
 		{
-			int int28 = PlayerPrefs.GetInt("CheckPoint14_Saved");
-			if (int28 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint14_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint14_Saved = false;
 			}
@@ -1032,8 +1032,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint15_Available"))
 		{
-			int int29 = PlayerPrefs.GetInt("CheckPoint15_Available");
-			if (int29 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint15_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint15_Available = false;
 			}
@@ -1048,8 +1048,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint15_Saved"))
 		{
-			int int30 = PlayerPrefs.GetInt("CheckPoint15_Saved");
-			if (int30 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint15_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint15_Saved = false;
 			}
@@ -1064,8 +1064,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint16_Available"))
 		{
-			int int31 = PlayerPrefs.GetInt("CheckPoint16_Available");
-			if (int31 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint16_Available");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint16_Available = false;
 			}
@@ -1080,8 +1080,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CheckPoint16_Saved"))
 		{
-			int int32 = PlayerPrefs.GetInt("CheckPoint16_Saved");
-			if (int32 == 0)
+			int stored = PlayerPrefs.GetInt("CheckPoint16_Saved");
+			if (stored == 0)
 			{
 				GlobalData.Instance.CheckPoint16_Saved = false;
 			}
@@ -1103,29 +1103,29 @@ public static class FileIO
 
 	public static void ReadFootstepsTaken()
 	{
-		int @int = PlayerPrefs.GetInt("FootStepsTaken");
-		StatisticsData.Instance.FootStepsTaken = @int;
+		int footstepsTaken = PlayerPrefs.GetInt("FootStepsTaken");
+		StatisticsData.Instance.FootStepsTaken = footstepsTaken;
 	}
 
 	public static void WriteTimePlayingSeconds()
 	{
 		int timePlayingSeconds_Local = StatisticsData.Instance.TimePlayingSeconds_Local;
-		int @int = PlayerPrefs.GetInt("TimePlayingSeconds1");
-		PlayerPrefs.SetInt("TimePlayingSeconds1", timePlayingSeconds_Local + @int);
+		int savedTimePlayingSeconds = PlayerPrefs.GetInt("TimePlayingSeconds1");
+		PlayerPrefs.SetInt("TimePlayingSeconds1", timePlayingSeconds_Local + savedTimePlayingSeconds);
 		StatisticsData.Instance.TimePlayingSeconds += timePlayingSeconds_Local;
 		StatisticsData.Instance.TimePlayingSeconds_Local = 0;
 	}
 
 	public static void ReadTimePlayingSeconds()
 	{
-		int @int = PlayerPrefs.GetInt("TimePlayingSeconds1");
-		if (@int == 0)
+		int timePlayingSeconds = PlayerPrefs.GetInt("TimePlayingSeconds1");
+		if (timePlayingSeconds == 0)
 		{
 			StatisticsData.Instance.TimePlayingSeconds = 0;
 		}
 		else
 		{
-			StatisticsData.Instance.TimePlayingSeconds = @int;
+			StatisticsData.Instance.TimePlayingSeconds = timePlayingSeconds;
 		}
 	}
 
@@ -1136,14 +1136,14 @@ public static class FileIO
 
 	public static void ReadKMWalked()
 	{
-		float @float = PlayerPrefs.GetFloat("KMWalked");
-		if (@float == 0f)
+		float kmWalked = PlayerPrefs.GetFloat("KMWalked");
+		if (kmWalked == 0f)
 		{
 			StatisticsData.Instance.KMsWalked = 0f;
 		}
 		else
 		{
-			StatisticsData.Instance.KMsWalked = @float;
+			StatisticsData.Instance.KMsWalked = kmWalked;
 		}
 	}
 
@@ -1154,14 +1154,14 @@ public static class FileIO
 
 	public static void ReadObjectsExamined()
 	{
-		int @int = PlayerPrefs.GetInt("ObjectsExamined");
-		if (@int == 0)
+		int objectsExamined = PlayerPrefs.GetInt("ObjectsExamined");
+		if (objectsExamined == 0)
 		{
 			StatisticsData.Instance.ObjectsExamined = 0;
 		}
 		else
 		{
-			StatisticsData.Instance.ObjectsExamined = @int;
+			StatisticsData.Instance.ObjectsExamined = objectsExamined;
 		}
 	}
 
@@ -1198,57 +1198,57 @@ public static class FileIO
 
 	public static void ReadAchievementsFound()
 	{
-		int @int = PlayerPrefs.GetInt("AchievementsFound");
-		AchievementData.Instance.ACHIEVEMENTS_FOUND = @int;
-		int int2 = PlayerPrefs.GetInt("OLD_HERMITS_SHACK");
-		AchievementData.Instance.OLD_HERMITS_SHACK = (int2 != 0);
-		int int3 = PlayerPrefs.GetInt("WALKING_STICK");
-		AchievementData.Instance.WALKING_STICK = (int3 != 0);
-		int int4 = PlayerPrefs.GetInt("WALKED1KM");
-		AchievementData.Instance.WALKED1KM = (int4 != 0);
-		int int5 = PlayerPrefs.GetInt("WALKED10KM");
-		AchievementData.Instance.WALKED10KM = (int5 != 0);
-		int int6 = PlayerPrefs.GetInt("WALKED_ON_4_BEACHES");
-		AchievementData.Instance.WALKED_ON_4_BEACHES = (int6 != 0);
-		int int7 = PlayerPrefs.GetInt("HOW_MANY_BEACHES_WALKED_ON");
-		AchievementData.Instance.HOW_MANY_BEACHES_WALKED_ON = int7;
-		int int8 = PlayerPrefs.GetInt("WALKED_BEACH_1");
-		AchievementData.Instance.WALKED_BEACH_1 = (int8 != 0);
-		int int9 = PlayerPrefs.GetInt("WALKED_BEACH_2");
-		AchievementData.Instance.WALKED_BEACH_2 = (int9 != 0);
-		int int10 = PlayerPrefs.GetInt("WALKED_BEACH_3");
-		AchievementData.Instance.WALKED_BEACH_3 = (int10 != 0);
-		int int11 = PlayerPrefs.GetInt("WALKED_BEACH_4");
-		AchievementData.Instance.WALKED_BEACH_4 = (int11 != 0);
-		int int12 = PlayerPrefs.GetInt("STARTED_GENERATOR");
-		AchievementData.Instance.STARTED_GENERATOR = (int12 != 0);
-		int int13 = PlayerPrefs.GetInt("FLASHING_LIGHTS");
-		AchievementData.Instance.FLASHING_LIGHTS = (int13 != 0);
-		int int14 = PlayerPrefs.GetInt("SWEET_MUSIC");
-		AchievementData.Instance.SWEET_MUSIC = (int14 != 0);
-		int int15 = PlayerPrefs.GetInt("MCLAUGHLINS_GRAVES");
-		AchievementData.Instance.MCLAUGHLINS_GRAVES = (int15 != 0);
+		int achievementsFound = PlayerPrefs.GetInt("AchievementsFound");
+		AchievementData.Instance.ACHIEVEMENTS_FOUND = achievementsFound;
+		int oldHermitsShack = PlayerPrefs.GetInt("OLD_HERMITS_SHACK");
+		AchievementData.Instance.OLD_HERMITS_SHACK = (oldHermitsShack != 0);
+		int walkingStick = PlayerPrefs.GetInt("WALKING_STICK");
+		AchievementData.Instance.WALKING_STICK = (walkingStick != 0);
+		int walked1Km = PlayerPrefs.GetInt("WALKED1KM");
+		AchievementData.Instance.WALKED1KM = (walked1Km != 0);
+		int walked10Km = PlayerPrefs.GetInt("WALKED10KM");
+		AchievementData.Instance.WALKED10KM = (walked10Km != 0);
+		int walkedOn4Beaches = PlayerPrefs.GetInt("WALKED_ON_4_BEACHES");
+		AchievementData.Instance.WALKED_ON_4_BEACHES = (walkedOn4Beaches != 0);
+		int howManyBeachesWalkedOn = PlayerPrefs.GetInt("HOW_MANY_BEACHES_WALKED_ON");
+		AchievementData.Instance.HOW_MANY_BEACHES_WALKED_ON = howManyBeachesWalkedOn;
+		int walkedBeach1 = PlayerPrefs.GetInt("WALKED_BEACH_1");
+		AchievementData.Instance.WALKED_BEACH_1 = (walkedBeach1 != 0);
+		int walkedBeach2 = PlayerPrefs.GetInt("WALKED_BEACH_2");
+		AchievementData.Instance.WALKED_BEACH_2 = (walkedBeach2 != 0);
+		int walkedBeach3 = PlayerPrefs.GetInt("WALKED_BEACH_3");
+		AchievementData.Instance.WALKED_BEACH_3 = (walkedBeach3 != 0);
+		int walkedBeach4 = PlayerPrefs.GetInt("WALKED_BEACH_4");
+		AchievementData.Instance.WALKED_BEACH_4 = (walkedBeach4 != 0);
+		int startedGenerator = PlayerPrefs.GetInt("STARTED_GENERATOR");
+		AchievementData.Instance.STARTED_GENERATOR = (startedGenerator != 0);
+		int flashingLights = PlayerPrefs.GetInt("FLASHING_LIGHTS");
+		AchievementData.Instance.FLASHING_LIGHTS = (flashingLights != 0);
+		int sweetMusic = PlayerPrefs.GetInt("SWEET_MUSIC");
+		AchievementData.Instance.SWEET_MUSIC = (sweetMusic != 0);
+		int mclaughlinsGraves = PlayerPrefs.GetInt("MCLAUGHLINS_GRAVES");
+		AchievementData.Instance.MCLAUGHLINS_GRAVES = (mclaughlinsGraves != 0);
 		AchievementData.Instance.SECRETS = (PlayerPrefs.GetInt("SECRETS") != 0);
 		AchievementData.Instance.STBRIDGETS_CROSSES = (PlayerPrefs.GetInt("STBRIDGETS_CROSSES") != 0);
 		AchievementData.Instance.HEATFAN = (PlayerPrefs.GetInt("HEATFAN") != 0);
-		int int16 = PlayerPrefs.GetInt("FOUND_4_SPINNERS");
-		AchievementData.Instance.FOUND_4_SPINNERS = (int16 != 0);
-		int int17 = PlayerPrefs.GetInt("HOW_MANY_SPINNERS_FOUND");
-		AchievementData.Instance.HOW_MANY_SPINNERS_FOUND = int17;
-		int int18 = PlayerPrefs.GetInt("LOOKED_AT_25_OBJECTS");
-		AchievementData.Instance.LOOKED_AT_25_OBJECTS = (int18 != 0);
-		int int19 = PlayerPrefs.GetInt("LOOKED_AT_100_OBJECTS");
-		AchievementData.Instance.LOOKED_AT_100_OBJECTS = (int19 != 0);
-		int int20 = PlayerPrefs.GetInt("LOWERED_BRIDGE");
-		AchievementData.Instance.LOWERED_BRIDGE = (int20 != 0);
-		int int21 = PlayerPrefs.GetInt("TEENAGER");
-		AchievementData.Instance.TEENAGER = (int21 != 0);
-		int int22 = PlayerPrefs.GetInt("ADULT");
-		AchievementData.Instance.ADULT = (int22 != 0);
-		int int23 = PlayerPrefs.GetInt("OLD_TIMER");
-		AchievementData.Instance.OLD_TIMER = (int23 != 0);
-		int int24 = PlayerPrefs.GetInt("SO_MANY_GATES");
-		AchievementData.Instance.SO_MANY_GATES = (int24 != 0);
+		int found4Spinners = PlayerPrefs.GetInt("FOUND_4_SPINNERS");
+		AchievementData.Instance.FOUND_4_SPINNERS = (found4Spinners != 0);
+		int howManySpinnersFound = PlayerPrefs.GetInt("HOW_MANY_SPINNERS_FOUND");
+		AchievementData.Instance.HOW_MANY_SPINNERS_FOUND = howManySpinnersFound;
+		int lookedAt25Objects = PlayerPrefs.GetInt("LOOKED_AT_25_OBJECTS");
+		AchievementData.Instance.LOOKED_AT_25_OBJECTS = (lookedAt25Objects != 0);
+		int lookedAt100Objects = PlayerPrefs.GetInt("LOOKED_AT_100_OBJECTS");
+		AchievementData.Instance.LOOKED_AT_100_OBJECTS = (lookedAt100Objects != 0);
+		int loweredBridge = PlayerPrefs.GetInt("LOWERED_BRIDGE");
+		AchievementData.Instance.LOWERED_BRIDGE = (loweredBridge != 0);
+		int teenager = PlayerPrefs.GetInt("TEENAGER");
+		AchievementData.Instance.TEENAGER = (teenager != 0);
+		int adult = PlayerPrefs.GetInt("ADULT");
+		AchievementData.Instance.ADULT = (adult != 0);
+		int oldTimer = PlayerPrefs.GetInt("OLD_TIMER");
+		AchievementData.Instance.OLD_TIMER = (oldTimer != 0);
+		int soManyGates = PlayerPrefs.GetInt("SO_MANY_GATES");
+		AchievementData.Instance.SO_MANY_GATES = (soManyGates != 0);
 	}
 
 	public static void WriteHowManyBeachesWalkedOn()
@@ -1258,14 +1258,14 @@ public static class FileIO
 
 	public static void ReadHowManyBeachesWalkedOn()
 	{
-		int @int = PlayerPrefs.GetInt("HowManyBeachesWalkedOn");
-		if (@int == 0)
+		int howManyBeachesWalkedOn = PlayerPrefs.GetInt("HowManyBeachesWalkedOn");
+		if (howManyBeachesWalkedOn == 0)
 		{
 			AchievementData.Instance.HOW_MANY_BEACHES_WALKED_ON = 0;
 		}
 		else
 		{
-			AchievementData.Instance.HOW_MANY_BEACHES_WALKED_ON = @int;
+			AchievementData.Instance.HOW_MANY_BEACHES_WALKED_ON = howManyBeachesWalkedOn;
 		}
 	}
 
@@ -1283,8 +1283,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("GRAVE1_FOUND"))
 		{
-			int @int = PlayerPrefs.GetInt("GRAVE1_FOUND");
-			if (@int == 0)
+			int stored = PlayerPrefs.GetInt("GRAVE1_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.GRAVE1_FOUND = false;
 			}
@@ -1299,8 +1299,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("GRAVE2_FOUND"))
 		{
-			int int2 = PlayerPrefs.GetInt("GRAVE2_FOUND");
-			if (int2 == 0)
+			int stored = PlayerPrefs.GetInt("GRAVE2_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.GRAVE2_FOUND = false;
 			}
@@ -1315,8 +1315,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("GRAVE3_FOUND"))
 		{
-			int int3 = PlayerPrefs.GetInt("GRAVE3_FOUND");
-			if (int3 == 0)
+			int stored = PlayerPrefs.GetInt("GRAVE3_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.GRAVE3_FOUND = false;
 			}
@@ -1331,8 +1331,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("GRAVE4_FOUND"))
 		{
-			int int4 = PlayerPrefs.GetInt("GRAVE4_FOUND");
-			if (int4 == 0)
+			int stored = PlayerPrefs.GetInt("GRAVE4_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.GRAVE4_FOUND = false;
 			}
@@ -1347,8 +1347,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("GRAVE5_FOUND"))
 		{
-			int int5 = PlayerPrefs.GetInt("GRAVE5_FOUND");
-			if (int5 == 0)
+			int stored = PlayerPrefs.GetInt("GRAVE5_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.GRAVE5_FOUND = false;
 			}
@@ -1361,14 +1361,14 @@ public static class FileIO
 		{
 			AchievementData.Instance.GRAVE5_FOUND = false;
 		}
-		int int6 = PlayerPrefs.GetInt("HOW_MANY_GRAVES_FOUND");
-		if (int6 == 0)
+		int howManyGravesFound = PlayerPrefs.GetInt("HOW_MANY_GRAVES_FOUND");
+		if (howManyGravesFound == 0)
 		{
 			AchievementData.Instance.HOW_MANY_GRAVES_FOUND = 0;
 		}
 		else
 		{
-			AchievementData.Instance.HOW_MANY_GRAVES_FOUND = int6;
+			AchievementData.Instance.HOW_MANY_GRAVES_FOUND = howManyGravesFound;
 		}
 	}
 
@@ -1385,8 +1385,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("FOUND_GATES_PIECE1"))
 		{
-			int @int = PlayerPrefs.GetInt("FOUND_GATES_PIECE1");
-			if (@int == 0)
+			int stored = PlayerPrefs.GetInt("FOUND_GATES_PIECE1");
+			if (stored == 0)
 			{
 				AchievementData.Instance.FOUND_GATES_PIECE1 = false;
 			}
@@ -1401,8 +1401,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("FOUND_GATES_PIECE2"))
 		{
-			int int2 = PlayerPrefs.GetInt("FOUND_GATES_PIECE2");
-			if (int2 == 0)
+			int stored = PlayerPrefs.GetInt("FOUND_GATES_PIECE2");
+			if (stored == 0)
 			{
 				AchievementData.Instance.FOUND_GATES_PIECE2 = false;
 			}
@@ -1417,8 +1417,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("FOUND_GATES_PIECE3"))
 		{
-			int int3 = PlayerPrefs.GetInt("FOUND_GATES_PIECE3");
-			if (int3 == 0)
+			int stored = PlayerPrefs.GetInt("FOUND_GATES_PIECE3");
+			if (stored == 0)
 			{
 				AchievementData.Instance.FOUND_GATES_PIECE3 = false;
 			}
@@ -1433,8 +1433,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("FOUND_GATES_PIECE4"))
 		{
-			int int4 = PlayerPrefs.GetInt("FOUND_GATES_PIECE4");
-			if (int4 == 0)
+			int stored = PlayerPrefs.GetInt("FOUND_GATES_PIECE4");
+			if (stored == 0)
 			{
 				AchievementData.Instance.FOUND_GATES_PIECE4 = false;
 			}
@@ -1447,14 +1447,14 @@ public static class FileIO
 		{
 			AchievementData.Instance.FOUND_GATES_PIECE4 = false;
 		}
-		int int5 = PlayerPrefs.GetInt("HOW_MANY_PUZZLE_GATE_PIECES_FOUND");
-		if (int5 == 0)
+		int howManyPuzzleGatePiecesFound = PlayerPrefs.GetInt("HOW_MANY_PUZZLE_GATE_PIECES_FOUND");
+		if (howManyPuzzleGatePiecesFound == 0)
 		{
 			AchievementData.Instance.HOW_MANY_PUZZLE_GATE_PIECES_FOUND = 0;
 		}
 		else
 		{
-			AchievementData.Instance.HOW_MANY_PUZZLE_GATE_PIECES_FOUND = int5;
+			AchievementData.Instance.HOW_MANY_PUZZLE_GATE_PIECES_FOUND = howManyPuzzleGatePiecesFound;
 		}
 	}
 
@@ -1470,8 +1470,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("SPINNER1_FOUND"))
 		{
-			int @int = PlayerPrefs.GetInt("SPINNER1_FOUND");
-			if (@int == 0)
+			int stored = PlayerPrefs.GetInt("SPINNER1_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SPINNER1_FOUND = false;
 			}
@@ -1486,8 +1486,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("SPINNER2_FOUND"))
 		{
-			int int2 = PlayerPrefs.GetInt("SPINNER2_FOUND");
-			if (int2 == 0)
+			int stored = PlayerPrefs.GetInt("SPINNER2_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SPINNER2_FOUND = false;
 			}
@@ -1502,8 +1502,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("SPINNER3_FOUND"))
 		{
-			int int3 = PlayerPrefs.GetInt("SPINNER3_FOUND");
-			if (int3 == 0)
+			int stored = PlayerPrefs.GetInt("SPINNER3_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SPINNER3_FOUND = false;
 			}
@@ -1518,8 +1518,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("SPINNER4_FOUND"))
 		{
-			int int4 = PlayerPrefs.GetInt("SPINNER4_FOUND");
-			if (int4 == 0)
+			int stored = PlayerPrefs.GetInt("SPINNER4_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SPINNER4_FOUND = false;
 			}
@@ -1548,8 +1548,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("SECRET_1"))
 		{
-			int @int = PlayerPrefs.GetInt("SECRET_1");
-			if (@int == 0)
+			int stored = PlayerPrefs.GetInt("SECRET_1");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SECRET1_FOUND = false;
 			}
@@ -1564,8 +1564,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("SECRET_2"))
 		{
-			int int2 = PlayerPrefs.GetInt("SECRET_2");
-			if (int2 == 0)
+			int stored = PlayerPrefs.GetInt("SECRET_2");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SECRET2_FOUND = false;
 			}
@@ -1580,8 +1580,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("SECRET_3"))
 		{
-			int int3 = PlayerPrefs.GetInt("SECRET_3");
-			if (int3 == 0)
+			int stored = PlayerPrefs.GetInt("SECRET_3");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SECRET3_FOUND = false;
 			}
@@ -1596,8 +1596,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("SECRET_4"))
 		{
-			int int4 = PlayerPrefs.GetInt("SECRET_4");
-			if (int4 == 0)
+			int stored = PlayerPrefs.GetInt("SECRET_4");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SECRET4_FOUND = false;
 			}
@@ -1612,8 +1612,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("SECRET_5"))
 		{
-			int int5 = PlayerPrefs.GetInt("SECRET_5");
-			if (int5 == 0)
+			int stored = PlayerPrefs.GetInt("SECRET_5");
+			if (stored == 0)
 			{
 				AchievementData.Instance.SECRET5_FOUND = false;
 			}
@@ -1626,14 +1626,14 @@ public static class FileIO
 		{
 			AchievementData.Instance.SECRET5_FOUND = false;
 		}
-		int int6 = PlayerPrefs.GetInt("HOW_MANY_SECRETS_FOUND");
-		if (int6 == 0)
+		int howManySecretsFound = PlayerPrefs.GetInt("HOW_MANY_SECRETS_FOUND");
+		if (howManySecretsFound == 0)
 		{
 			AchievementData.Instance.HOW_MANY_SECRETS_FOUND = 0;
 		}
 		else
 		{
-			AchievementData.Instance.HOW_MANY_SECRETS_FOUND = int6;
+			AchievementData.Instance.HOW_MANY_SECRETS_FOUND = howManySecretsFound;
 		}
 	}
 
@@ -1668,8 +1668,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("BRIDCROSS_1"))
 		{
-			int @int = PlayerPrefs.GetInt("BRIDCROSS_1");
-			if (@int == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_1");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS1_FOUND = false;
 			}
@@ -1684,8 +1684,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_2"))
 		{
-			int int2 = PlayerPrefs.GetInt("BRIDCROSS_2");
-			if (int2 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_2");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS2_FOUND = false;
 			}
@@ -1700,8 +1700,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_3"))
 		{
-			int int3 = PlayerPrefs.GetInt("BRIDCROSS_3");
-			if (int3 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_3");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS3_FOUND = false;
 			}
@@ -1716,8 +1716,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_4"))
 		{
-			int int4 = PlayerPrefs.GetInt("BRIDCROSS_4");
-			if (int4 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_4");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS4_FOUND = false;
 			}
@@ -1732,8 +1732,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_5"))
 		{
-			int int5 = PlayerPrefs.GetInt("BRIDCROSS_5");
-			if (int5 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_5");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS5_FOUND = false;
 			}
@@ -1748,8 +1748,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_6"))
 		{
-			int int6 = PlayerPrefs.GetInt("BRIDCROSS_6");
-			if (int6 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_6");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS6_FOUND = false;
 			}
@@ -1764,8 +1764,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_7"))
 		{
-			int int7 = PlayerPrefs.GetInt("BRIDCROSS_7");
-			if (int7 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_7");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS7_FOUND = false;
 			}
@@ -1780,8 +1780,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_8"))
 		{
-			int int8 = PlayerPrefs.GetInt("BRIDCROSS_8");
-			if (int8 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_8");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS8_FOUND = false;
 			}
@@ -1796,8 +1796,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_9"))
 		{
-			int int9 = PlayerPrefs.GetInt("BRIDCROSS_9");
-			if (int9 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_9");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS9_FOUND = false;
 			}
@@ -1812,8 +1812,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_10"))
 		{
-			int int10 = PlayerPrefs.GetInt("BRIDCROSS_10");
-			if (int10 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_10");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS10_FOUND = false;
 			}
@@ -1828,8 +1828,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_11"))
 		{
-			int int11 = PlayerPrefs.GetInt("BRIDCROSS_11");
-			if (int11 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_11");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS11_FOUND = false;
 			}
@@ -1844,8 +1844,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_12"))
 		{
-			int int12 = PlayerPrefs.GetInt("BRIDCROSS_12");
-			if (int12 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_12");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS12_FOUND = false;
 			}
@@ -1860,8 +1860,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_13"))
 		{
-			int int13 = PlayerPrefs.GetInt("BRIDCROSS_13");
-			if (int13 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_13");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS13_FOUND = false;
 			}
@@ -1876,8 +1876,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_14"))
 		{
-			int int14 = PlayerPrefs.GetInt("BRIDCROSS_14");
-			if (int14 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_14");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS14_FOUND = false;
 			}
@@ -1892,8 +1892,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_15"))
 		{
-			int int15 = PlayerPrefs.GetInt("BRIDCROSS_15");
-			if (int15 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_15");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS15_FOUND = false;
 			}
@@ -1908,8 +1908,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_16"))
 		{
-			int int16 = PlayerPrefs.GetInt("BRIDCROSS_16");
-			if (int16 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_16");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS16_FOUND = false;
 			}
@@ -1924,8 +1924,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_17"))
 		{
-			int int17 = PlayerPrefs.GetInt("BRIDCROSS_17");
-			if (int17 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_17");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS17_FOUND = false;
 			}
@@ -1940,8 +1940,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_18"))
 		{
-			int int18 = PlayerPrefs.GetInt("BRIDCROSS_18");
-			if (int18 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_18");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS18_FOUND = false;
 			}
@@ -1956,8 +1956,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_19"))
 		{
-			int int19 = PlayerPrefs.GetInt("BRIDCROSS_19");
-			if (int19 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_19");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS19_FOUND = false;
 			}
@@ -1972,8 +1972,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_20"))
 		{
-			int int20 = PlayerPrefs.GetInt("BRIDCROSS_20");
-			if (int20 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_20");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS20_FOUND = false;
 			}
@@ -1988,8 +1988,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_21"))
 		{
-			int int21 = PlayerPrefs.GetInt("BRIDCROSS_21");
-			if (int21 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_21");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS21_FOUND = false;
 			}
@@ -2004,8 +2004,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("BRIDCROSS_22"))
 		{
-			int int22 = PlayerPrefs.GetInt("BRIDCROSS_22");
-			if (int22 == 0)
+			int stored = PlayerPrefs.GetInt("BRIDCROSS_22");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CROSS22_FOUND = false;
 			}
@@ -2018,14 +2018,14 @@ public static class FileIO
 		{
 			AchievementData.Instance.CROSS22_FOUND = false;
 		}
-		int int23 = PlayerPrefs.GetInt("HOW_MANY_CROSSES_FOUND");
-		if (int23 == 0)
+		int howManyCrossesFound = PlayerPrefs.GetInt("HOW_MANY_CROSSES_FOUND");
+		if (howManyCrossesFound == 0)
 		{
 			AchievementData.Instance.HOW_MANY_CROSSES_FOUND = 0;
 		}
 		else
 		{
-			AchievementData.Instance.HOW_MANY_CROSSES_FOUND = int23;
+			AchievementData.Instance.HOW_MANY_CROSSES_FOUND = howManyCrossesFound;
 		}
 	}
 
@@ -2044,8 +2044,8 @@ public static class FileIO
 	{
 		if (PlayerPrefs.HasKey("CANDLE1_FOUND"))
 		{
-			int @int = PlayerPrefs.GetInt("CANDLE1_FOUND");
-			if (@int == 0)
+			int stored = PlayerPrefs.GetInt("CANDLE1_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CANDLE1_FOUND = false;
 			}
@@ -2060,8 +2060,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CANDLE2_FOUND"))
 		{
-			int int2 = PlayerPrefs.GetInt("CANDLE2_FOUND");
-			if (int2 == 0)
+			int stored = PlayerPrefs.GetInt("CANDLE2_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CANDLE2_FOUND = false;
 			}
@@ -2076,8 +2076,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CANDLE3_FOUND"))
 		{
-			int int3 = PlayerPrefs.GetInt("CANDLE3_FOUND");
-			if (int3 == 0)
+			int stored = PlayerPrefs.GetInt("CANDLE3_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CANDLE3_FOUND = false;
 			}
@@ -2092,8 +2092,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CANDLE4_FOUND"))
 		{
-			int int4 = PlayerPrefs.GetInt("CANDLE4_FOUND");
-			if (int4 == 0)
+			int stored = PlayerPrefs.GetInt("CANDLE4_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CANDLE4_FOUND = false;
 			}
@@ -2108,8 +2108,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CANDLE5_FOUND"))
 		{
-			int int5 = PlayerPrefs.GetInt("CANDLE5_FOUND");
-			if (int5 == 0)
+			int stored = PlayerPrefs.GetInt("CANDLE5_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CANDLE5_FOUND = false;
 			}
@@ -2124,8 +2124,8 @@ public static class FileIO
 		}
 		if (PlayerPrefs.HasKey("CANDLE6_FOUND"))
 		{
-			int int6 = PlayerPrefs.GetInt("CANDLE6_FOUND");
-			if (int6 == 0)
+			int stored = PlayerPrefs.GetInt("CANDLE6_FOUND");
+			if (stored == 0)
 			{
 				AchievementData.Instance.CANDLE6_FOUND = false;
 			}
@@ -2138,14 +2138,14 @@ public static class FileIO
 		{
 			AchievementData.Instance.CANDLE6_FOUND = false;
 		}
-		int int7 = PlayerPrefs.GetInt("HOW_MANY_CANDLES_FOUND");
-		if (int7 == 0)
+		int howManyCandlesFound = PlayerPrefs.GetInt("HOW_MANY_CANDLES_FOUND");
+		if (howManyCandlesFound == 0)
 		{
 			AchievementData.Instance.HOW_MANY_CANDLES_FOUND = 0;
 		}
 		else
 		{
-			AchievementData.Instance.HOW_MANY_CANDLES_FOUND = int7;
+			AchievementData.Instance.HOW_MANY_CANDLES_FOUND = howManyCandlesFound;
 		}
 	}
 
@@ -2156,8 +2156,8 @@ public static class FileIO
 
 	public static void ReadHaveWeSeenAnItemYet()
 	{
-		int @int = PlayerPrefs.GetInt("HAVEWESEENANITEMYET");
-		if (@int == 0)
+		int haveWeSeenAnItem = PlayerPrefs.GetInt("HAVEWESEENANITEMYET");
+		if (haveWeSeenAnItem == 0)
 		{
 			GlobalData.Instance.HaveWeLookedAtAItemYet = false;
 		}
