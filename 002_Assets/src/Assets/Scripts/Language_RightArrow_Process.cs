@@ -37,37 +37,37 @@ public class Language_RightArrow_Process : MonoBehaviour
 					
 					AnswerText.fontSize=0;
 					
-					string file = "";
-					if(GlobalData.Instance.LanguageIndex==0)
+					string languageName = "";
+					if(GlobalData.Instance.LanguageIndex == (int)Language.ENGLISH)
 					{
-						file="English";
+						languageName="English";
 					}
-					else if(GlobalData.Instance.LanguageIndex==1)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.FRENCH)
 					{
-						file="Français";
+						languageName="Français";
 					}
-					else if(GlobalData.Instance.LanguageIndex==2)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.GERMAN)
 					{
-						file="Deutsch";
+						languageName="Deutsch";
 					}
-					else if(GlobalData.Instance.LanguageIndex==3)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.SPANISH)
 					{
-						file="Español"; 
+						languageName="Español"; 
 					} 
-					else if(GlobalData.Instance.LanguageIndex==5)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.POLISH)
 					{
-						file="Polski";
+						languageName="Polski";
 					}
-					else if(GlobalData.Instance.LanguageIndex==6)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.RUSSIAN)
 					{
-						file="Русский";
+						languageName="Русский";
 					}
-					else if(GlobalData.Instance.LanguageIndex==4)
+					else if(GlobalData.Instance.LanguageIndex == (int)Language.BRAZILIAN_PORTUGUESE)
 					{
-						file="Português\nbrasileiro";
+						languageName="Português\nbrasileiro";
 					}
 					
-					AnswerText.text=file;
+					AnswerText.text=languageName;
 					
 	     		}
 			}

@@ -142,20 +142,20 @@ public class Spinner_Puzzle : MonoBehaviour
 			if (AchievementData.Instance.FLASHING_LIGHTS == false)
 			{
 				AchievementData.Instance.FLASHING_LIGHTS = true;
-				AchievementData.Instance.ACHIEVEMENTS_FOUND = (short)(AchievementData.Instance.ACHIEVEMENTS_FOUND + 1);
+				AchievementData.Instance.ACHIEVEMENTS_FOUND = AchievementData.Instance.ACHIEVEMENTS_FOUND + 1;
 				
 				if (GameObject.Find ("FeedbackText"))
 				{
 					Destroy (GameObject.Find ("FeedbackText"));
 				}
 				
-				GameObject g1;
-				g1 = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
+				GameObject feedbackText;
+				feedbackText = Instantiate (PuzzleFeedbackTextPrefab) as GameObject;
 				
-				g1.name = "FeedbackText";
+				feedbackText.name = "FeedbackText";
 				
 				PuzzleFeedbackText _puzzleFeedbacktextScript;
-				_puzzleFeedbacktextScript = g1.GetComponent<PuzzleFeedbackText> ();
+				_puzzleFeedbacktextScript = feedbackText.GetComponent<PuzzleFeedbackText> ();
 				
 				_puzzleFeedbacktextScript.Txt = Localization.getAchievement7();
 				_puzzleFeedbacktextScript.ShowTextCentre = true;
