@@ -51,11 +51,11 @@ public class GUIScaleExample : MonoBehaviour {
 		
 		int iTimePlayingSeconds = PlayerPrefs.GetInt("TimePlayingSeconds1");
 	
-		int seconds = ((iTimePlayingSeconds / 60) / 60);;
+		int hours = ((iTimePlayingSeconds / 60) / 60);
 		int minutes = ((iTimePlayingSeconds / 60) % 60);
-		int hours = (iTimePlayingSeconds % 60);
+		int seconds = (iTimePlayingSeconds % 60);
 		
-		string sTimeExploring = Localization.getStats_Time_Exploring() + seconds + " " + Localization.getStats_Hours() + " " + minutes + " " + Localization.getStats_Minutes_And() + " " + hours + " " + Localization.getStats_Seconds();
+		string sTimeExploring = Localization.getStats_Time_Exploring() + hours + " " + Localization.getStats_Hours() + " " + minutes + " " + Localization.getStats_Minutes_And() + " " + seconds + " " + Localization.getStats_Seconds();
 		GUI.matrix = Matrix4x4.TRS (new Vector3 (GUIsF.x, GUIsF.y, 0), Quaternion.identity, GUIsF);
 		GUI.Label(new Rect(xPos,yPos += yOffset,258,30), sTimeExploring, guiSkin.customStyles[0]); // 3
 		
