@@ -127,9 +127,9 @@ public partial class RayCastingAndPicking: MonoBehaviour
                             TurnTriTop tri_script = _foundObjectOld.GetComponent<TurnTriTop>();
                             tri_script.IsHandOverWoodenTop = false;
                             
-                            GameObject graffitiA = GameObject.Find("KeyboardOverlay");
-                            FadeKeyboardOverlay fk = graffitiA.GetComponent<FadeKeyboardOverlay>();
-                            fk.ShowTexture = false;
+                            GameObject keyboardOverlay = GameObject.Find("KeyboardOverlay");
+                            FadeKeyboardOverlay keyboardOverlayFader = keyboardOverlay.GetComponent<FadeKeyboardOverlay>();
+                            keyboardOverlayFader.ShowTexture = false;
                        }
 
                         else
@@ -138,9 +138,9 @@ public partial class RayCastingAndPicking: MonoBehaviour
                             TurnTriTop tri_script = _foundObjectOld.GetComponent<TurnTriTop>();
                             tri_script.IsHandOverWoodenTop = false;
 
-                            GameObject graffitiA = GameObject.Find("KeyboardOverlay");
-                            FadeKeyboardOverlay fk = graffitiA.GetComponent<FadeKeyboardOverlay>();
-                            fk.ShowTexture = false;
+                            GameObject keyboardOverlay = GameObject.Find("KeyboardOverlay");
+                            FadeKeyboardOverlay keyboardOverlayFader = keyboardOverlay.GetComponent<FadeKeyboardOverlay>();
+                            keyboardOverlayFader.ShowTexture = false;
                         }
 
                         else
@@ -149,9 +149,9 @@ public partial class RayCastingAndPicking: MonoBehaviour
                             TurnTriTop tri_script = _foundObjectOld.GetComponent<TurnTriTop>();
                             tri_script.IsHandOverWoodenTop = false;
 
-                            GameObject graffitiA = GameObject.Find("KeyboardOverlay");
-                            FadeKeyboardOverlay fk = graffitiA.GetComponent<FadeKeyboardOverlay>();
-                            fk.ShowTexture = false;
+                            GameObject keyboardOverlay = GameObject.Find("KeyboardOverlay");
+                            FadeKeyboardOverlay keyboardOverlayFader = keyboardOverlay.GetComponent<FadeKeyboardOverlay>();
+                            keyboardOverlayFader.ShowTexture = false;
                         }
                         else
                         {
