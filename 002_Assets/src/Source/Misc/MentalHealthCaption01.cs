@@ -6,7 +6,7 @@ public class MentalHealthCaption01 : MonoBehaviour
 	public Texture Caption1920; 
 	public Texture Caption1280; 
 	public float OpacityTime;
-	private GUITexture _guiText;
+	private GUITexture _guiTexture;
 	private CharacterMotor _characterMotorScript;
 	
 	private void Awake()
@@ -507,19 +507,19 @@ public class MentalHealthCaption01 : MonoBehaviour
 		height = Screen.height;			
 						
         _characterMotorScript = GameObject.Find("Player").GetComponent<CharacterMotor>();
-		_guiText = guiTexture;
+		_guiTexture = guiTexture;
 		
 		if(width <= 1280)
 		{
-			_guiText.texture = Caption1280;
+			_guiTexture.texture = Caption1280;
 		}
 		else
 		{
-			_guiText.texture = Caption1920;
+			_guiTexture.texture = Caption1920;
 		}
 		
 		Rect position = new Rect(-(width/2), -(height/2), width, height);			
-		_guiText.pixelInset = position;
+		_guiTexture.pixelInset = position;
 		
 		StartCoroutine(FadeInOutText());
 	}
