@@ -74,8 +74,8 @@ public class FinalBrennansFolly_Cutscene : MonoBehaviour {
 	void Start ()
 	{
         // remove original spawn point mesh renderers
-        MeshRenderer VisibleMonsterSpawnPoint = this.gameObject.GetComponent<MeshRenderer>();
-        Destroy(VisibleMonsterSpawnPoint);        
+        MeshRenderer BoxMeshRenderer = this.gameObject.GetComponent<MeshRenderer>();
+        Destroy(BoxMeshRenderer);        
         PlayCutScene = false;
         widescreenBars = GameObject.Find("WidescreenBars").GetComponent<FadeGuiTexture_FullControl>();
         _fadeTextureAlpha = 0.0f;
