@@ -38,8 +38,7 @@ public class SmallObjectCastShadow_Process : MonoBehaviour
 			_button.color = c;
 			
 			// enable the text
-			Color blackText = new Color(1.0f, 1.0f, 1.0f, 1.0f);
-			CorrespondingText.renderer.material.color = blackText;
+			CorrespondingText.renderer.material.color = Color.white;
 			
 			//Get whether or not the option is enabled
 			if (Selected == true)
