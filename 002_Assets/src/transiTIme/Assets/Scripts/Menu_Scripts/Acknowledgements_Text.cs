@@ -5,8 +5,6 @@ public class Acknowledgements_Text : MonoBehaviour
     // Use this for initialization
     void Start ()
     {
-        string XYZ = string.Empty;
-        XYZ = Localization.getTitle_Acknowledgements();
-        guiText.text = XYZ;
+        guiText.text = Localization.getTitle_Acknowledgements();
     }
 }

@@ -28,9 +28,9 @@ public class CheckpointsGUI : MonoBehaviour
             Destroy(TextRussian);
         }
 
-        string XYZ = Localization.getLoading() + "...";
-        Text.guiText.text = XYZ;
-        TextRussian.guiText.text = XYZ;
+        string loadingText = Localization.getLoading() + "...";
+        Text.guiText.text = loadingText;
+        TextRussian.guiText.text = loadingText;
         GameObject.Find("BackButton").guiText.text = Localization.getBack();
         GameObject.Find("BackButtonShadow").guiText.text = Localization.getBack();
     }
