@@ -211,8 +211,8 @@ public class Cave_Cutscene : MonoBehaviour
                 _fadeTextureAlpha = 0;
             }
 			
-            Color fadeTextureAlpha = new Color(1, 1, 1, _fadeTextureAlpha);
-            CameraFadeTexture.color = fadeTextureAlpha;
+            Color CameraFadeTextureColor = new Color(1, 1, 1, _fadeTextureAlpha);
+            CameraFadeTexture.color = CameraFadeTextureColor;
         }
 		
 		if (_fadeIMustRemember1Texture)
@@ -228,8 +228,8 @@ public class Cave_Cutscene : MonoBehaviour
 				_fadeIMustRemember1Texture = false;
             }
 			
-            Color _Local_iMustRemember1Alpha = new Color(1, 1, 1, _iMustRemember1Alpha);
-            IMustRemember1Texture.color = _Local_iMustRemember1Alpha;
+            Color IMustRemember1Color = new Color(1, 1, 1, _iMustRemember1Alpha);
+            IMustRemember1Texture.color = IMustRemember1Color;
         }
 		
         if (_fadeOUTIMustRemember1Texture)
@@ -245,8 +245,8 @@ public class Cave_Cutscene : MonoBehaviour
                 Destroy(IMustRemember1Texture.gameObject);
             }
 
-            Color _Local_iMustRemember1Alpha = new Color(1, 1, 1, _iMustRemember1Alpha);
-            IMustRemember1Texture.color = _Local_iMustRemember1Alpha;
+            Color IMustRemember1Color = new Color(1, 1, 1, _iMustRemember1Alpha);
+            IMustRemember1Texture.color = IMustRemember1Color;
         }
 		
 		if (_fadeIMustRemember2Texture)
@@ -262,8 +262,8 @@ public class Cave_Cutscene : MonoBehaviour
 				_fadeIMustRemember2Texture = false;
             }
 			
-            Color _Local_iMustRemember2Alpha = new Color(1, 1, 1, _iMustRemember2Alpha);
-            IMustRemember2Texture.color = _Local_iMustRemember2Alpha;
+            Color IMustRemember2Color = new Color(1, 1, 1, _iMustRemember2Alpha);
+            IMustRemember2Texture.color = IMustRemember2Color;
         }
 		
         if (_fadeOUTIMustRemember2Texture)
@@ -279,8 +279,8 @@ public class Cave_Cutscene : MonoBehaviour
                 Destroy(IMustRemember2Texture.gameObject);
             }
 
-            Color _Local_iMustRemember2Alpha = new Color(1, 1, 1, _iMustRemember2Alpha);
-            IMustRemember2Texture.color = _Local_iMustRemember2Alpha;
+            Color IMustRemember2Color = new Color(1, 1, 1, _iMustRemember2Alpha);
+            IMustRemember2Texture.color = IMustRemember2Color;
         }
     }
 
