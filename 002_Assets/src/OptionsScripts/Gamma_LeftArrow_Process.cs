@@ -36,8 +36,8 @@ public class Gamma_LeftArrow_Process : MonoBehaviour {
 				AnswerText.text = ""+(System.Math.Round(Value, 2));
 				FileIO.WriteGamma();
 				
-				GameObject threeDSceneObject = GameObject.Find("z2D Camera");
-				CC_BrightnessContrastGamma gammaFilter = threeDSceneObject.GetComponent<CC_BrightnessContrastGamma>();
+				GameObject camera2D = GameObject.Find("z2D Camera");
+				CC_BrightnessContrastGamma gammaFilter = camera2D.GetComponent<CC_BrightnessContrastGamma>();
 				gammaFilter.gamma = GlobalData.Instance.Gamma;
 			}
 		}
