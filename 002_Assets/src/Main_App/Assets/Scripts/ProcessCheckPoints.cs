@@ -250,8 +250,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                         GameObject player = GameObject.Find("Player");
                         player.transform.position = new Vector3(82.23f, 17.44f, -211.32f);
-                        Quaternion a = new Quaternion(0f, 1f, 0f, 0.3f);
-                        player.transform.rotation = a;
+                        player.transform.rotation = new Quaternion(0f, 1f, 0f, 0.3f);
 
                         Postprocessor postprocessor = GameObject.Find("__Game Logic").GetComponent<Postprocessor>();
 
@@ -481,8 +480,7 @@ public class ProcessCheckPoints : MonoBehaviour
                         {
                                 GameObject player = GameObject.Find("Player");
                                 player.transform.position = new Vector3(157.89f, 6.17f, -53.67f);
-                                Quaternion a = new Quaternion(0f, 0.9f, 0f, -0.4f);
-                                player.transform.rotation = a;
+                                player.transform.rotation = new Quaternion(0f, 0.9f, 0f, -0.4f);
                         }
                         #endregion
                 }
@@ -647,8 +645,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(164.59f, 5.62f, -58.73f);
-                Quaternion a = new Quaternion(0f, 1f, 0f, -0.3f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 1f, 0f, -0.3f);
                 Postprocessor postprocessor = GameObject.Find("__Game Logic").GetComponent<Postprocessor>();
                 postprocessor.SetGreyScale = false;
         }
@@ -668,8 +665,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(133.37f, 7.46f, -72.08f);
-                Quaternion a = new Quaternion(0f, 0.9f, 0f, 0.3f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.9f, 0f, 0.3f);
         }
 
 
@@ -682,8 +678,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(88.13f, 7.3f, -62.42f);
-                Quaternion a = new Quaternion(0f, 0.3f, 0f, -1f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.3f, 0f, -1f);
         }
 
 
@@ -694,8 +689,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(88.01f, 7.188f, -60.82f);
-                Quaternion a = new Quaternion(0f, 0.4f, 0f, 0.9f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.4f, 0f, 0.9f);
         }
 
 
@@ -708,8 +702,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(65.55f, 6.53f, -99.22f);
-                Quaternion a = new Quaternion(0f, 1f, 0f, -0.1f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 1f, 0f, -0.1f);
         }
 
 
@@ -722,8 +715,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(58.86f, 7.91f, -100.74f);
-                Quaternion a = new Quaternion(0f, 1f, 0f, -0.3f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 1f, 0f, -0.3f);
 
         }
 
@@ -739,8 +731,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(-6.77f, 4.78f, -44.92f);
-                Quaternion a = new Quaternion(0f, 0.6f, 0f, -0.8f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.6f, 0f, -0.8f);
         }
 
 
@@ -753,8 +744,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(-76.92f, 5.41f, -28.15f);
-                Quaternion a = new Quaternion(0f, 0.6f, 0f, -0.8f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.6f, 0f, -0.8f);
         }
 
 
@@ -768,8 +758,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(50.02f, 11.21f, -128.95f);
-                Quaternion a = new Quaternion(0f, 0.5f, 0f, -0.9f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.5f, 0f, -0.9f);
         }
 
 
@@ -781,8 +770,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(52.43f, 14.57f, -153.38f);
-                Quaternion a = new Quaternion(0f, 1f, 0f, 0.3f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 1f, 0f, 0.3f);
         }
 
 
@@ -794,8 +782,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(77.26f, 17.43f, -214.83f);
-                Quaternion a = new Quaternion(0f, 0.9f, 0f, -0.4f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.9f, 0f, -0.4f);
         }
 
 
@@ -812,8 +799,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(82.787f, 9.055f, -261.48f);
-                Quaternion a = new Quaternion(0f, 0.8f, 0f, 0.6f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.8f, 0f, 0.6f);
         }
 
 
@@ -829,8 +815,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(-27.07f, 5.167f, -233.51f);
-                Quaternion a = new Quaternion(0f, 0.4f, 0f, -0.9f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.4f, 0f, -0.9f);
         }
 
 
@@ -845,8 +830,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 this.DeleteBlindFoxesBoy();
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(-90.78f, 8.61f, -228.88f);
-                Quaternion a = new Quaternion(0f, 0.8f, 0f, -0.5f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.8f, 0f, -0.5f);
         }
 
 
@@ -859,8 +843,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(-118.47f, 6.65f, -171.93f);
-                Quaternion a = new Quaternion(0f, 0.2f, 0f, -1f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.2f, 0f, -1f);
         }
 
 
@@ -882,8 +865,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 GameObject player = GameObject.Find("Player");
                 player.transform.position = new Vector3(-144.52f, 7.163f, -10.6f);
-                Quaternion a = new Quaternion(0f, 0.9f, 0f, 0.4f);
-                player.transform.rotation = a;
+                player.transform.rotation = new Quaternion(0f, 0.9f, 0f, 0.4f);
         }
         #endregion
 
@@ -1303,8 +1285,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 go.transform.position = pivot.transform.position;
                 go.transform.rotation = pivot.transform.rotation;
                 go.transform.parent = pivot.transform;
-                Quaternion a = Quaternion.Euler(0f, 288.0910f, 0f);
-                go.transform.rotation = a;
+                go.transform.rotation = Quaternion.Euler(0f, 288.0910f, 0f);
                 go.layer = 10;
                 _cogPuzzleScript.Cog1InPlace = true;
                 if (go.collider) Destroy(go.collider);
@@ -1314,8 +1295,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 go.transform.position = pivot.transform.position;
                 go.transform.rotation = pivot.transform.rotation;
                 go.transform.parent = pivot.transform;
-                a = Quaternion.Euler(0f, 190.2579f, 0f);
-                go.transform.rotation = a;
+                go.transform.rotation = Quaternion.Euler(0f, 190.2579f, 0f);
                 go.layer = 10;
                 _cogPuzzleScript.Cog2InPlace = true;
                 if (go.collider) Destroy(go.collider);
@@ -1325,8 +1305,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 go.transform.position = pivot.transform.position;
                 go.transform.rotation = pivot.transform.rotation;
                 go.transform.parent = pivot.transform;
-                a = Quaternion.Euler(0f, 123.3069f, 0f);
-                go.transform.rotation = a;
+                go.transform.rotation = Quaternion.Euler(0f, 123.3069f, 0f);
                 go.layer = 10;
                 _cogPuzzleScript.Cog3InPlace = true;
                 if (go.collider) Destroy(go.collider);
