@@ -1069,15 +1069,15 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 myBirdFollowScript._birdsFollowBool = true;
 
-                if (GameObject.Find("BirdTrigger1")) GameObject.Destroy(GameObject.Find("BirdTrigger1").gameObject);
+                if (GameObject.Find("BirdTrigger1")) GameObject.Destroy(GameObject.Find("BirdTrigger1"));
 
         }
 
 
         void Bridge2()
         {
-                GameObject go = GameObject.Find("Bridge2_Handle").gameObject;
-                GameObject HandlePivot = GameObject.Find("Bridge2HandlePivot").gameObject;
+                GameObject go = GameObject.Find("Bridge2_Handle");
+                GameObject HandlePivot = GameObject.Find("Bridge2HandlePivot");
                 go.transform.position = HandlePivot.transform.position;
                 go.transform.rotation = HandlePivot.transform.rotation;
                 go.transform.parent = HandlePivot.transform;
@@ -1099,7 +1099,7 @@ public class ProcessCheckPoints : MonoBehaviour
         {
                 _caveDoorPuzzleScript.IsThreadInPlace = true;
 
-                GameObject WoodenThread = GameObject.Find("WoodenLifterThread").gameObject;
+                GameObject WoodenThread = GameObject.Find("WoodenLifterThread");
                 WoodenThread.transform.position = new Vector3(-77.96f, 6.36f, -26.38f);
                 WoodenThread.transform.rotation = Quaternion.identity;
                 WoodenThread.transform.RotateAround(Vector3.up, 90f);
@@ -1112,7 +1112,7 @@ public class ProcessCheckPoints : MonoBehaviour
 
                 _caveDoorPuzzleScript.IsBrokenOarInPlace = true;
 
-                GameObject BrokenOar = GameObject.Find("BrokenOar").gameObject;
+                GameObject BrokenOar = GameObject.Find("BrokenOar");
                 BrokenOar.transform.position = new Vector3(-77.96f, 6.36f, -26.38f);
                 BrokenOar.transform.rotation = Quaternion.identity;
                 BrokenOar.transform.RotateAround(Vector3.up, 90f);
@@ -1166,8 +1166,8 @@ public class ProcessCheckPoints : MonoBehaviour
         void PuzzleGates()
         {
                 #region PUT GATE KEYS IN THE PLACE LID PARENT
-                GameObject go = GameObject.Find("PuzzleGatePieces_1").gameObject;
-                GameObject LidParent = GameObject.Find("PuzzleGatePlinth_Top").gameObject;
+                GameObject go = GameObject.Find("PuzzleGatePieces_1");
+                GameObject LidParent = GameObject.Find("PuzzleGatePlinth_Top");
                 go.transform.position = LidParent.transform.position;
                 go.transform.rotation = LidParent.transform.rotation;
                 go.transform.parent = LidParent.transform;
@@ -1178,7 +1178,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 go.renderer.material.color = Color.white;
                 _puzzleGatePuzzleScript.IsPiece1InPlace = true;
 
-                go = GameObject.Find("PuzzleGatePieces_2").gameObject;
+                go = GameObject.Find("PuzzleGatePieces_2");
                 go.transform.position = LidParent.transform.position;
                 go.transform.rotation = LidParent.transform.rotation;
                 go.transform.parent = LidParent.transform;
@@ -1189,7 +1189,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 go.renderer.material.color = Color.white;
                 _puzzleGatePuzzleScript.IsPiece2InPlace = true;
 
-                go = GameObject.Find("PuzzleGatePieces_3").gameObject;
+                go = GameObject.Find("PuzzleGatePieces_3");
                 go.transform.position = LidParent.transform.position;
                 go.transform.rotation = LidParent.transform.rotation;
                 go.transform.parent = LidParent.transform;
@@ -1200,7 +1200,7 @@ public class ProcessCheckPoints : MonoBehaviour
                 go.renderer.material.color = Color.white;
                 _puzzleGatePuzzleScript.IsPiece3InPlace = true;
 
-                go = GameObject.Find("PuzzleGatePieces_4").gameObject;
+                go = GameObject.Find("PuzzleGatePieces_4");
                 go.transform.position = LidParent.transform.position;
                 go.transform.rotation = LidParent.transform.rotation;
                 go.transform.parent = LidParent.transform;
@@ -1280,8 +1280,8 @@ public class ProcessCheckPoints : MonoBehaviour
 
         void CogPuzzle()
         {
-                GameObject go = GameObject.Find("CogPuzzle_Cog1").gameObject;
-                GameObject pivot = GameObject.Find("CogPuzzle_Cog1_Pivot").gameObject;
+                GameObject go = GameObject.Find("CogPuzzle_Cog1");
+                GameObject pivot = GameObject.Find("CogPuzzle_Cog1_Pivot");
                 go.transform.position = pivot.transform.position;
                 go.transform.rotation = pivot.transform.rotation;
                 go.transform.parent = pivot.transform;
@@ -1290,8 +1290,8 @@ public class ProcessCheckPoints : MonoBehaviour
                 _cogPuzzleScript.Cog1InPlace = true;
                 if (go.collider) Destroy(go.collider);
 
-                go = GameObject.Find("CogPuzzle_Cog2").gameObject;
-                pivot = GameObject.Find("CogPuzzle_Cog2_Pivot").gameObject;
+                go = GameObject.Find("CogPuzzle_Cog2");
+                pivot = GameObject.Find("CogPuzzle_Cog2_Pivot");
                 go.transform.position = pivot.transform.position;
                 go.transform.rotation = pivot.transform.rotation;
                 go.transform.parent = pivot.transform;
@@ -1300,8 +1300,8 @@ public class ProcessCheckPoints : MonoBehaviour
                 _cogPuzzleScript.Cog2InPlace = true;
                 if (go.collider) Destroy(go.collider);
 
-                go = GameObject.Find("CogPuzzle_Cog3").gameObject;
-                pivot = GameObject.Find("CogPuzzle_Cog3_Pivot").gameObject;
+                go = GameObject.Find("CogPuzzle_Cog3");
+                pivot = GameObject.Find("CogPuzzle_Cog3_Pivot");
                 go.transform.position = pivot.transform.position;
                 go.transform.rotation = pivot.transform.rotation;
                 go.transform.parent = pivot.transform;
@@ -1331,43 +1331,43 @@ public class ProcessCheckPoints : MonoBehaviour
 
         void HeatFanPuzzle()
         {
-                GameObject go = GameObject.Find("Candle1").gameObject;
-                GameObject holder = GameObject.Find("HeatFanCandleHolder1").gameObject;
+                GameObject go = GameObject.Find("Candle1");
+                GameObject holder = GameObject.Find("HeatFanCandleHolder1");
                 go.transform.position = holder.transform.position;
                 go.transform.rotation = holder.transform.rotation;
                 go.transform.parent = holder.transform;
                 _heatFanPuzzleScript.IsCandle1_InPlace = true;
 
-                go = GameObject.Find("Candle2").gameObject;
-                holder = GameObject.Find("HeatFanCandleHolder2").gameObject;
+                go = GameObject.Find("Candle2");
+                holder = GameObject.Find("HeatFanCandleHolder2");
                 go.transform.position = holder.transform.position;
                 go.transform.rotation = holder.transform.rotation;
                 go.transform.parent = holder.transform;
                 _heatFanPuzzleScript.IsCandle2_InPlace = true;
 
-                go = GameObject.Find("Candle3").gameObject;
-                holder = GameObject.Find("HeatFanCandleHolder3").gameObject;
+                go = GameObject.Find("Candle3");
+                holder = GameObject.Find("HeatFanCandleHolder3");
                 go.transform.position = holder.transform.position;
                 go.transform.rotation = holder.transform.rotation;
                 go.transform.parent = holder.transform;
                 _heatFanPuzzleScript.IsCandle3_InPlace = true;
 
-                go = GameObject.Find("Candle4").gameObject;
-                holder = GameObject.Find("HeatFanCandleHolder4").gameObject;
+                go = GameObject.Find("Candle4");
+                holder = GameObject.Find("HeatFanCandleHolder4");
                 go.transform.position = holder.transform.position;
                 go.transform.rotation = holder.transform.rotation;
                 go.transform.parent = holder.transform;
                 _heatFanPuzzleScript.IsCandle4_InPlace = true;
 
-                go = GameObject.Find("Candle5").gameObject;
-                holder = GameObject.Find("HeatFanCandleHolder5").gameObject;
+                go = GameObject.Find("Candle5");
+                holder = GameObject.Find("HeatFanCandleHolder5");
                 go.transform.position = holder.transform.position;
                 go.transform.rotation = holder.transform.rotation;
                 go.transform.parent = holder.transform;
                 _heatFanPuzzleScript.IsCandle5_InPlace = true;
 
-                go = GameObject.Find("Candle6").gameObject;
-                holder = GameObject.Find("HeatFanCandleHolder6").gameObject;
+                go = GameObject.Find("Candle6");
+                holder = GameObject.Find("HeatFanCandleHolder6");
                 go.transform.position = holder.transform.position;
                 go.transform.rotation = holder.transform.rotation;
                 go.transform.parent = holder.transform;
