@@ -42,7 +42,7 @@ public partial class RayCastingAndPicking : MonoBehaviour{
 			GuiCrosshair.texture = HandTexture;
 
 		}else if(_foundObject.name.Equals("Sculpture01_Top")){
-			OverlookSculpture sculp = (GameObject.Find("OverlookPuzzle")).GetComponent<OverlookSculpture>() as OverlookSculpture;
+			OverlookSculpture sculp = GameObject.Find("OverlookPuzzle").GetComponent<OverlookSculpture>();
 			if(!sculp.LookingThroughSculpture){
 				GuiCrosshair.pixelInset = new Rect(-18f, -18f, 36f, 36f);
 				GuiCrosshair.texture = HandTexture;
