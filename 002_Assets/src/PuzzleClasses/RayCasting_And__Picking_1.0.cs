@@ -512,7 +512,7 @@ void Update()
         }
         else
         {
-            // Ray is calculated in the LeftMouseCameraController.cs each frame update (uses mouse)
+            // While the right button is held, the ray goes through the mouse, not the screen centre
             Ray = Camera.ScreenPointToRay(Input.mousePosition);
         }
         if(ShowCursorGUI)
