@@ -109,7 +109,7 @@ public class LeaveThisIsland_NEW : MonoBehaviour
 				InGameGUICrosshairFader.InGameConfirmationShowing = true;
 				Screen.showCursor = true;
 				 _rayCastingAndPickingScript.ShowCursorGUI = false;
-				if(audioSource1.clip != null)
+				if(audioSource1.clip != null && audioSource1.isPlaying)
 				{
 					if (audioSource1.clip.name.Equals("ENGLISH_VO1")
 							||audioSource1.clip.name.Equals("BRAZILIANPORTUGUESE_VO1")
@@ -119,11 +119,8 @@ public class LeaveThisIsland_NEW : MonoBehaviour
 							||audioSource1.clip.name.Equals("RUSSIAN_VO1")
 							||audioSource1.clip.name.Equals("SPANISH_VO1")) 
 					{
-						if(audioSource1.isPlaying)
-						{
-							audioSource1.Pause();
-							_checkNaration = true;
-						}
+						audioSource1.Pause();
+						_checkNaration = true;
 	
 					}
 				}
