@@ -606,7 +606,7 @@ public partial class RayCastingAndPicking : MonoBehaviour
 	}
 
 	// A found item goes from the inventory onto its receptacle, as the checkpoint loader leaves it
-	// (CheckPointSequenceTriggerScript.cs); without it the player is told so
+	// (ProcessCheckPoints.cs); without it the player is told so
 	bool PlaceItem(bool found, GameObject itemGO, GameObject receptacle, bool shadows)
 	{
 		if (!found)
